@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Installs what the build, the tests and the program need from Debian's packages, when missing.
+set -euo pipefail
+need=()
+command -v mono >/dev/null || need+=(mono-complete)
+command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+command -v mariadbd >/dev/null || need+=(mariadb-server mariadb-client)
+python3 -c 'import pyftpdlib' 2>/dev/null || need+=(python3-pyftpdlib)
+python3 -c 'import aiosmtpd' 2>/dev/null || need+=(python3-aiosmtpd)
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
