@@ -8,7 +8,7 @@ bash scripts/mariadb.sh
 [ -f scripts/servers.sh ] && bash scripts/servers.sh
 dotnet build tests/brinofen.Tests.csproj -nologo -v q -clp:ErrorsOnly
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=fr_FR.UTF-8   # the program is French: dates and numbers in its culture
 set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/brinofen.Tests.dll -xml tests/bin/results.xml -parallel none "$@"
 rc=$?
