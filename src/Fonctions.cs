@@ -1,13 +1,10 @@
-using ApiRetool;
+using static ApiRetool;
 using DocumentFormat.OpenXml.Spreadsheet;
 using FastReport.Design;
-using FastReport.Design.Toolbox;
-using FastReport.DevComponents.AdvTree;
 using FastReport.Utils;
 using Microsoft.Win32;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
-using Numerology;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -31,9 +28,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using ICSharpCode.SharpZipLib.Core;
-using static brinofen.BrinoFen;
 using static brinofen.Fonctions;
-using static brinofen.Pavetouch;
 using static brinofen.Utilitaires;
 
 namespace brinofen
@@ -667,8 +662,7 @@ namespace brinofen
         {
             var sToDecrypt = prm_text_to_decrypt;
             RijndaelManaged rj = new RijndaelManaged();
-            // Zero padding adds zero bytes that remain after decryption. Decryption does not
-            // remove them.
+            // Zero padding adds zero bytes; they are trimmed from the returned text.
             rj.Padding = PaddingMode.Zeros;
             rj.Mode = CipherMode.CBC;
             // This is Rijndael with a 256-bit block, which is not AES, so only software using the
@@ -683,15 +677,13 @@ namespace brinofen
             ICryptoTransform cTransform = rj.CreateDecryptor(key, iv);
 
             byte[] toDecryptArray = Convert.FromBase64String(sToDecrypt);
-            // The buffer is one byte longer than the ciphertext, and the returned string covers
-            // the whole buffer, including any unfilled zero bytes.
             byte[] ret = new byte[toDecryptArray.Length + 1];
 
             CryptoStream cStream = new CryptoStream(new MemoryStream(toDecryptArray), cTransform, CryptoStreamMode.Read);
 
             // Read the data out of the crypto stream.
             cStream.Read(ret, 0, ret.Length);
-            return enc.GetString(ret);
+            return enc.GetString(ret).TrimEnd('\0');
 
         }
         /// <summary>
@@ -812,7 +804,7 @@ namespace brinofen
         /// <summary>
         /// envoie de  data a l'api retool
         /// </summary>
-        public static validation SendToApi(string myUrl, object myObject)
+        public static validation SendToApi<T>(string myUrl, T myObject)
         {
 
             validation myValidation = new validation();

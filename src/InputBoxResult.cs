@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Security.Principal;
 using Microsoft.Win32;
-using MimerelModel;
 
 namespace brinofen
 {

@@ -324,7 +324,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                     {
                         System.Diagnostics.Process P = new System.Diagnostics.Process();
                         string C = Application.StartupPath + "\\mysqldump.exe ";
-                        string A = " -uroot -pMOT_DE_PASSE  --host=" + serveur + " --port=" + port + " --routines --add-drop-database --databases mimerel -r \"" + BackupDir + "\"";
+                        string A = " -uroot -p<password>  --host=" + serveur + " --port=" + port + " --routines --add-drop-database --databases mimerel -r \"" + BackupDir + "\"";
 
 
                         System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(C, A);

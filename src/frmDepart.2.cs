@@ -2,7 +2,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net.Mail;
-using brinofen.Entity;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
 namespace brinofen

@@ -1,29 +1,8 @@
-using Connection_base;
-using Mouvement_Internet;
-using Promotion_Internet;
-using Routage;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Span = DocumentFormat.OpenXml.Math.Span;
-using brinofen.Bascule;
-using brinofen.Collages;
-using brinofen.Commun;
-using brinofen.Eti;
-using brinofen.Etablissements;
-using brinofen.Extraction;
-using brinofen.Intitulé_Libre;
-using brinofen.Personnels;
-using brinofen.Poste;
-using brinofen.Section;
-using brinofen.Test;
-using brinofen.Traitements_Par_lot;
-using brinofen.Utilitaires;
-using FastReport.Table;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ListView;
-using brinofen.Ville;
-using brinofen.SousSection;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace brinofen

@@ -863,7 +863,7 @@ namespace brinofen
 
                     MySql.Data.MySqlClient.MySqlCommand MyCommand;
 
-                    using (MySqlConnection MyConnection = new MySqlConnection("server = " + ctxExport.Connection.DataSource.ToString() + "; user id = root; port = 55000; password = YOUR_PASSWORD; persistsecurityinfo = True; database = mimerel"))
+                    using (MySqlConnection MyConnection = new MySqlConnection("server = " + ctxExport.Connection.DataSource.ToString() + "; user id = root; port = 55000; password = <password>; persistsecurityinfo = True; database = mimerel"))
                     {
                         using (MyCommand = new MySqlCommand())
                         {

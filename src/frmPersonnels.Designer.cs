@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using iban_FR;
 
 namespace brinofen
 {

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using RpiRecord = brinofen.rpi;
 
 namespace brinofen
 {

@@ -1,0 +1,10 @@
+namespace brinofen
+{
+    public partial class frmDateExtracMouv
+    {
+        public frmDateExtracMouv()
+        {
+            InitializeComponent();
+        }
+    }
+}
