@@ -5,8 +5,10 @@ need=()
 command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 command -v mariadbd >/dev/null || need+=(mariadb-server mariadb-client)
-python3 -c 'import pyftpdlib' 2>/dev/null || need+=(python3-pyftpdlib)
-python3 -c 'import aiosmtpd' 2>/dev/null || need+=(python3-aiosmtpd)
+# Debian's python3 (another python3 may come first on the PATH), for scripts/servers.sh.
+/usr/bin/python3 -c 'import pyftpdlib' 2>/dev/null || need+=(python3-pyftpdlib)
+/usr/bin/python3 -c 'import aiosmtpd' 2>/dev/null || need+=(python3-aiosmtpd)
+command -v openssl >/dev/null || need+=(openssl)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
