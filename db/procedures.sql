@@ -173,7 +173,7 @@ BEGIN
          `responsable.Dinfo`, `responsable.LettreBrironix`
     FROM `jointure` j
    WHERE ((synd IN (0, 2) AND j.`synd.idPers` IS NULL)
-       OR (synd IN (1, 2) AND j.`synd.Synd` IN (SELECT `Synd` FROM `selectedsynds`)))
+       OR (synd IN (1, 2) AND j.`synd.Synd` IN (SELECT ss.`Synd` FROM `selectedsynds` ss)))
      AND j.`pers.idCorps` IN (SELECT `idCorps` FROM `selectedcorps`)
      AND j.`poste.idPoste` IN (SELECT `idPoste` FROM `selectedpostes`)
      AND j.`etab.IdCirconscription` IN (SELECT `idCirconscription` FROM `selectedien`)
