@@ -1,6 +1,6 @@
 -- The tables of database mimerel: one per base entity set of the model (brinofen/src), with the
 -- work tables that the program and the procedures fill (selected*, myexport, marquage*, routage...).
--- Generated with model/ModelMimerel.ssdl from the entity classes: the columns, keys and lengths agree.
+-- Its columns, keys and lengths are those of model/ModelMimerel.ssdl (the store side of the entity classes).
 SET NAMES utf8mb4;
 
 CREATE TABLE `roles` (
