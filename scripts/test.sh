@@ -7,10 +7,16 @@ bash scripts/install.sh
 bash scripts/mariadb.sh
 [ -f scripts/servers.sh ] && bash scripts/servers.sh
 dotnet build tests/brinofen.Tests.csproj -nologo -v q -clp:ErrorsOnly
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner runs the tests in its own process and domain, beside the program, with the program's
+# config as its own: as for brinofen.exe, Application.StartupPath is the program's folder and
+# OpenExeConfiguration(None) opens the program's settings.
+out=tests/bin/Debug
+runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)
+cp -n "$runner"/xunit.console.exe "$runner"/xunit.runner.*.dll "$out"/
+cp "$out"/brinofen.Tests.dll.config "$out"/xunit.console.exe.config
 export MONO_IOMAP=all LANG=fr_FR.UTF-8   # the program is French: dates and numbers in its culture
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/brinofen.Tests.dll -xml tests/bin/results.xml -parallel none "$@"
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$out"/xunit.console.exe "$out"/brinofen.Tests.dll -noappdomain -xml tests/bin/results.xml -parallel none "$@"
 rc=$?
 set -e
 python3 - <<'PY'
