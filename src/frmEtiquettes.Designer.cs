@@ -70,7 +70,7 @@ namespace brinofen
             rbPersonnels.Size = new Size(74, 17);
             rbPersonnels.TabIndex = 0;
             rbPersonnels.TabStop = true;
-            rbPersonnels.Text = "Adhérents";
+            rbPersonnels.Text = "Personnels";
             rbPersonnels.UseVisualStyleBackColor = true;
             //
             // rbEtablissements

@@ -24,7 +24,7 @@ namespace brinofen
         }
 
         /// <summary>
-        /// One label per address of the routing views: the members (extractroutagepers) or the
+        /// One label per address of the routing views: the staff (extractroutagepers) or the
         /// schools (extractroutageetab), sorted by postcode. Empty lines are dropped, Ligne2 of
         /// the layout (when set) comes under the name, and each label keeps at most NbreLignes
         /// lines (the postcode line last) of at most NbreCaracteres characters.
@@ -82,7 +82,7 @@ namespace brinofen
             }
         }
 
-        private void pdEtiquettes_BeginPrint(object sender, PrintEventArgs e)
+        internal void pdEtiquettes_BeginPrint(object sender, PrintEventArgs e)
         {
             prochaineEtiquette = 0;
         }

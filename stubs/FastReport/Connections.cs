@@ -1,6 +1,6 @@
 // Stand-in for FastReport (a report designer/renderer that no registry serves): the data
-// connections, their registration, and the designer's open-dialog hooks that src/ uses.
-// No designer exists here, so the designer events are never raised.
+// connections, their registration, and the designer's open-dialog hooks that src/ uses; the
+// plain designer (Designer.cs) raises them when it opens a report.
 using System;
 using System.Collections.Generic;
 
@@ -35,6 +35,19 @@ namespace FastReport.Utils
     {
         public event Design.OpenSaveDialogEventHandler CustomOpenDialog;
         public event Design.OpenSaveReportEventHandler CustomOpenReport;
+
+        // False when no handler chooses the report, so the designer shows its own dialog.
+        internal bool OnCustomOpenDialog(object sender, Design.OpenSaveDialogEventArgs e)
+        {
+            if (CustomOpenDialog == null) return false;
+            CustomOpenDialog(sender, e);
+            return true;
+        }
+
+        internal void OnCustomOpenReport(object sender, Design.OpenSaveReportEventArgs e)
+        {
+            CustomOpenReport?.Invoke(sender, e);
+        }
     }
 }
 
@@ -43,13 +56,13 @@ namespace FastReport.Design
     public delegate void OpenSaveDialogEventHandler(object sender, OpenSaveDialogEventArgs e);
     public delegate void OpenSaveReportEventHandler(object sender, OpenSaveReportEventArgs e);
 
-    public class Designer
-    {
-        public Report Report { get; }
-    }
-
     public class OpenSaveDialogEventArgs : EventArgs
     {
+        internal OpenSaveDialogEventArgs(Designer designer)
+        {
+            Designer = designer;
+        }
+
         public Designer Designer { get; }
     }
 

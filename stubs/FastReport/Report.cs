@@ -16,6 +16,7 @@ namespace FastReport
     public class Report : IDisposable
     {
         private string fichier = "";
+        internal string frx = "";
         private readonly Dictionary dictionary = new Dictionary();
         internal readonly Dictionary<string, object> parametres = new Dictionary<string, object>();
 
@@ -30,6 +31,7 @@ namespace FastReport
         // Every element of the report named like a registered connection type becomes a connection.
         public void LoadFromString(string frx)
         {
+            this.frx = frx;
             dictionary.Connections.Clear();
             foreach (XElement e in XDocument.Parse(frx.TrimStart('\uFEFF')).Descendants())
             {
@@ -39,6 +41,15 @@ namespace FastReport
                 c.ConnectionString = (string)e.Attribute("ConnectionString");
                 dictionary.Connections.Add(c);
             }
+        }
+
+        public string FileName { get { return fichier; } }
+
+        // Writes the report's .frx text (as the designer last set it) to the file.
+        public void Save(string fileName)
+        {
+            fichier = fileName;
+            File.WriteAllText(fileName, frx);
         }
 
         public void SetParameterValue(string complexName, object value)
