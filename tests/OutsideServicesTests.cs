@@ -1,0 +1,46 @@
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using Xunit;
+
+namespace brinofen.Tests
+{
+    // The start's outside services, through the program's own calls: the GoCardless stand-in
+    // (scripts/servers.sh, 127.0.0.1:55080) and the FTP server (127.0.0.1:55021) of App.config.
+    public class OutsideServicesTests
+    {
+        static void Compte(string json)
+        {
+            using (var client = new HttpClient())
+                client.PostAsync("http://127.0.0.1:55080/_test/" + json, new StringContent(json == "reset" ? "" : "{\"gocardless\":1}", Encoding.UTF8, "application/json")).Wait();
+        }
+
+        // The department's configuration comes back unpaid, with its URLs; a paid account
+        // (which only a test sets) turns GoCardless on.
+        [Fact]
+        public void TestApiGocardlessReadsTheDepartmentConfiguration()
+        {
+            Assert.True(Fonctions.testConnectionMySql());
+            Compte("reset");
+            var tst = Fonctions.testApiGocardless();
+            Assert.False(tst.gocardless);
+            Assert.StartsWith("http://127.0.0.1:55080/", tst.gocardless_events_url);
+            try
+            {
+                Compte("account");
+                Assert.True(Fonctions.testApiGocardless().gocardless);
+            }
+            finally { Compte("reset"); }
+        }
+
+        // The FTP test lists the folder and records the date of the last success.
+        [Fact]
+        public void TestConnectionFtpListsTheFolderAndRecordsTheSuccess()
+        {
+            Assert.True(Fonctions.testConnectionMySql());
+            Assert.True(Fonctions.testConnectionFtp());
+            using (var ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
+                Assert.False(string.IsNullOrEmpty(ctx.configuration.Where(c => c.nom == "dateLastSuccesMaj").Select(c => c.valeur).FirstOrDefault()));
+        }
+    }
+}
