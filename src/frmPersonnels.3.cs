@@ -12,7 +12,7 @@ using System.Data.Objects;
 using System.Security.Cryptography.X509Certificates;
 using iban;
 using Newtonsoft.Json.Linq;
-using ApiRetool;
+using static ApiRetool;
 using ICSharpCode.SharpZipLib.Core;
 using Newtonsoft.Json;
 

@@ -10,8 +10,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using System.Windows.Forms;
-using brinofen.My;
-using brinofen.My.Resources;
 namespace brinofen
 {
 	public partial class frmPersonnels : Form
@@ -283,7 +281,7 @@ namespace brinofen
 		/// Recursively empties the text of text boxes, combo boxes, date pickers and masked boxes.
 		/// Containers are walked into but not cleared themselves; myParent is not read.
 		/// </summary>
-		private void clearFields(Control c, bool myParent)
+		private void clearFields(Control c, bool myParent = false)
 		{
 			try
 			{
@@ -328,7 +326,7 @@ namespace brinofen
 		/// TextBox or MaskedTextBox stays as it is when unlocking, except for the named contact
 		/// fields, which are enabled with grey text.
 		/// </summary>
-		private void lockfields(bool bLock, bool bclear, Control c, bool myParent)
+		private void lockfields(bool bLock, bool bclear, Control c, bool myParent = false)
 		{
 			try
 			{

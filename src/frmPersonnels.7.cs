@@ -1,8 +1,3 @@
-using LocalExtensions;
-using mimerel_fonctions;
-using mimerel_modeles;
-using mimerel_modeles.metiers;
-using mimerel_modeles.translation;
 using System;
 using System.Collections.Generic;
 using System.Linq;

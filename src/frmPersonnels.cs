@@ -860,7 +860,7 @@ public partial class frmPersonnels : Form
 			_txtAdresse2 = value;
 			if (_txtAdresse2 != null)
 			{
-				_txtAdresse2.TextChanged += txtAdresse1_TextChanged;
+				_txtAdresse2.TextChanged += txtAdresse2_TextChanged;
 			}
 		}
 	}

@@ -1,4 +1,4 @@
-using ApiRetool;
+using static ApiRetool;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
