@@ -24,9 +24,6 @@ namespace brinofen
         private DataTable dtSynd = new DataTable();
         private string myClePers = "";
 
-        internal TabControl TabControlPers;
-        private string myIdpers;
-
         internal ToolStripMenuItem MenuQuitter
         {
             // The synchronized accessors detach the handler from the old item before attaching it

@@ -8,9 +8,6 @@ namespace brinofen
     public partial class frmVoirPers : System.Windows.Forms.Form
     {
 
-        //Requis par le Concepteur Windows Form
-        private System.ComponentModel.IContainer components;
-
         //REMARQUE : la procédure suivante est requise par le Concepteur Windows Form
         //Elle peut être modifiée en utilisant le Concepteur Windows Form.  
         //Ne la modifiez pas en utilisant l'éditeur de code.
