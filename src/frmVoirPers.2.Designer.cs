@@ -208,8 +208,8 @@ public partial class frmVoirPers : Form
         TextBox6.ReadOnly = true;
         TextBox6.Size = new Size(246, 20);
         TextBox6.TabIndex = 91;
-        BindingSourceMouvementPoste1.DataMember = "poste1";
         BindingSourceMouvementPoste1.DataSource = BindingSourceMouvement;
+        BindingSourceMouvementPoste1.DataMember = "poste1";
         TextBox7.Anchor = AnchorStyles.Left;
         TextBox7.CharacterCasing = CharacterCasing.Upper;
         tlpMouvement.SetColumnSpan(TextBox7, 2);
@@ -219,8 +219,8 @@ public partial class frmVoirPers : Form
         TextBox7.ReadOnly = true;
         TextBox7.Size = new Size(246, 20);
         TextBox7.TabIndex = 92;
-        BindingSourceMouvementPoste2.DataMember = "poste2";
         BindingSourceMouvementPoste2.DataSource = BindingSourceMouvement;
+        BindingSourceMouvementPoste2.DataMember = "poste2";
         TextBox9.Anchor = AnchorStyles.Left;
         TextBox9.CharacterCasing = CharacterCasing.Upper;
         tlpMouvement.SetColumnSpan(TextBox9, 2);
@@ -230,8 +230,8 @@ public partial class frmVoirPers : Form
         TextBox9.ReadOnly = true;
         TextBox9.Size = new Size(246, 20);
         TextBox9.TabIndex = 94;
-        BindingSourceMouvementPoste4.DataMember = "Poste4";
         BindingSourceMouvementPoste4.DataSource = BindingSourceMouvement;
+        BindingSourceMouvementPoste4.DataMember = "Poste4";
         TextBox8.Anchor = AnchorStyles.Left;
         TextBox8.CharacterCasing = CharacterCasing.Upper;
         tlpMouvement.SetColumnSpan(TextBox8, 2);
@@ -241,8 +241,8 @@ public partial class frmVoirPers : Form
         TextBox8.ReadOnly = true;
         TextBox8.Size = new Size(246, 20);
         TextBox8.TabIndex = 93;
-        BindingSourceMouvementPoste3.DataMember = "Poste3";
         BindingSourceMouvementPoste3.DataSource = BindingSourceMouvement;
+        BindingSourceMouvementPoste3.DataMember = "Poste3";
         TabPageMouvement.Controls.Add(tlpMouvement);
         TabPageMouvement.Location = new Point(4, 22);
         TabPageMouvement.Name = "TabPageMouvement";

@@ -223,6 +223,16 @@ namespace brinofen
             Close();
         }
 
+        // Under Mono a BindingSource announces its new list while still on position -1, and a
+        // BindingSource chained on it then reads Current and throws; moving to the first row first
+        // lets the chain (syndicalisation, établissements, postes...) follow the member loaded.
+        private void BindingSource_MetaDataChanged(object sender, EventArgs e)
+        {
+            CurrencyManager cm = (CurrencyManager)sender;
+            if (cm.Position == -1)
+                cm.Position = 0;
+        }
+
         private void F5EtiquettePersoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (FastReport.Report report1 = new FastReport.Report())

@@ -45,8 +45,8 @@ namespace brinofen {
             // 
             // BindingSourceListePostesAffectation
             // 
-            this.BindingSourceListePostesAffectation.DataMember = "posteAffectation";
             this.BindingSourceListePostesAffectation.DataSource = this.BindingSourcePersonnel;
+            this.BindingSourceListePostesAffectation.DataMember = "posteAffectation";
             // 
             // txtTypeAffectation
             // 
@@ -169,8 +169,8 @@ namespace brinofen {
             // 
             // BindingSourceListeCorps
             // 
-            this.BindingSourceListeCorps.DataMember = "corps";
             this.BindingSourceListeCorps.DataSource = this.BindingSourcePersonnel;
+            this.BindingSourceListeCorps.DataMember = "corps";
 
             this.HelpProvider1.HelpNamespace = "help.chm";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

@@ -9,11 +9,13 @@ namespace brinofen {
             // BindingSourcePersonnel
             // 
             this.BindingSourcePersonnel.DataSource = typeof(brinofen.pers);
+            this.BindingSourcePersonnel.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceSyndicalisation
             // 
             this.BindingSourceSyndicalisation.DataSource = this.BindingSourcePersonnel;
             this.BindingSourceSyndicalisation.DataMember = "syndicalisation";
+            this.BindingSourceSyndicalisation.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceResponsabilites
             // 
@@ -1256,6 +1258,7 @@ namespace brinofen {
             // 
             this.BindingSourceEtabNomination.DataSource = this.BindingSourcePersonnel;
             this.BindingSourceEtabNomination.DataMember = "etabNomination";
+            this.BindingSourceEtabNomination.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceTypeEtabNomination
             // 
@@ -1271,6 +1274,7 @@ namespace brinofen {
             // 
             this.BindingSourceEtabAffectation.DataSource = this.BindingSourcePersonnel;
             this.BindingSourceEtabAffectation.DataMember = "etabAffectation";
+            this.BindingSourceEtabAffectation.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceTypeEtabAffectation
             // 
@@ -1709,11 +1713,13 @@ namespace brinofen {
             // BindingSourceMouvement
             // 
             this.BindingSourceMouvement.DataSource = typeof(brinofen.mouvement);
+            this.BindingSourceMouvement.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceMouvementEtab1
             // 
             this.BindingSourceMouvementEtab1.DataSource = this.BindingSourceMouvement;
             this.BindingSourceMouvementEtab1.DataMember = "etab1";
+            this.BindingSourceMouvementEtab1.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceTypeEtab1
             // 
@@ -1724,6 +1730,7 @@ namespace brinofen {
             // 
             this.BindingSourceMouvementEtab2.DataSource = this.BindingSourceMouvement;
             this.BindingSourceMouvementEtab2.DataMember = "etab2";
+            this.BindingSourceMouvementEtab2.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceTypeEtab2
             // 
@@ -1734,6 +1741,7 @@ namespace brinofen {
             // 
             this.BindingSourceMouvementEtab3.DataSource = this.BindingSourceMouvement;
             this.BindingSourceMouvementEtab3.DataMember = "etab3";
+            this.BindingSourceMouvementEtab3.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceTypeEtab3
             // 
@@ -1744,6 +1752,7 @@ namespace brinofen {
             // 
             this.BindingSourceMouvementEtab4.DataSource = this.BindingSourceMouvement;
             this.BindingSourceMouvementEtab4.DataMember = "etab4";
+            this.BindingSourceMouvementEtab4.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
             // 
             // BindingSourceTypeEtab4
             // 
