@@ -24,9 +24,6 @@ namespace brinofen
         private DataTable dtSynd = new DataTable();
         private string myClePers = "";
 
-        internal TabControl TabControlPers;
-        private string myIdpers;
-
         internal ToolStripMenuItem MenuQuitter
         {
             // The synchronized accessors detach the handler from the old item before attaching it
@@ -224,6 +221,16 @@ namespace brinofen
         private void MenuQuitter_Click_1(object sender, EventArgs e)
         {
             Close();
+        }
+
+        // Under Mono a BindingSource announces its new list while still on position -1, and a
+        // BindingSource chained on it then reads Current and throws; moving to the first row first
+        // lets the chain (syndicalisation, établissements, postes...) follow the member loaded.
+        private void BindingSource_MetaDataChanged(object sender, EventArgs e)
+        {
+            CurrencyManager cm = (CurrencyManager)sender;
+            if (cm.Position == -1)
+                cm.Position = 0;
         }
 
         private void F5EtiquettePersoToolStripMenuItem_Click(object sender, EventArgs e)
