@@ -77,7 +77,7 @@ public partial class frmEtabUpdate
         foreach (var mvt in qrymvt1.Where(x => anciennePers.Contains(x.idPers)))
         {
             currentIdPers = mvt.idPers;
-            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idPoste1 = idnouveau;
+            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab1 = idnouveau;
             ctxFrmEtab.SaveChanges();
         }
         //Les agents en mouvement sur idEtab2
@@ -85,7 +85,7 @@ public partial class frmEtabUpdate
         foreach (var mvt in qrymvt2.Where(x => anciennePers.Contains(x.idPers)))
         {
             currentIdPers = mvt.idPers;
-            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idPoste1 = idnouveau;
+            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab2 = idnouveau;
             ctxFrmEtab.SaveChanges();
         }
         //Les agents en mouvement sur idEtab3
@@ -93,7 +93,7 @@ public partial class frmEtabUpdate
         foreach (var mvt in qrymvt3.Where(x => anciennePers.Contains(x.idPers)))
         {
             currentIdPers = mvt.idPers;
-            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idPoste1 = idnouveau;
+            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab3 = idnouveau;
             ctxFrmEtab.SaveChanges();
         }
         //Les agents en mouvement sur idEtab4
@@ -101,7 +101,7 @@ public partial class frmEtabUpdate
         foreach (var mvt in qrymvt4.Where(x => anciennePers.Contains(x.idPers)))
         {
             currentIdPers = mvt.idPers;
-            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idPoste1 = idnouveau;
+            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab4 = idnouveau;
             ctxFrmEtab.SaveChanges();
         }
         // Null restores the default cursor. This is reached only when no save has thrown.

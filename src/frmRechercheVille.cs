@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Data.Entity.Validation;
-using brinofen.Properties;
 
 namespace brinofen
 {
