@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.EntityClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace brinofen.Tests
+{
+    // The extractions, routing, rollovers and backup of frmDepart's menus, run through the
+    // program's own functions on a database filled here (MariaDB of scripts/mariadb.sh, the local
+    // servers of scripts/servers.sh). Files land under the runner's folder (Application.StartupPath).
+    public class ExtractionsTests
+    {
+        static readonly string Depart = Application.StartupPath + "/";
+
+        public ExtractionsTests()
+        {
+            if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
+                Assert.True(Fonctions.testConnectionMySql());
+            Jeu();
+        }
+
+        // A post, two schools, two staff at EXECOLE1: EXPERS1 a member with a mouvement wish for
+        // EXECOLE2 and a promotion, EXPERS2 not a member.
+        static void Jeu()
+        {
+            foreach (var t in new[] { "mouvement", "promotion", "responsable", "synd", "impotdestructionradiation", "pers" })
+                Sql("DELETE FROM " + t + " WHERE idPers LIKE 'EX%'");
+            Sql("DELETE FROM etab WHERE idEtab LIKE 'EX%'");
+            Sql("DELETE FROM poste WHERE idPoste LIKE 'EX%'");
+            Sql("DELETE FROM configuration WHERE nom IN ('wrecup', 'majRoutage', 'dateMajRoutage')");
+            Sql("INSERT IGNORE INTO cn (idCn, CodeNational) VALUES ('EXCN', 'EXCN')");
+            Sql("INSERT IGNORE INTO ien (idCirconscription, Ien) VALUES ('EX01', 'EX NORD')");
+            Sql("INSERT IGNORE INTO tn (idTn, TypeNational) VALUES ('EXTN', 'EX ECOLE')");
+            Sql("INSERT IGNORE INTO corps (idCorps) VALUES ('EXC')");
+            Sql("INSERT INTO soussection (SousSection) SELECT 'EX SOUS' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM soussection WHERE SousSection = 'EX SOUS')");
+            object ss = Valeur("SELECT idSousSection FROM soussection WHERE SousSection = 'EX SOUS'");
+            Sql("INSERT INTO poste (idPoste, idCn, Intitule, CatMouv) VALUES ('EXP1', 'EXCN', 'EX ADJOINT', 'EXCAT')");
+            foreach (var e in new[] { "EXECOLE1", "EXECOLE2" })
+                Sql("INSERT INTO etab (idEtab, idCirconscription, idTn, idSousSection, Nom, Cp, Ville) VALUES (@p0, 'EX01', 'EXTN', @p1, @p0, '75998', 'EXVILLE')", e, ss);
+            foreach (var p in new[] { "EXPERS1", "EXPERS2" })
+                Sql("INSERT INTO pers (idPers, Nom, Prenom, idEtabNomination, idPosteNomination, idEtabAffectation, idPosteAffectation, idCorps, TypeNomination, NumFiche, Cp, Ville) VALUES (@p0, @p0, 'Léa', 'EXECOLE1', 'EXP1', 'EXECOLE1', 'EXP1', 'EXC', 'T', 0, '75998', 'EXVILLE')", p);
+            Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS1', 'O', 'A', NOW(), 0, 120.5, 1, 'C', 0)");
+            Sql("INSERT INTO mouvement (idPers, DateCreation, DateSaisie, idEtab1, idPoste1, Nomination, Priorite, Bareme) VALUES ('EXPERS1', NOW(), NOW(), 'EXECOLE2', 'EXP1', 'DEF', 'P1', 12.5)");
+            Sql("INSERT INTO promotion (idPers, DateCreation, DatePromo, Promu, Echelon2, Bareme, Nature) VALUES ('EXPERS1', NOW(), NOW(), 'O', '7', 31.5, 'GC')");
+        }
+
+        // The four CSV of Extraction Internet mouvement (Mouvement.csv after frmDateExtracMouv)
+        // and the promotion CSV: one line per row of their views, values quoted, ';' apart.
+        [Fact]
+        public void InternetExtractionsWriteTheRowsOfTheirViews()
+        {
+            Sql("UPDATE mouvement SET Transmis = NULL");
+            Pendant(Utilitaires.extractionMouvementPersonnel);
+            Pendant(Utilitaires.extractionMouvementEcoles);
+            Pendant(Utilitaires.extractionMouvementCatProf);
+            Pendant(Utilitaires.extractionPromotion);
+            var messages = Pendant(Utilitaires.extractionMouvement, DialogResult.OK, f =>
+            {
+                var d = (frmDateExtracMouv)f;
+                d.dtpDebut.Value = DateTime.Today;
+                d.dtpFin.Value = DateTime.Today;
+                d.DialogResult = DialogResult.OK;
+            });
+            Assert.EndsWith("extractions\\Mouvement.csv", messages.Single());
+
+            Assert.StartsWith("\"1.0.0.0        \";\"075\";\"O\";\"EXPERS1\";", Ligne("Personnels.csv", "\"EXPERS1\""));
+            Assert.Contains(";\"EXECOLE1\";\"EX ECOLE\";", Ligne("Ecoles.csv", "\"EXECOLE1\""));
+            Assert.Equal("\"1.0.0.0        \";\"075\";\"EXP1\";\"\\N\";\"EXCN\";\"EX ADJOINT\";\"\\N\";\"EXCAT\"", Ligne("CatProf.csv", "\"EXP1\""));
+            Assert.EndsWith(";\"31,50\";\"7\";\"GC\";\"EXC\";\"\\N\";\"\\N\"", Ligne("Promotion.csv", "\"EXPERS1\""));
+            Assert.Contains(";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";", Ligne("Mouvement.csv", "\"EXPERS1\""));
+            Assert.Equal("O", Valeur("SELECT Transmis FROM mouvement WHERE idPers = 'EXPERS1'"));
+            Assert.Equal("O", Valeur("SELECT Transmis FROM promotion WHERE idPers = 'EXPERS1'"));
+        }
+
+        // The collage extraction and the bulletin of the mouvement wishes; then Collage
+        // mouvement imports a wrecup file (chosen in its OpenFileDialog): a sheet already there
+        // is not imported twice.
+        [Fact]
+        public void MouvementCollageBulletinAndImport()
+        {
+            Pendant(Utilitaires.extractMouvCol);
+            Assert.Contains(";\"EXPERS1\";\"EXPERS1\";\"Léa\";\"EXECOLE1\";\"EXP1\";", Ligne("extractionCollageMouvement.csv", "\"EXPERS1\""));
+            Pendant(Utilitaires.extractMouvementRtf);
+            string rtf = File.ReadAllText(Depart + "extractions/BulletinMouvement.rtf");
+            Assert.Contains("Regroupement : EXCAT", rtf);
+            Assert.Contains("EX ECOLE EXECOLE2\\par \\pard\\plain \\s0 \\adjustright EXPERS1 L?a EX ADJOINT DEF P1 12,50", rtf.Replace("\r", "").Replace("\n", ""));
+
+            Sql("DELETE FROM mouvement WHERE idPers = 'EXPERS1'");
+            string fiche = "\"1.0.0.0\";\"075\";\"EXPERS1\";\"01/12/2026 10:00:00\";\"\";\"02/12/2026 11:00:00\";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";\"\\N\";\"\\N\";\"\\N\";\"S1\";\"\\N\";\"\\N\";\"\\N\";\"DEF\";\"P1\";\"12,5\"";
+            File.WriteAllLines(Depart + "extractions/wrecup.csv", new[] { fiche, fiche });
+            Pendant(Utilitaires.CollageMouvement, DialogResult.OK, Choisit(Depart + "extractions/wrecup.csv"));
+            Assert.Equal("EXECOLE2 EXP1 S1 12.50 02/12/2026 11:00:00", Valeur("SELECT CONCAT_WS(' ', idEtab1, idPoste1, Service1, Bareme, DATE_FORMAT(DateSaisie, '%d/%m/%Y %H:%i:%s')) FROM mouvement WHERE idPers = 'EXPERS1'"));
+            Assert.Equal(new[] { "le fichier d'importation contient 2", fiche.Replace("\"", ""), "Il y a eu 1 fiches importées" }, File.ReadAllLines("ErreursCollageMouvement.txt"));
+        }
+
+        // Answers a file dialog of Mono (its DialogForm) with the file chosen.
+        static Action<Form> Choisit(string chemin)
+        {
+            return f =>
+            {
+                const BindingFlags tout = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+                object dialogue = f.GetType().GetField("owner", tout).GetValue(f);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", tout).GetValue(dialogue)).Text = chemin;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", tout).Invoke(dialogue, new object[] { null, EventArgs.Empty });
+            };
+        }
+
+        static string Ligne(string fichier, string contenant)
+        {
+            return File.ReadAllLines(Depart + "extractions/" + fichier).Single(l => l.Contains(contenant));
+        }
+
+        // Runs the action; each message box that opens meanwhile is noted and answered with
+        // reponse, and each other modal window is handed to reaction, from a timer that ticks
+        // inside their modal loops.
+        static List<string> Pendant(Action action, DialogResult reponse = DialogResult.OK, Action<Form> reaction = null)
+        {
+            const BindingFlags tout = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            var messages = new List<string>();
+            var vues = new HashSet<Form>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || !f.Modal || !vues.Add(f)) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add((string)f.GetType().GetField("msgbox_text", tout).GetValue(f));
+                        f.DialogResult = reponse;
+                    }
+                    else if (reaction != null) reaction(f);
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        static MySqlCommand Commande(MySqlConnection cnx, string sql, object[] valeurs)
+        {
+            var cmd = new MySqlCommand(sql, cnx);
+            for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
+            return cmd;
+        }
+
+        static MySqlConnection Ouvre()
+        {
+            var cnx = new MySqlConnection(((EntityConnection)VariablesGlobales.cnxBrinoFen).StoreConnection.ConnectionString);
+            cnx.Open();
+            return cnx;
+        }
+
+        static void Sql(string sql, params object[] valeurs)
+        {
+            using (var cnx = Ouvre()) Commande(cnx, sql, valeurs).ExecuteNonQuery();
+        }
+
+        static object Valeur(string sql, params object[] valeurs)
+        {
+            using (var cnx = Ouvre())
+            {
+                object v = Commande(cnx, sql, valeurs).ExecuteScalar();
+                return v == DBNull.Value ? null : v;
+            }
+        }
+    }
+}
