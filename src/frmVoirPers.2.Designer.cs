@@ -231,7 +231,7 @@ public partial class frmVoirPers : Form
         TextBox9.Size = new Size(246, 20);
         TextBox9.TabIndex = 94;
         BindingSourceMouvementPoste4.DataSource = BindingSourceMouvement;
-        BindingSourceMouvementPoste4.DataMember = "Poste4";
+        BindingSourceMouvementPoste4.DataMember = "poste4";
         TextBox8.Anchor = AnchorStyles.Left;
         TextBox8.CharacterCasing = CharacterCasing.Upper;
         tlpMouvement.SetColumnSpan(TextBox8, 2);
@@ -242,7 +242,7 @@ public partial class frmVoirPers : Form
         TextBox8.Size = new Size(246, 20);
         TextBox8.TabIndex = 93;
         BindingSourceMouvementPoste3.DataSource = BindingSourceMouvement;
-        BindingSourceMouvementPoste3.DataMember = "Poste3";
+        BindingSourceMouvementPoste3.DataMember = "poste3";
         TabPageMouvement.Controls.Add(tlpMouvement);
         TabPageMouvement.Location = new Point(4, 22);
         TabPageMouvement.Name = "TabPageMouvement";

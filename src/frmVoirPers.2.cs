@@ -14,6 +14,7 @@ namespace brinofen
         {
             myTimer = new Timer();
             InitializeComponent();
+            RelieControles(this);
             _MenuQuitter.Name = "MenuQuitter";
             _F5EtiquettePersoToolStripMenuItem.Name = "F5EtiquettePersoToolStripMenuItem";
         }
@@ -221,6 +222,22 @@ namespace brinofen
         private void MenuQuitter_Click_1(object sender, EventArgs e)
         {
             Close();
+        }
+
+        // Under Mono a binding added while its control is not yet inside a container holding a
+        // BindingContext never starts (the designer code binds most controls before placing their
+        // panels); adding it again once the form is built starts it.
+        private static void RelieControles(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding b in c.DataBindings.Cast<Binding>().Where(b => b.BindingManagerBase == null).ToList())
+                {
+                    c.DataBindings.Remove(b);
+                    c.DataBindings.Add(b);
+                }
+                RelieControles(c);
+            }
         }
 
         // Under Mono a BindingSource announces its new list while still on position -1, and a

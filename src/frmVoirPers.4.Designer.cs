@@ -106,7 +106,7 @@ namespace brinofen {
             // 
             this.txtNom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtNom, 3);
-            this.txtNom.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Nom", true));
+            this.txtNom.DataBindings.Add("Text", this.BindingSourcePersonnel, "Nom", true);
             this.txtNom.Location = new System.Drawing.Point(98, 6);
             this.txtNom.Name = "txtNom";
             this.txtNom.ReadOnly = true;
@@ -127,7 +127,7 @@ namespace brinofen {
             // txtCle
             // 
             this.txtCle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCle.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Cle", true));
+            this.txtCle.DataBindings.Add("Text", this.BindingSourcePersonnel, "Cle", true);
             this.txtCle.Location = new System.Drawing.Point(502, 6);
             this.txtCle.Name = "txtCle";
             this.txtCle.ReadOnly = true;
@@ -149,7 +149,7 @@ namespace brinofen {
             // 
             this.txtEmail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtEmail, 3);
-            this.txtEmail.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Email", true));
+            this.txtEmail.DataBindings.Add("Text", this.BindingSourcePersonnel, "Email", true);
             this.txtEmail.Location = new System.Drawing.Point(722, 6);
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.ReadOnly = true;
@@ -171,7 +171,7 @@ namespace brinofen {
             // 
             this.txtPrenom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtPrenom, 3);
-            this.txtPrenom.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Prenom", true));
+            this.txtPrenom.DataBindings.Add("Text", this.BindingSourcePersonnel, "Prenom", true);
             this.txtPrenom.Location = new System.Drawing.Point(98, 39);
             this.txtPrenom.Name = "txtPrenom";
             this.txtPrenom.ReadOnly = true;
@@ -192,7 +192,7 @@ namespace brinofen {
             // txtSexe
             // 
             this.txtSexe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSexe.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Sexe", true));
+            this.txtSexe.DataBindings.Add("Text", this.BindingSourcePersonnel, "Sexe", true);
             this.txtSexe.Location = new System.Drawing.Point(502, 39);
             this.txtSexe.Name = "txtSexe";
             this.txtSexe.ReadOnly = true;
@@ -213,7 +213,7 @@ namespace brinofen {
             // txtHdfDepOrigine
             // 
             this.txtHdfDepOrigine.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHdfDepOrigine.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DepOrigine", true));
+            this.txtHdfDepOrigine.DataBindings.Add("Text", this.BindingSourcePersonnel, "DepOrigine", true);
             this.txtHdfDepOrigine.Location = new System.Drawing.Point(722, 39);
             this.txtHdfDepOrigine.Name = "txtHdfDepOrigine";
             this.txtHdfDepOrigine.ReadOnly = true;
@@ -235,7 +235,7 @@ namespace brinofen {
             // 
             this.txtNom_J_Fille.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtNom_J_Fille, 3);
-            this.txtNom_J_Fille.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "NomJeuneFille", true));
+            this.txtNom_J_Fille.DataBindings.Add("Text", this.BindingSourcePersonnel, "NomJeuneFille", true);
             this.txtNom_J_Fille.Location = new System.Drawing.Point(98, 71);
             this.txtNom_J_Fille.Name = "txtNom_J_Fille";
             this.txtNom_J_Fille.ReadOnly = true;
@@ -256,7 +256,7 @@ namespace brinofen {
             // mtxtDateNaissance
             // 
             this.mtxtDateNaissance.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mtxtDateNaissance.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DateNaissance", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+            this.mtxtDateNaissance.DataBindings.Add("Text", this.BindingSourcePersonnel, "DateNaissance", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
             this.mtxtDateNaissance.Location = new System.Drawing.Point(502, 71);
             this.mtxtDateNaissance.Mask = "00/00/0000";
             this.mtxtDateNaissance.Name = "mtxtDateNaissance";
@@ -280,7 +280,7 @@ namespace brinofen {
             // 
             this.txtHdfAdresse1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtHdfAdresse1, 3);
-            this.txtHdfAdresse1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "AdresseFrance", true));
+            this.txtHdfAdresse1.DataBindings.Add("Text", this.BindingSourcePersonnel, "AdresseFrance", true);
             this.txtHdfAdresse1.Location = new System.Drawing.Point(722, 71);
             this.txtHdfAdresse1.Name = "txtHdfAdresse1";
             this.txtHdfAdresse1.ReadOnly = true;
@@ -302,7 +302,7 @@ namespace brinofen {
             // 
             this.txtAdresse1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtAdresse1, 3);
-            this.txtAdresse1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Adresse", true));
+            this.txtAdresse1.DataBindings.Add("Text", this.BindingSourcePersonnel, "Adresse", true);
             this.txtAdresse1.Location = new System.Drawing.Point(98, 104);
             this.txtAdresse1.Name = "txtAdresse1";
             this.txtAdresse1.ReadOnly = true;
@@ -323,7 +323,7 @@ namespace brinofen {
             // mtxtDateFinIufm
             // 
             this.mtxtDateFinIufm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mtxtDateFinIufm.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DateFinIufm", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+            this.mtxtDateFinIufm.DataBindings.Add("Text", this.BindingSourcePersonnel, "DateFinIufm", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
             this.mtxtDateFinIufm.Location = new System.Drawing.Point(502, 104);
             this.mtxtDateFinIufm.Mask = "00/00/0000";
             this.mtxtDateFinIufm.Name = "mtxtDateFinIufm";
@@ -347,7 +347,7 @@ namespace brinofen {
             // 
             this.txtHdfAdresse2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtHdfAdresse2, 3);
-            this.txtHdfAdresse2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Adresse2France", true));
+            this.txtHdfAdresse2.DataBindings.Add("Text", this.BindingSourcePersonnel, "Adresse2France", true);
             this.txtHdfAdresse2.Location = new System.Drawing.Point(722, 104);
             this.txtHdfAdresse2.Name = "txtHdfAdresse2";
             this.txtHdfAdresse2.ReadOnly = true;
@@ -369,7 +369,7 @@ namespace brinofen {
             // 
             this.txtAdresse2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtAdresse2, 3);
-            this.txtAdresse2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Adresse2", true));
+            this.txtAdresse2.DataBindings.Add("Text", this.BindingSourcePersonnel, "Adresse2", true);
             this.txtAdresse2.Location = new System.Drawing.Point(98, 137);
             this.txtAdresse2.Name = "txtAdresse2";
             this.txtAdresse2.ReadOnly = true;
@@ -390,7 +390,7 @@ namespace brinofen {
             // mtxtCodeTelPays
             // 
             this.mtxtCodeTelPays.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mtxtCodeTelPays.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "CodeTelephonePays", true));
+            this.mtxtCodeTelPays.DataBindings.Add("Text", this.BindingSourcePersonnel, "CodeTelephonePays", true);
             this.mtxtCodeTelPays.Location = new System.Drawing.Point(502, 137);
             this.mtxtCodeTelPays.Name = "mtxtCodeTelPays";
             this.mtxtCodeTelPays.ReadOnly = true;
@@ -411,7 +411,7 @@ namespace brinofen {
             // txtHdfCp
             // 
             this.txtHdfCp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHdfCp.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "CpFrance", true));
+            this.txtHdfCp.DataBindings.Add("Text", this.BindingSourcePersonnel, "CpFrance", true);
             this.txtHdfCp.Location = new System.Drawing.Point(722, 137);
             this.txtHdfCp.Name = "txtHdfCp";
             this.txtHdfCp.ReadOnly = true;
@@ -434,7 +434,7 @@ namespace brinofen {
             // txtHdfVille
             // 
             this.txtHdfVille.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHdfVille.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "VilleFrance", true));
+            this.txtHdfVille.DataBindings.Add("Text", this.BindingSourcePersonnel, "VilleFrance", true);
             this.txtHdfVille.Location = new System.Drawing.Point(812, 137);
             this.txtHdfVille.Name = "txtHdfVille";
             this.txtHdfVille.ReadOnly = true;
@@ -446,7 +446,7 @@ namespace brinofen {
             // 
             this.txtAdresse3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpIdentite.SetColumnSpan(this.txtAdresse3, 3);
-            this.txtAdresse3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Adresse3", true));
+            this.txtAdresse3.DataBindings.Add("Text", this.BindingSourcePersonnel, "Adresse3", true);
             this.txtAdresse3.Location = new System.Drawing.Point(98, 169);
             this.txtAdresse3.Name = "txtAdresse3";
             this.txtAdresse3.ReadOnly = true;
@@ -467,7 +467,7 @@ namespace brinofen {
             // txtTelephone
             // 
             this.txtTelephone.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTelephone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Telephone", true));
+            this.txtTelephone.DataBindings.Add("Text", this.BindingSourcePersonnel, "Telephone", true);
             this.txtTelephone.Location = new System.Drawing.Point(502, 169);
             this.txtTelephone.Name = "txtTelephone";
             this.txtTelephone.ReadOnly = true;
@@ -488,7 +488,7 @@ namespace brinofen {
             // txtCp
             // 
             this.txtCp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCp.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Cp", true));
+            this.txtCp.DataBindings.Add("Text", this.BindingSourcePersonnel, "Cp", true);
             this.txtCp.Location = new System.Drawing.Point(98, 202);
             this.txtCp.Name = "txtCp";
             this.txtCp.ReadOnly = true;
@@ -511,7 +511,7 @@ namespace brinofen {
             // txtVille
             // 
             this.txtVille.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtVille.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Ville", true));
+            this.txtVille.DataBindings.Add("Text", this.BindingSourcePersonnel, "Ville", true);
             this.txtVille.Location = new System.Drawing.Point(188, 202);
             this.txtVille.Name = "txtVille";
             this.txtVille.ReadOnly = true;
@@ -532,7 +532,7 @@ namespace brinofen {
             // txtMobile
             // 
             this.txtMobile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMobile.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Mobile", true));
+            this.txtMobile.DataBindings.Add("Text", this.BindingSourcePersonnel, "Mobile", true);
             this.txtMobile.Location = new System.Drawing.Point(502, 202);
             this.txtMobile.Name = "txtMobile";
             this.txtMobile.ReadOnly = true;
@@ -629,7 +629,7 @@ namespace brinofen {
             this.chkSecretaire.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkSecretaire.AutoCheck = false;
             this.chkSecretaire.AutoSize = true;
-            this.chkSecretaire.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Secretaire", true));
+            this.chkSecretaire.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Secretaire", true);
             this.chkSecretaire.Location = new System.Drawing.Point(3, 18);
             this.chkSecretaire.Name = "chkSecretaire";
             this.chkSecretaire.Size = new System.Drawing.Size(90, 17);
@@ -643,7 +643,7 @@ namespace brinofen {
             this.chkSecretaireAdjoint.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkSecretaireAdjoint.AutoCheck = false;
             this.chkSecretaireAdjoint.AutoSize = true;
-            this.chkSecretaireAdjoint.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "SecretaireAdjoint", true));
+            this.chkSecretaireAdjoint.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "SecretaireAdjoint", true);
             this.chkSecretaireAdjoint.Location = new System.Drawing.Point(3, 73);
             this.chkSecretaireAdjoint.Name = "chkSecretaireAdjoint";
             this.chkSecretaireAdjoint.Size = new System.Drawing.Size(146, 17);
@@ -657,7 +657,7 @@ namespace brinofen {
             this.chkTresorier.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkTresorier.AutoCheck = false;
             this.chkTresorier.AutoSize = true;
-            this.chkTresorier.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Tresorier", true));
+            this.chkTresorier.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Tresorier", true);
             this.chkTresorier.Location = new System.Drawing.Point(3, 127);
             this.chkTresorier.Name = "chkTresorier";
             this.chkTresorier.Size = new System.Drawing.Size(83, 17);
@@ -671,7 +671,7 @@ namespace brinofen {
             this.chkBd.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkBd.AutoCheck = false;
             this.chkBd.AutoSize = true;
-            this.chkBd.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Bd", true));
+            this.chkBd.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Bd", true);
             this.chkBd.Location = new System.Drawing.Point(3, 181);
             this.chkBd.Name = "chkBd";
             this.chkBd.Size = new System.Drawing.Size(160, 17);
@@ -685,7 +685,7 @@ namespace brinofen {
             this.chkCs.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkCs.AutoCheck = false;
             this.chkCs.AutoSize = true;
-            this.chkCs.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Cs", true));
+            this.chkCs.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Cs", true);
             this.chkCs.Location = new System.Drawing.Point(3, 236);
             this.chkCs.Name = "chkCs";
             this.chkCs.Size = new System.Drawing.Size(132, 17);
@@ -699,7 +699,7 @@ namespace brinofen {
             this.chkCapd.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkCapd.AutoCheck = false;
             this.chkCapd.AutoSize = true;
-            this.chkCapd.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Capd", true));
+            this.chkCapd.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Capd", true);
             this.chkCapd.Location = new System.Drawing.Point(3, 290);
             this.chkCapd.Name = "chkCapd";
             this.chkCapd.Size = new System.Drawing.Size(48, 17);
@@ -713,7 +713,7 @@ namespace brinofen {
             this.chkCtd.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkCtd.AutoCheck = false;
             this.chkCtd.AutoSize = true;
-            this.chkCtd.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Ctd", true));
+            this.chkCtd.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Ctd", true);
             this.chkCtd.Location = new System.Drawing.Point(256, 18);
             this.chkCtd.Name = "chkCtd";
             this.chkCtd.Size = new System.Drawing.Size(41, 17);
@@ -727,7 +727,7 @@ namespace brinofen {
             this.chkSecretaireSousSection.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkSecretaireSousSection.AutoCheck = false;
             this.chkSecretaireSousSection.AutoSize = true;
-            this.chkSecretaireSousSection.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "SecretaireSousSection", true));
+            this.chkSecretaireSousSection.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "SecretaireSousSection", true);
             this.chkSecretaireSousSection.Location = new System.Drawing.Point(256, 73);
             this.chkSecretaireSousSection.Name = "chkSecretaireSousSection";
             this.chkSecretaireSousSection.Size = new System.Drawing.Size(181, 17);
@@ -741,7 +741,7 @@ namespace brinofen {
             this.chkTresorierSousSection.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkTresorierSousSection.AutoCheck = false;
             this.chkTresorierSousSection.AutoSize = true;
-            this.chkTresorierSousSection.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "TresorierSousSection", true));
+            this.chkTresorierSousSection.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "TresorierSousSection", true);
             this.chkTresorierSousSection.Location = new System.Drawing.Point(256, 127);
             this.chkTresorierSousSection.Name = "chkTresorierSousSection";
             this.chkTresorierSousSection.Size = new System.Drawing.Size(174, 17);
@@ -755,7 +755,7 @@ namespace brinofen {
             this.chkLettreBrironix.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkLettreBrironix.AutoCheck = false;
             this.chkLettreBrironix.AutoSize = true;
-            this.chkLettreBrironix.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "LettreBrironix", true));
+            this.chkLettreBrironix.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "LettreBrironix", true);
             this.chkLettreBrironix.Location = new System.Drawing.Point(256, 181);
             this.chkLettreBrironix.Name = "chkLettreBrironix";
             this.chkLettreBrironix.Size = new System.Drawing.Size(125, 17);
@@ -769,7 +769,7 @@ namespace brinofen {
             this.chkInformatique.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkInformatique.AutoCheck = false;
             this.chkInformatique.AutoSize = true;
-            this.chkInformatique.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Dinfo", true));
+            this.chkInformatique.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Dinfo", true);
             this.chkInformatique.Location = new System.Drawing.Point(256, 236);
             this.chkInformatique.Name = "chkInformatique";
             this.chkInformatique.Size = new System.Drawing.Size(104, 17);
@@ -783,7 +783,7 @@ namespace brinofen {
             this.chkDais.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkDais.AutoCheck = false;
             this.chkDais.AutoSize = true;
-            this.chkDais.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Dash", true));
+            this.chkDais.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Dash", true);
             this.chkDais.Location = new System.Drawing.Point(510, 18);
             this.chkDais.Name = "chkDais";
             this.chkDais.Size = new System.Drawing.Size(97, 17);
@@ -797,7 +797,7 @@ namespace brinofen {
             this.chkDmat.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkDmat.AutoCheck = false;
             this.chkDmat.AutoSize = true;
-            this.chkDmat.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Dmat", true));
+            this.chkDmat.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Dmat", true);
             this.chkDmat.Location = new System.Drawing.Point(510, 73);
             this.chkDmat.Name = "chkDmat";
             this.chkDmat.Size = new System.Drawing.Size(153, 17);
@@ -811,7 +811,7 @@ namespace brinofen {
             this.chkDdir.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkDdir.AutoCheck = false;
             this.chkDdir.AutoSize = true;
-            this.chkDdir.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Ddir", true));
+            this.chkDdir.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Ddir", true);
             this.chkDdir.Location = new System.Drawing.Point(510, 127);
             this.chkDdir.Name = "chkDdir";
             this.chkDdir.Size = new System.Drawing.Size(146, 17);
@@ -825,7 +825,7 @@ namespace brinofen {
             this.chkDimf.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkDimf.AutoCheck = false;
             this.chkDimf.AutoSize = true;
-            this.chkDimf.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Dimf", true));
+            this.chkDimf.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Dimf", true);
             this.chkDimf.Location = new System.Drawing.Point(510, 181);
             this.chkDimf.Name = "chkDimf";
             this.chkDimf.Size = new System.Drawing.Size(97, 17);
@@ -839,7 +839,7 @@ namespace brinofen {
             this.chkDcollege.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkDcollege.AutoCheck = false;
             this.chkDcollege.AutoSize = true;
-            this.chkDcollege.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Dcollege", true));
+            this.chkDcollege.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Dcollege", true);
             this.chkDcollege.Location = new System.Drawing.Point(510, 236);
             this.chkDcollege.Name = "chkDcollege";
             this.chkDcollege.Size = new System.Drawing.Size(132, 17);
@@ -853,7 +853,7 @@ namespace brinofen {
             this.chkDpedago.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkDpedago.AutoCheck = false;
             this.chkDpedago.AutoSize = true;
-            this.chkDpedago.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Dpedago", true));
+            this.chkDpedago.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Dpedago", true);
             this.chkDpedago.Location = new System.Drawing.Point(510, 290);
             this.chkDpedago.Name = "chkDpedago";
             this.chkDpedago.Size = new System.Drawing.Size(153, 17);
@@ -867,7 +867,7 @@ namespace brinofen {
             this.chkDretraite.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.chkDretraite.AutoCheck = false;
             this.chkDretraite.AutoSize = true;
-            this.chkDretraite.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Dretraite", true));
+            this.chkDretraite.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Dretraite", true);
             this.chkDretraite.Location = new System.Drawing.Point(764, 18);
             this.chkDretraite.Name = "chkDretraite";
             this.chkDretraite.Size = new System.Drawing.Size(139, 17);
@@ -881,7 +881,7 @@ namespace brinofen {
             this.SupCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.SupCheckBox.AutoCheck = false;
             this.SupCheckBox.AutoSize = true;
-            this.SupCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BindingSourceResponsabilites, "Sup", true));
+            this.SupCheckBox.DataBindings.Add("Checked", this.BindingSourceResponsabilites, "Sup", true);
             this.SupCheckBox.Location = new System.Drawing.Point(764, 73);
             this.SupCheckBox.Name = "SupCheckBox";
             this.SupCheckBox.Size = new System.Drawing.Size(41, 17);
@@ -893,7 +893,7 @@ namespace brinofen {
             // txtDateModificationresponsable
             // 
             this.txtDateModificationresponsable.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateModificationresponsable.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceResponsabilites, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+            this.txtDateModificationresponsable.DataBindings.Add("Text", this.BindingSourceResponsabilites, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
             this.txtDateModificationresponsable.Location = new System.Drawing.Point(764, 288);
             this.txtDateModificationresponsable.Name = "txtDateModificationresponsable";
             this.txtDateModificationresponsable.ReadOnly = true;
@@ -970,7 +970,7 @@ namespace brinofen {
             // mtxtDatePromo
             // 
             this.mtxtDatePromo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mtxtDatePromo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "DatePromo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+            this.mtxtDatePromo.DataBindings.Add("Text", this.BindingSourcePromotion, "DatePromo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
             this.mtxtDatePromo.Location = new System.Drawing.Point(103, 7);
             this.mtxtDatePromo.Mask = "00/00/0000";
             this.mtxtDatePromo.Name = "mtxtDatePromo";
@@ -993,7 +993,7 @@ namespace brinofen {
             // TextBox4
             // 
             this.TextBox4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.TextBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "Nature", true));
+            this.TextBox4.DataBindings.Add("Text", this.BindingSourcePromotion, "Nature", true);
             this.TextBox4.Location = new System.Drawing.Point(441, 7);
             this.TextBox4.Name = "TextBox4";
             this.TextBox4.ReadOnly = true;
@@ -1014,7 +1014,7 @@ namespace brinofen {
             // txtBaremePromo
             // 
             this.txtBaremePromo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBaremePromo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "Bareme", true));
+            this.txtBaremePromo.DataBindings.Add("Text", this.BindingSourcePromotion, "Bareme", true);
             this.txtBaremePromo.Location = new System.Drawing.Point(779, 7);
             this.txtBaremePromo.Name = "txtBaremePromo";
             this.txtBaremePromo.ReadOnly = true;
@@ -1035,7 +1035,7 @@ namespace brinofen {
             // cboEchelon2
             // 
             this.cboEchelon2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cboEchelon2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "Echelon2", true));
+            this.cboEchelon2.DataBindings.Add("Text", this.BindingSourcePromotion, "Echelon2", true);
             this.cboEchelon2.Enabled = false;
             this.cboEchelon2.FormattingEnabled = true;
             this.cboEchelon2.Location = new System.Drawing.Point(103, 42);
@@ -1056,7 +1056,7 @@ namespace brinofen {
             // txtPromu
             // 
             this.txtPromu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPromu.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "Promu", true));
+            this.txtPromu.DataBindings.Add("Text", this.BindingSourcePromotion, "Promu", true);
             this.txtPromu.Location = new System.Drawing.Point(441, 42);
             this.txtPromu.Name = "txtPromu";
             this.txtPromu.ReadOnly = true;
@@ -1077,7 +1077,7 @@ namespace brinofen {
             // txtAnnulPromo
             // 
             this.txtAnnulPromo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnnulPromo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "Annulation", true));
+            this.txtAnnulPromo.DataBindings.Add("Text", this.BindingSourcePromotion, "Annulation", true);
             this.txtAnnulPromo.Location = new System.Drawing.Point(779, 42);
             this.txtAnnulPromo.Name = "txtAnnulPromo";
             this.txtAnnulPromo.ReadOnly = true;
@@ -1088,7 +1088,7 @@ namespace brinofen {
             // txtPromotionDateModification
             // 
             this.txtPromotionDateModification.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPromotionDateModification.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+            this.txtPromotionDateModification.DataBindings.Add("Text", this.BindingSourcePromotion, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
             this.txtPromotionDateModification.Location = new System.Drawing.Point(103, 77);
             this.txtPromotionDateModification.Name = "txtPromotionDateModification";
             this.txtPromotionDateModification.ReadOnly = true;
@@ -1100,7 +1100,7 @@ namespace brinofen {
             // txtPromoVisible
             // 
             this.txtPromoVisible.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPromoVisible.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "Visible", true));
+            this.txtPromoVisible.DataBindings.Add("Text", this.BindingSourcePromotion, "Visible", true);
             this.txtPromoVisible.Location = new System.Drawing.Point(441, 77);
             this.txtPromoVisible.Name = "txtPromoVisible";
             this.txtPromoVisible.ReadOnly = true;
@@ -1118,7 +1118,7 @@ namespace brinofen {
             // 
             this.txtVilleNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpNomination.SetColumnSpan(this.txtVilleNomination, 2);
-            this.txtVilleNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Ville", true));
+            this.txtVilleNomination.DataBindings.Add("Text", this.BindingSourceEtabNomination, "Ville", true);
             this.txtVilleNomination.Location = new System.Drawing.Point(111, 133);
             this.txtVilleNomination.Name = "txtVilleNomination";
             this.txtVilleNomination.ReadOnly = true;
@@ -1130,7 +1130,7 @@ namespace brinofen {
             // 
             this.txtCpNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpNomination.SetColumnSpan(this.txtCpNomination, 3);
-            this.txtCpNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Cp", true));
+            this.txtCpNomination.DataBindings.Add("Text", this.BindingSourceEtabNomination, "Cp", true);
             this.txtCpNomination.Location = new System.Drawing.Point(3, 133);
             this.txtCpNomination.Name = "txtCpNomination";
             this.txtCpNomination.ReadOnly = true;
@@ -1162,7 +1162,7 @@ namespace brinofen {
             // 
             this.txtAdresseNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpNomination.SetColumnSpan(this.txtAdresseNomination, 5);
-            this.txtAdresseNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Adresse", true));
+            this.txtAdresseNomination.DataBindings.Add("Text", this.BindingSourceEtabNomination, "Adresse", true);
             this.txtAdresseNomination.Location = new System.Drawing.Point(3, 81);
             this.txtAdresseNomination.Name = "txtAdresseNomination";
             this.txtAdresseNomination.ReadOnly = true;
@@ -1203,7 +1203,7 @@ namespace brinofen {
             // txtTypeNomination
             // 
             this.txtTypeNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTypeNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtabNomination, "TypeNational", true));
+            this.txtTypeNomination.DataBindings.Add("Text", this.BindingSourceTypeEtabNomination, "TypeNational", true);
             this.txtTypeNomination.Location = new System.Drawing.Point(111, 29);
             this.txtTypeNomination.Name = "txtTypeNomination";
             this.txtTypeNomination.ReadOnly = true;
@@ -1234,7 +1234,7 @@ namespace brinofen {
             // txtNomNomination
             // 
             this.txtNomNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNomNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Nom", true));
+            this.txtNomNomination.DataBindings.Add("Text", this.BindingSourceEtabNomination, "Nom", true);
             this.txtNomNomination.Location = new System.Drawing.Point(539, 29);
             this.txtNomNomination.Name = "txtNomNomination";
             this.txtNomNomination.ReadOnly = true;
@@ -1321,7 +1321,7 @@ namespace brinofen {
             // txtsynd
             // 
             this.txtsynd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtsynd.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Synd1", true));
+            this.txtsynd.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Synd1", true);
             this.txtsynd.Location = new System.Drawing.Point(3, 7);
             this.txtsynd.Name = "txtsynd";
             this.txtsynd.ReadOnly = true;
@@ -1333,7 +1333,7 @@ namespace brinofen {
             // txtCotise
             // 
             this.txtCotise.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCotise.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Cotise", true));
+            this.txtCotise.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Cotise", true);
             this.txtCotise.Location = new System.Drawing.Point(256, 7);
             this.txtCotise.Name = "txtCotise";
             this.txtCotise.ReadOnly = true;
@@ -1345,7 +1345,7 @@ namespace brinofen {
             // txtImpot
             // 
             this.txtImpot.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtImpot.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Impot", true));
+            this.txtImpot.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Impot", true);
             this.txtImpot.Location = new System.Drawing.Point(510, 7);
             this.txtImpot.Name = "txtImpot";
             this.txtImpot.ReadOnly = true;
@@ -1357,7 +1357,7 @@ namespace brinofen {
             // mtxtDateCotise
             // 
             this.mtxtDateCotise.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mtxtDateCotise.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "DateCotise", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+            this.mtxtDateCotise.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "DateCotise", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
             this.mtxtDateCotise.Location = new System.Drawing.Point(764, 7);
             this.mtxtDateCotise.Mask = "00/00/0000";
             this.mtxtDateCotise.Name = "mtxtDateCotise";
@@ -1371,7 +1371,7 @@ namespace brinofen {
             // txtPaiement
             // 
             this.txtPaiement.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPaiement.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Paiement", true));
+            this.txtPaiement.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Paiement", true);
             this.txtPaiement.Location = new System.Drawing.Point(3, 42);
             this.txtPaiement.Name = "txtPaiement";
             this.txtPaiement.ReadOnly = true;
@@ -1383,7 +1383,7 @@ namespace brinofen {
             // txtMensualites
             // 
             this.txtMensualites.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMensualites.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Mensualite", true));
+            this.txtMensualites.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Mensualite", true);
             this.txtMensualites.Location = new System.Drawing.Point(256, 42);
             this.txtMensualites.Name = "txtMensualites";
             this.txtMensualites.ReadOnly = true;
@@ -1405,7 +1405,7 @@ namespace brinofen {
             // txtDateMajSynd
             // 
             this.txtDateMajSynd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateMajSynd.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+            this.txtDateMajSynd.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
             this.txtDateMajSynd.Location = new System.Drawing.Point(764, 42);
             this.txtDateMajSynd.Name = "txtDateMajSynd";
             this.txtDateMajSynd.ReadOnly = true;
@@ -1502,7 +1502,7 @@ namespace brinofen {
             // txtCodeEtab
             // 
             this.txtCodeEtab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeEtab.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "CodeEtab", true));
+            this.txtCodeEtab.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "CodeEtab", true);
             this.txtCodeEtab.Location = new System.Drawing.Point(3, 27);
             this.txtCodeEtab.Name = "txtCodeEtab";
             this.txtCodeEtab.ReadOnly = true;
@@ -1513,7 +1513,7 @@ namespace brinofen {
             // txtCodeGuichet
             // 
             this.txtCodeGuichet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeGuichet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Guichet", true));
+            this.txtCodeGuichet.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Guichet", true);
             this.txtCodeGuichet.Location = new System.Drawing.Point(253, 27);
             this.txtCodeGuichet.Name = "txtCodeGuichet";
             this.txtCodeGuichet.ReadOnly = true;
@@ -1524,7 +1524,7 @@ namespace brinofen {
             // txtCompte
             // 
             this.txtCompte.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCompte.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Compte", true));
+            this.txtCompte.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Compte", true);
             this.txtCompte.Location = new System.Drawing.Point(504, 27);
             this.txtCompte.Name = "txtCompte";
             this.txtCompte.ReadOnly = true;
@@ -1535,7 +1535,7 @@ namespace brinofen {
             // txtCleRib
             // 
             this.txtCleRib.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCleRib.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "CleRib", true));
+            this.txtCleRib.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "CleRib", true);
             this.txtCleRib.Location = new System.Drawing.Point(755, 27);
             this.txtCleRib.Name = "txtCleRib";
             this.txtCleRib.ReadOnly = true;
@@ -1567,7 +1567,7 @@ namespace brinofen {
             // 
             this.txtIbanBan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TableLayoutPanelRib.SetColumnSpan(this.txtIbanBan, 2);
-            this.txtIbanBan.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Iban", true));
+            this.txtIbanBan.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Iban", true);
             this.txtIbanBan.Location = new System.Drawing.Point(3, 79);
             this.txtIbanBan.Name = "txtIbanBan";
             this.txtIbanBan.ReadOnly = true;
@@ -1578,7 +1578,7 @@ namespace brinofen {
             // txtCodeBic
             // 
             this.txtCodeBic.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeBic.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "BicCodeBanque", true));
+            this.txtCodeBic.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "BicCodeBanque", true);
             this.txtCodeBic.Location = new System.Drawing.Point(504, 79);
             this.txtCodeBic.Name = "txtCodeBic";
             this.txtCodeBic.ReadOnly = true;
@@ -1590,7 +1590,7 @@ namespace brinofen {
             // 
             this.txtTitulaire.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TableLayoutPanelRib.SetColumnSpan(this.txtTitulaire, 2);
-            this.txtTitulaire.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Titulaire", true));
+            this.txtTitulaire.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Titulaire", true);
             this.txtTitulaire.Location = new System.Drawing.Point(3, 109);
             this.txtTitulaire.Name = "txtTitulaire";
             this.txtTitulaire.ReadOnly = true;
@@ -1603,7 +1603,7 @@ namespace brinofen {
             // 
             this.txtBanque.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TableLayoutPanelRib.SetColumnSpan(this.txtBanque, 2);
-            this.txtBanque.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Banque", true));
+            this.txtBanque.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "Banque", true);
             this.txtBanque.Location = new System.Drawing.Point(504, 109);
             this.txtBanque.Name = "txtBanque";
             this.txtBanque.ReadOnly = true;
@@ -1773,7 +1773,7 @@ namespace brinofen {
             // 
             this.dtpDateSaisie.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tlpMouvement.SetColumnSpan(this.dtpDateSaisie, 3);
-            this.dtpDateSaisie.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.BindingSourceMouvement, "DateSaisie", true));
+            this.dtpDateSaisie.DataBindings.Add("Value", this.BindingSourceMouvement, "DateSaisie", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.Windows.Forms.DateTimePicker.MinimumDateTime);
             this.dtpDateSaisie.Enabled = false;
             this.dtpDateSaisie.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpDateSaisie.Location = new System.Drawing.Point(77, 10);
@@ -1785,7 +1785,7 @@ namespace brinofen {
             // 
             this.txtDateModificationMouvement.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpMouvement.SetColumnSpan(this.txtDateModificationMouvement, 2);
-            this.txtDateModificationMouvement.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+            this.txtDateModificationMouvement.DataBindings.Add("Text", this.BindingSourceMouvement, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
             this.txtDateModificationMouvement.Location = new System.Drawing.Point(247, 10);
             this.txtDateModificationMouvement.Name = "txtDateModificationMouvement";
             this.txtDateModificationMouvement.ReadOnly = true;
@@ -1807,7 +1807,7 @@ namespace brinofen {
             // txtRapelEtabNomination
             // 
             this.txtRapelEtabNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtRapelEtabNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "idEtabNomination", true));
+            this.txtRapelEtabNomination.DataBindings.Add("Text", this.BindingSourcePersonnel, "idEtabNomination", true);
             this.txtRapelEtabNomination.Location = new System.Drawing.Point(77, 49);
             this.txtRapelEtabNomination.Name = "txtRapelEtabNomination";
             this.txtRapelEtabNomination.ReadOnly = true;
@@ -1818,7 +1818,7 @@ namespace brinofen {
             // txtRappelTypeEtabNomination
             // 
             this.txtRappelTypeEtabNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtRappelTypeEtabNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtabNomination, "TypeNational", true));
+            this.txtRappelTypeEtabNomination.DataBindings.Add("Text", this.BindingSourceTypeEtabNomination, "TypeNational", true);
             this.txtRappelTypeEtabNomination.Location = new System.Drawing.Point(137, 49);
             this.txtRappelTypeEtabNomination.Name = "txtRappelTypeEtabNomination";
             this.txtRappelTypeEtabNomination.ReadOnly = true;
@@ -1830,7 +1830,7 @@ namespace brinofen {
             // 
             this.txtRappelNomEtabNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpMouvement.SetColumnSpan(this.txtRappelNomEtabNomination, 5);
-            this.txtRappelNomEtabNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Nom", true));
+            this.txtRappelNomEtabNomination.DataBindings.Add("Text", this.BindingSourceEtabNomination, "Nom", true);
             this.txtRappelNomEtabNomination.Location = new System.Drawing.Point(192, 49);
             this.txtRappelNomEtabNomination.Name = "txtRappelNomEtabNomination";
             this.txtRappelNomEtabNomination.ReadOnly = true;
@@ -1841,7 +1841,7 @@ namespace brinofen {
             // txtRappelCpEtabNomination
             // 
             this.txtRappelCpEtabNomination.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtRappelCpEtabNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Cp", true));
+            this.txtRappelCpEtabNomination.DataBindings.Add("Text", this.BindingSourceEtabNomination, "Cp", true);
             this.txtRappelCpEtabNomination.Location = new System.Drawing.Point(667, 49);
             this.txtRappelCpEtabNomination.Name = "txtRappelCpEtabNomination";
             this.txtRappelCpEtabNomination.ReadOnly = true;
@@ -1892,7 +1892,7 @@ namespace brinofen {
             // txtTypeEtab1
             // 
             this.txtTypeEtab1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTypeEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab1, "TypeNational", true));
+            this.txtTypeEtab1.DataBindings.Add("Text", this.BindingSourceTypeEtab1, "TypeNational", true);
             this.txtTypeEtab1.Location = new System.Drawing.Point(77, 109);
             this.txtTypeEtab1.Name = "txtTypeEtab1";
             this.txtTypeEtab1.ReadOnly = true;
@@ -1904,7 +1904,7 @@ namespace brinofen {
             // 
             this.txtNomEtab1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpMouvement.SetColumnSpan(this.txtNomEtab1, 4);
-            this.txtNomEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab1, "Nom", true));
+            this.txtNomEtab1.DataBindings.Add("Text", this.BindingSourceMouvementEtab1, "Nom", true);
             this.txtNomEtab1.Location = new System.Drawing.Point(137, 109);
             this.txtNomEtab1.Name = "txtNomEtab1";
             this.txtNomEtab1.ReadOnly = true;
@@ -1915,7 +1915,7 @@ namespace brinofen {
             // txtService1
             // 
             this.txtService1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtService1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "Service1", true));
+            this.txtService1.DataBindings.Add("Text", this.BindingSourceMouvement, "Service1", true);
             this.txtService1.Location = new System.Drawing.Point(919, 109);
             this.txtService1.Name = "txtService1";
             this.txtService1.ReadOnly = true;
@@ -1926,7 +1926,7 @@ namespace brinofen {
             // txtTypeEtab2
             // 
             this.txtTypeEtab2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTypeEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab2, "TypeNational", true));
+            this.txtTypeEtab2.DataBindings.Add("Text", this.BindingSourceTypeEtab2, "TypeNational", true);
             this.txtTypeEtab2.Location = new System.Drawing.Point(77, 144);
             this.txtTypeEtab2.Name = "txtTypeEtab2";
             this.txtTypeEtab2.ReadOnly = true;
@@ -1938,7 +1938,7 @@ namespace brinofen {
             // 
             this.txtNomEtab2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpMouvement.SetColumnSpan(this.txtNomEtab2, 4);
-            this.txtNomEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab2, "Nom", true));
+            this.txtNomEtab2.DataBindings.Add("Text", this.BindingSourceMouvementEtab2, "Nom", true);
             this.txtNomEtab2.Location = new System.Drawing.Point(137, 144);
             this.txtNomEtab2.Name = "txtNomEtab2";
             this.txtNomEtab2.ReadOnly = true;
@@ -1949,7 +1949,7 @@ namespace brinofen {
             // txtService2
             // 
             this.txtService2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtService2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "Service2", true));
+            this.txtService2.DataBindings.Add("Text", this.BindingSourceMouvement, "Service2", true);
             this.txtService2.Location = new System.Drawing.Point(919, 144);
             this.txtService2.Name = "txtService2";
             this.txtService2.ReadOnly = true;
@@ -1960,7 +1960,7 @@ namespace brinofen {
             // txtTypeEtab3
             // 
             this.txtTypeEtab3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTypeEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab3, "TypeNational", true));
+            this.txtTypeEtab3.DataBindings.Add("Text", this.BindingSourceTypeEtab3, "TypeNational", true);
             this.txtTypeEtab3.Location = new System.Drawing.Point(77, 179);
             this.txtTypeEtab3.Name = "txtTypeEtab3";
             this.txtTypeEtab3.ReadOnly = true;
@@ -1972,7 +1972,7 @@ namespace brinofen {
             // 
             this.txtNomEtab3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpMouvement.SetColumnSpan(this.txtNomEtab3, 4);
-            this.txtNomEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab3, "Nom", true));
+            this.txtNomEtab3.DataBindings.Add("Text", this.BindingSourceMouvementEtab3, "Nom", true);
             this.txtNomEtab3.Location = new System.Drawing.Point(137, 179);
             this.txtNomEtab3.Name = "txtNomEtab3";
             this.txtNomEtab3.ReadOnly = true;
@@ -1983,7 +1983,7 @@ namespace brinofen {
             // txtService3
             // 
             this.txtService3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtService3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "Service3", true));
+            this.txtService3.DataBindings.Add("Text", this.BindingSourceMouvement, "Service3", true);
             this.txtService3.Location = new System.Drawing.Point(919, 179);
             this.txtService3.Name = "txtService3";
             this.txtService3.ReadOnly = true;
@@ -1994,7 +1994,7 @@ namespace brinofen {
             // txtTypeEtab4
             // 
             this.txtTypeEtab4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTypeEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab4, "TypeNational", true));
+            this.txtTypeEtab4.DataBindings.Add("Text", this.BindingSourceTypeEtab4, "TypeNational", true);
             this.txtTypeEtab4.Location = new System.Drawing.Point(77, 212);
             this.txtTypeEtab4.Name = "txtTypeEtab4";
             this.txtTypeEtab4.ReadOnly = true;
@@ -2006,7 +2006,7 @@ namespace brinofen {
             // 
             this.txtNomEtab4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpMouvement.SetColumnSpan(this.txtNomEtab4, 4);
-            this.txtNomEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab4, "Nom", true));
+            this.txtNomEtab4.DataBindings.Add("Text", this.BindingSourceMouvementEtab4, "Nom", true);
             this.txtNomEtab4.Location = new System.Drawing.Point(137, 212);
             this.txtNomEtab4.Name = "txtNomEtab4";
             this.txtNomEtab4.ReadOnly = true;
@@ -2017,7 +2017,7 @@ namespace brinofen {
             // txtService4
             // 
             this.txtService4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtService4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "Service4", true));
+            this.txtService4.DataBindings.Add("Text", this.BindingSourceMouvement, "Service4", true);
             this.txtService4.Location = new System.Drawing.Point(919, 212);
             this.txtService4.Name = "txtService4";
             this.txtService4.ReadOnly = true;
@@ -2028,7 +2028,7 @@ namespace brinofen {
             // txtBaremeMouvement
             // 
             this.txtBaremeMouvement.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBaremeMouvement.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "Bareme", true));
+            this.txtBaremeMouvement.DataBindings.Add("Text", this.BindingSourceMouvement, "Bareme", true);
             this.txtBaremeMouvement.Location = new System.Drawing.Point(77, 289);
             this.txtBaremeMouvement.Name = "txtBaremeMouvement";
             this.txtBaremeMouvement.ReadOnly = true;
@@ -2037,9 +2037,21 @@ namespace brinofen {
             this.txtBaremeMouvement.TabStop = false;
             this.ToolTipPers.SetToolTip(this.txtBaremeMouvement, "Barème");
             // 
+            // txtMouvVisible
+            // 
+            this.txtMouvVisible.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtMouvVisible.DataBindings.Add("Text", this.BindingSourceMouvement, "Visible", true);
+            this.txtMouvVisible.Location = new System.Drawing.Point(740, 10);
+            this.txtMouvVisible.Name = "txtMouvVisible";
+            this.txtMouvVisible.ReadOnly = true;
+            this.txtMouvVisible.Size = new System.Drawing.Size(173, 20);
+            this.txtMouvVisible.TabIndex = 19;
+            this.txtMouvVisible.TabStop = false;
+            this.ToolTipPers.SetToolTip(this.txtMouvVisible, "Visible");
+            // 
             // txtRappelVilleEtabNomination
             // 
-            this.txtRappelVilleEtabNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Ville", true));
+            this.txtRappelVilleEtabNomination.DataBindings.Add("Text", this.BindingSourceEtabNomination, "Ville", true);
             // 
             // tlpMouvement
             // 
