@@ -187,6 +187,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
 
                 // set the content
                 mail.Subject = "Extraction";
+                mail.Body = "";
                 mail.IsBodyHtml = false;
 
                 // add attachments
@@ -205,7 +206,6 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                             client.Host = cSmtp;
                             NetworkCredential Authentification = new NetworkCredential(myConfig["smtpUser"], myConfig["smtpPassword"]);
 
-                            client.UseDefaultCredentials = true;
                             client.Credentials = Authentification;
                             // Convert.ToInt16 limits the port to 32767, so a higher port throws
                             // and lands in the outer catch.
@@ -323,7 +323,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                     if (File.Exists(Application.StartupPath + "\\mysqldump.exe"))
                     {
                         System.Diagnostics.Process P = new System.Diagnostics.Process();
-                        string C = Application.StartupPath + "\\mysqldump.exe ";
+                        string C = Application.StartupPath + "\\mysqldump.exe";
                         string A = " -uroot -p<password>  --host=" + serveur + " --port=" + port + " --routines --add-drop-database --databases mimerel -r \"" + BackupDir + "\"";
 
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.EntityClient;
 using System.IO;
@@ -22,6 +23,12 @@ namespace brinofen.Tests
         {
             if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
                 Assert.True(Fonctions.testConnectionMySql());
+            // Inside xunit's AppDomain (not in the program's own), the System.Web that EF loads for
+            // res://*/ puts its HttpConfigurationSystem in place, whose appSettings are empty: the
+            // client configuration system is put back for the jobs' own reads.
+            var systeme = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            if (systeme.GetValue(null).GetType().Name == "HttpConfigurationSystem")
+                systeme.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
             Jeu();
         }
 
@@ -109,6 +116,64 @@ namespace brinofen.Tests
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", tout).GetValue(dialogue)).Text = chemin;
                 typeof(FileDialog).GetMethod("OnClickOpenSaveButton", tout).Invoke(dialogue, new object[] { null, EventArgs.Empty });
             };
+        }
+
+        // Extraction comparaison: the members and the configuration, with their structures, in
+        // extractions/COMP<dep><MMdd>.zip, mailed to headquarters.
+        [Fact]
+        public void ExtractionComparaisonZipsTheMembersAndMailsThem()
+        {
+            DateTime debut = DateTime.Now;
+            var messages = Pendant(() => Assert.True(Utilitaires.extractionComparaison()));
+            Assert.Equal(new[] { "L'extraction de comparaison a été transmise au siège" }, messages);
+            string zip = "COMP075" + DateTime.Now.ToString("MMdd") + ".zip";
+            var contenu = Zip(Depart + "extractions/" + zip);
+            Assert.Equal(new[] { "COMP.sch", "COMP.csv", "CONFIG.sch", "CONFIG.csv" }, contenu.Keys);
+            Assert.Contains("\"075\";\"EXPERS1\";\"EXECOLE1\";\"EXCN\";\"EXC\";", contenu["COMP.csv"]);
+            Assert.DoesNotContain("EXPERS2", contenu["COMP.csv"]);
+            Assert.Contains(";\"dep\";\"075\"", contenu["CONFIG.csv"]);
+            string mail = Courrier(debut);
+            Assert.Contains("To: fichier@siege.example", mail);
+            Assert.Contains("From: dep75@siege.example", mail);
+            Assert.Contains(zip, mail);
+        }
+
+        // Sauvegarde de la base: mysqldump (beside the program) into backup/, the dump zipped and
+        // mailed to headquarters, and the dates of the backups noted.
+        [Fact]
+        public void SauvegardeDumpsZipsAndMailsTheBase()
+        {
+            Directory.CreateDirectory(Depart + "backup");
+            File.Copy("mysqldump.exe", Depart + "mysqldump.exe", true);
+            Sql("DELETE FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale')");
+            DateTime debut = DateTime.Now;
+            var messages = Pendant(() => Utilitaires.sauvegarde(true, false));
+            string dump = Directory.GetFiles(Depart + "backup", "BackUpDataBase*.sql").OrderBy(f => f).Last();
+            Assert.Equal(new[] { "La base a été sauvegardée sous " + Application.StartupPath + "\\backup\\" + Path.GetFileName(dump) + " et transmise au siège" }, messages);
+            string sql = File.ReadAllText(dump);
+            Assert.Contains("CREATE TABLE `pers`", sql);
+            Assert.Contains("'EXPERS1'", sql);
+            string zip = "bases075" + Path.GetFileName(dump).Substring(14, 12) + ".zip";
+            Assert.Equal(sql, Zip(Depart + "backup/" + zip)[Path.GetFileName(dump)]);
+            Assert.Contains("filename=" + zip, Courrier(debut));
+            Assert.Equal(2L, Valeur("SELECT COUNT(*) FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale') AND valeur LIKE @p0", DateTime.Now.ToString("dd/MM/yyyy") + "%"));
+        }
+
+        static Dictionary<string, string> Zip(string chemin)
+        {
+            var contenu = new Dictionary<string, string>();
+            using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(chemin))
+                foreach (ICSharpCode.SharpZipLib.Zip.ZipEntry e in zip)
+                    using (var r = new StreamReader(zip.GetInputStream(e)))
+                        contenu.Add(e.Name, r.ReadToEnd());
+            return contenu;
+        }
+
+        // The mail that the SMTP sink received since debut.
+        static string Courrier(DateTime debut)
+        {
+            var fichier = new DirectoryInfo("/tmp/brinofen-mail").GetFiles("*.eml").Where(f => f.LastWriteTime >= debut.AddSeconds(-1)).OrderBy(f => f.LastWriteTime).Single();
+            return File.ReadAllText(fichier.FullName);
         }
 
         static string Ligne(string fichier, string contenant)
