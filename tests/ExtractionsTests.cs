@@ -40,7 +40,6 @@ namespace brinofen.Tests
                 Sql("DELETE FROM " + t + " WHERE idPers LIKE 'EX%'");
             Sql("DELETE FROM etab WHERE idEtab LIKE 'EX%'");
             Sql("DELETE FROM poste WHERE idPoste LIKE 'EX%'");
-            Sql("DELETE FROM configuration WHERE nom IN ('wrecup', 'majRoutage', 'dateMajRoutage')");
             Sql("INSERT IGNORE INTO cn (idCn, CodeNational) VALUES ('EXCN', 'EXCN')");
             Sql("INSERT IGNORE INTO ien (idCirconscription, Ien) VALUES ('EX01', 'EX NORD')");
             Sql("INSERT IGNORE INTO tn (idTn, TypeNational) VALUES ('EXTN', 'EX ECOLE')");
@@ -136,6 +135,44 @@ namespace brinofen.Tests
             Assert.Contains("To: fichier@siege.example", mail);
             Assert.Contains("From: dep75@siege.example", mail);
             Assert.Contains(zip, mail);
+        }
+
+        // Extraction routage: the addresses of staff, schools and towns, with their structures, in
+        // extractions/EnvoiRoutage<dep><ddMMyyyy>.zip, mailed to headquarters; the routing is
+        // marked in progress and the program stops (Environment.Exit): the job runs in a second
+        // runner process, this same test with BRINOFEN_ROUTAGE set.
+        [Fact]
+        public void ExtractionRoutageZipsTheAddressesMailsThemAndStops()
+        {
+            if (Environment.GetEnvironmentVariable("BRINOFEN_ROUTAGE") == "1")
+            {
+                Pendant(Utilitaires.extractionRoutage);
+                Environment.Exit(3);
+            }
+            // The rows that the menu's handler adds before the extraction.
+            Sql("DELETE FROM configuration WHERE nom IN ('majRoutage', 'dateMajRoutage')");
+            Sql("INSERT INTO configuration (nom, valeur) VALUES ('majRoutage', ''), ('dateMajRoutage', '')");
+            Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'EXVILLE')");
+            DateTime debut = DateTime.Now;
+            var runner = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Depart + "xunit.console.exe\" \"" + new Uri(typeof(ExtractionsTests).Assembly.CodeBase).LocalPath + "\" -parallel none -method " + typeof(ExtractionsTests).FullName + ".ExtractionRoutageZipsTheAddressesMailsThemAndStops") { UseShellExecute = false };
+            runner.EnvironmentVariables["BRINOFEN_ROUTAGE"] = "1";
+            using (var p = System.Diagnostics.Process.Start(runner))
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
+            string zip = "EnvoiRoutage075" + DateTime.Now.ToString("ddMMyyyy") + ".zip";
+            var contenu = Zip(Depart + "extractions/" + zip);
+            Assert.Equal(new[] { "PERS.sch", "PERS.csv", "ETAB.sch", "ETAB.csv", "VILLE.sch", "VILLE.csv" }, contenu.Keys);
+            Assert.Contains("\"075\";\"O\";\"EXPERS1\";\"EXPERS1\";\"Léa\";", contenu["PERS.csv"]);
+            Assert.Contains("\"075\";\"\\N\";\"EXPERS2\";", contenu["PERS.csv"]);
+            Assert.Contains("\"075\";\"EXECOLE2\";\"EX ECOLE\";\"EXTN\";\"EXECOLE2\";", contenu["ETAB.csv"]);
+            Assert.Contains(";\"75998\";\"EXVILLE\";", contenu["VILLE.csv"]);
+            string mail = Courrier(debut);
+            Assert.Contains("To: routage@siege.example", mail);
+            Assert.Contains("filename=" + zip, mail);
+            Assert.Equal("O", Valeur("SELECT valeur FROM configuration WHERE nom = 'majRoutage'"));
+            Assert.StartsWith(DateTime.Now.ToString("dd/MM/yyyy"), (string)Valeur("SELECT valeur FROM configuration WHERE nom = 'dateMajRoutage'"));
         }
 
         // Sauvegarde de la base: mysqldump (beside the program) into backup/, the dump zipped and
