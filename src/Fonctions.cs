@@ -1579,8 +1579,8 @@ namespace brinofen
                     //sauve jointure et mouvements
                     if (DumpTableCsv(typeof(jointuresynd), "jointure", filename + ".csv", mytrans, "")
                         && compress(myfile, filename + ".csv",true)
-                        && DumpTableCsv(typeof(mouvement), "mouvement", filename + ".csv", mytrans, "")
-                        && compress(myfile, filename + ".csv",true))
+                        && DumpTableCsv(typeof(mouvement), "mouvement", filename + "mouvement.csv", mytrans, "")
+                        && compress(myfile, filename + "mouvement.csv",true))
                     {
 
                         MessageBox.Show("Sauvegarde enregistrée sous le nom :" + myfile);

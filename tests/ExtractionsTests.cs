@@ -175,6 +175,49 @@ namespace brinofen.Tests
             Assert.StartsWith(DateTime.Now.ToString("dd/MM/yyyy"), (string)Valeur("SELECT valeur FROM configuration WHERE nom = 'dateMajRoutage'"));
         }
 
+        // Faire les radiations: the members not renewed ('N', no GoCardless mandate) are struck off
+        // by the procedure and sent to headquarters (the GoCardless stand-in).
+        [Fact]
+        public void RadiationsStrikeOffTheMembersNotRenewedAndTellHeadquarters()
+        {
+            Sql("UPDATE synd SET Synd = 'N' WHERE idPers = 'EXPERS1'");
+            Http("/_test/reset");
+            VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
+            var messages = Pendant(Fonctions.faireRadiations);
+            Assert.Equal("Transmition au siège des radiation réussie", messages.Last());
+            Assert.Null(Valeur("SELECT idPers FROM synd WHERE idPers = 'EXPERS1'"));
+            Assert.Equal("0", Valeur("SELECT Radiation FROM impotdestructionradiation WHERE idPers = 'EXPERS1'"));
+            string recu = Http("/_test/received", null);
+            Assert.Contains("\"path\": \"/radiation\"", recu);
+            Assert.Contains("EXPERS1", recu);
+        }
+
+        // Bascule mouvement: the members and the mouvement sheets archived in archives/, then the procedure
+        // appoints EXPERS1 to the school and post of his first wish and empties the sheets.
+        [Fact]
+        public void BasculeMouvementArchivesTheSheetsAndAppointsTheFirstWish()
+        {
+            string zip = Depart + "archives/archiveBasculeAvantMouvement" + DateTime.Now.Year + ".zip";
+            File.Delete(zip);
+            var messages = Pendant(() => Assert.True(Fonctions.faireBasculeMouvement()));
+            Assert.Equal("Bascule du mouvement terminée", messages.Last());
+            var contenu = Zip(zip);
+            string nom = "archiveBasculeAvantMouvement" + DateTime.Now.Year;
+            Assert.Equal(new[] { nom + ".csv", nom + "mouvement.csv" }, contenu.Keys);
+            Assert.Contains(",\"EX SOUS\",\"EX NORD\",\"EXTN\",\"EX ECOLE\",\"EXPERS1\",", contenu[nom + ".csv"]);
+            Assert.Contains(",\"EXPERS1\",", contenu[nom + "mouvement.csv"]);
+            Assert.Contains(",\"EXECOLE2\",\"\",\"\",\"\",\"EXP1\",", contenu[nom + "mouvement.csv"]);
+            Assert.Equal("EXECOLE2 EXECOLE2", Valeur("SELECT CONCAT_WS(' ', idEtabNomination, idEtabAffectation) FROM pers WHERE idPers = 'EXPERS1'"));
+            Assert.Equal(0L, Valeur("SELECT COUNT(*) FROM mouvement"));
+        }
+
+        // A POST (or a GET without body) to the GoCardless stand-in; its answer.
+        static string Http(string chemin, string corps = "")
+        {
+            using (var web = new System.Net.WebClient())
+                return corps == null ? web.DownloadString("http://127.0.0.1:55080" + chemin) : web.UploadString("http://127.0.0.1:55080" + chemin, corps);
+        }
+
         // Sauvegarde de la base: mysqldump (beside the program) into backup/, the dump zipped and
         // mailed to headquarters, and the dates of the backups noted.
         [Fact]
