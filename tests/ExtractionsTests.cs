@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.EntityClient;
 using System.IO;
@@ -22,6 +23,12 @@ namespace brinofen.Tests
         {
             if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
                 Assert.True(Fonctions.testConnectionMySql());
+            // Inside xunit's AppDomain (not in the program's own), the System.Web that EF loads for
+            // res://*/ puts its HttpConfigurationSystem in place, whose appSettings are empty: the
+            // client configuration system is put back for the jobs' own reads.
+            var systeme = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            if (systeme.GetValue(null).GetType().Name == "HttpConfigurationSystem")
+                systeme.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
             Jeu();
         }
 
@@ -33,7 +40,6 @@ namespace brinofen.Tests
                 Sql("DELETE FROM " + t + " WHERE idPers LIKE 'EX%'");
             Sql("DELETE FROM etab WHERE idEtab LIKE 'EX%'");
             Sql("DELETE FROM poste WHERE idPoste LIKE 'EX%'");
-            Sql("DELETE FROM configuration WHERE nom IN ('wrecup', 'majRoutage', 'dateMajRoutage')");
             Sql("INSERT IGNORE INTO cn (idCn, CodeNational) VALUES ('EXCN', 'EXCN')");
             Sql("INSERT IGNORE INTO ien (idCirconscription, Ien) VALUES ('EX01', 'EX NORD')");
             Sql("INSERT IGNORE INTO tn (idTn, TypeNational) VALUES ('EXTN', 'EX ECOLE')");
@@ -109,6 +115,145 @@ namespace brinofen.Tests
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", tout).GetValue(dialogue)).Text = chemin;
                 typeof(FileDialog).GetMethod("OnClickOpenSaveButton", tout).Invoke(dialogue, new object[] { null, EventArgs.Empty });
             };
+        }
+
+        // Extraction comparaison: the members and the configuration, with their structures, in
+        // extractions/COMP<dep><MMdd>.zip, mailed to headquarters.
+        [Fact]
+        public void ExtractionComparaisonZipsTheMembersAndMailsThem()
+        {
+            DateTime debut = DateTime.Now;
+            var messages = Pendant(() => Assert.True(Utilitaires.extractionComparaison()));
+            Assert.Equal(new[] { "L'extraction de comparaison a été transmise au siège" }, messages);
+            string zip = "COMP075" + DateTime.Now.ToString("MMdd") + ".zip";
+            var contenu = Zip(Depart + "extractions/" + zip);
+            Assert.Equal(new[] { "COMP.sch", "COMP.csv", "CONFIG.sch", "CONFIG.csv" }, contenu.Keys);
+            Assert.Contains("\"075\";\"EXPERS1\";\"EXECOLE1\";\"EXCN\";\"EXC\";", contenu["COMP.csv"]);
+            Assert.DoesNotContain("EXPERS2", contenu["COMP.csv"]);
+            Assert.Contains(";\"dep\";\"075\"", contenu["CONFIG.csv"]);
+            string mail = Courrier(debut);
+            Assert.Contains("To: fichier@siege.example", mail);
+            Assert.Contains("From: dep75@siege.example", mail);
+            Assert.Contains(zip, mail);
+        }
+
+        // Extraction routage: the addresses of staff, schools and towns, with their structures, in
+        // extractions/EnvoiRoutage<dep><ddMMyyyy>.zip, mailed to headquarters; the routing is
+        // marked in progress and the program stops (Environment.Exit): the job runs in a second
+        // runner process, this same test with BRINOFEN_ROUTAGE set.
+        [Fact]
+        public void ExtractionRoutageZipsTheAddressesMailsThemAndStops()
+        {
+            if (Environment.GetEnvironmentVariable("BRINOFEN_ROUTAGE") == "1")
+            {
+                Pendant(Utilitaires.extractionRoutage);
+                Environment.Exit(3);
+            }
+            // The rows that the menu's handler adds before the extraction.
+            Sql("DELETE FROM configuration WHERE nom IN ('majRoutage', 'dateMajRoutage')");
+            Sql("INSERT INTO configuration (nom, valeur) VALUES ('majRoutage', ''), ('dateMajRoutage', '')");
+            Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'EXVILLE')");
+            DateTime debut = DateTime.Now;
+            var runner = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Depart + "xunit.console.exe\" \"" + new Uri(typeof(ExtractionsTests).Assembly.CodeBase).LocalPath + "\" -parallel none -method " + typeof(ExtractionsTests).FullName + ".ExtractionRoutageZipsTheAddressesMailsThemAndStops") { UseShellExecute = false };
+            runner.EnvironmentVariables["BRINOFEN_ROUTAGE"] = "1";
+            using (var p = System.Diagnostics.Process.Start(runner))
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
+            string zip = "EnvoiRoutage075" + DateTime.Now.ToString("ddMMyyyy") + ".zip";
+            var contenu = Zip(Depart + "extractions/" + zip);
+            Assert.Equal(new[] { "PERS.sch", "PERS.csv", "ETAB.sch", "ETAB.csv", "VILLE.sch", "VILLE.csv" }, contenu.Keys);
+            Assert.Contains("\"075\";\"O\";\"EXPERS1\";\"EXPERS1\";\"Léa\";", contenu["PERS.csv"]);
+            Assert.Contains("\"075\";\"\\N\";\"EXPERS2\";", contenu["PERS.csv"]);
+            Assert.Contains("\"075\";\"EXECOLE2\";\"EX ECOLE\";\"EXTN\";\"EXECOLE2\";", contenu["ETAB.csv"]);
+            Assert.Contains(";\"75998\";\"EXVILLE\";", contenu["VILLE.csv"]);
+            string mail = Courrier(debut);
+            Assert.Contains("To: routage@siege.example", mail);
+            Assert.Contains("filename=" + zip, mail);
+            Assert.Equal("O", Valeur("SELECT valeur FROM configuration WHERE nom = 'majRoutage'"));
+            Assert.StartsWith(DateTime.Now.ToString("dd/MM/yyyy"), (string)Valeur("SELECT valeur FROM configuration WHERE nom = 'dateMajRoutage'"));
+        }
+
+        // Faire les radiations: the members not renewed ('N', no GoCardless mandate) are struck off
+        // by the procedure and sent to headquarters (the GoCardless stand-in).
+        [Fact]
+        public void RadiationsStrikeOffTheMembersNotRenewedAndTellHeadquarters()
+        {
+            Sql("UPDATE synd SET Synd = 'N' WHERE idPers = 'EXPERS1'");
+            Http("/_test/reset");
+            VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
+            var messages = Pendant(Fonctions.faireRadiations);
+            Assert.Equal("Transmition au siège des radiation réussie", messages.Last());
+            Assert.Null(Valeur("SELECT idPers FROM synd WHERE idPers = 'EXPERS1'"));
+            Assert.Equal("0", Valeur("SELECT Radiation FROM impotdestructionradiation WHERE idPers = 'EXPERS1'"));
+            string recu = Http("/_test/received", null);
+            Assert.Contains("\"path\": \"/radiation\"", recu);
+            Assert.Contains("EXPERS1", recu);
+        }
+
+        // Bascule mouvement: the members and the mouvement sheets archived in archives/, then the procedure
+        // appoints EXPERS1 to the school and post of his first wish and empties the sheets.
+        [Fact]
+        public void BasculeMouvementArchivesTheSheetsAndAppointsTheFirstWish()
+        {
+            string zip = Depart + "archives/archiveBasculeAvantMouvement" + DateTime.Now.Year + ".zip";
+            File.Delete(zip);
+            var messages = Pendant(() => Assert.True(Fonctions.faireBasculeMouvement()));
+            Assert.Equal("Bascule du mouvement terminée", messages.Last());
+            var contenu = Zip(zip);
+            string nom = "archiveBasculeAvantMouvement" + DateTime.Now.Year;
+            Assert.Equal(new[] { nom + ".csv", nom + "mouvement.csv" }, contenu.Keys);
+            Assert.Contains(",\"EX SOUS\",\"EX NORD\",\"EXTN\",\"EX ECOLE\",\"EXPERS1\",", contenu[nom + ".csv"]);
+            Assert.Contains(",\"EXPERS1\",", contenu[nom + "mouvement.csv"]);
+            Assert.Contains(",\"EXECOLE2\",\"\",\"\",\"\",\"EXP1\",", contenu[nom + "mouvement.csv"]);
+            Assert.Equal("EXECOLE2 EXECOLE2", Valeur("SELECT CONCAT_WS(' ', idEtabNomination, idEtabAffectation) FROM pers WHERE idPers = 'EXPERS1'"));
+            Assert.Equal(0L, Valeur("SELECT COUNT(*) FROM mouvement"));
+        }
+
+        // A POST (or a GET without body) to the GoCardless stand-in; its answer.
+        static string Http(string chemin, string corps = "")
+        {
+            using (var web = new System.Net.WebClient())
+                return corps == null ? web.DownloadString("http://127.0.0.1:55080" + chemin) : web.UploadString("http://127.0.0.1:55080" + chemin, corps);
+        }
+
+        // Sauvegarde de la base: mysqldump (beside the program) into backup/, the dump zipped and
+        // mailed to headquarters, and the dates of the backups noted.
+        [Fact]
+        public void SauvegardeDumpsZipsAndMailsTheBase()
+        {
+            Directory.CreateDirectory(Depart + "backup");
+            File.Copy("mysqldump.exe", Depart + "mysqldump.exe", true);
+            Sql("DELETE FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale')");
+            DateTime debut = DateTime.Now;
+            var messages = Pendant(() => Utilitaires.sauvegarde(true, false));
+            string dump = Directory.GetFiles(Depart + "backup", "BackUpDataBase*.sql").OrderBy(f => f).Last();
+            Assert.Equal(new[] { "La base a été sauvegardée sous " + Application.StartupPath + "\\backup\\" + Path.GetFileName(dump) + " et transmise au siège" }, messages);
+            string sql = File.ReadAllText(dump);
+            Assert.Contains("CREATE TABLE `pers`", sql);
+            Assert.Contains("'EXPERS1'", sql);
+            string zip = "bases075" + Path.GetFileName(dump).Substring(14, 12) + ".zip";
+            Assert.Equal(sql, Zip(Depart + "backup/" + zip)[Path.GetFileName(dump)]);
+            Assert.Contains("filename=" + zip, Courrier(debut));
+            Assert.Equal(2L, Valeur("SELECT COUNT(*) FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale') AND valeur LIKE @p0", DateTime.Now.ToString("dd/MM/yyyy") + "%"));
+        }
+
+        static Dictionary<string, string> Zip(string chemin)
+        {
+            var contenu = new Dictionary<string, string>();
+            using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(chemin))
+                foreach (ICSharpCode.SharpZipLib.Zip.ZipEntry e in zip)
+                    using (var r = new StreamReader(zip.GetInputStream(e)))
+                        contenu.Add(e.Name, r.ReadToEnd());
+            return contenu;
+        }
+
+        // The mail that the SMTP sink received since debut.
+        static string Courrier(DateTime debut)
+        {
+            var fichier = new DirectoryInfo("/tmp/brinofen-mail").GetFiles("*.eml").Where(f => f.LastWriteTime >= debut.AddSeconds(-1)).OrderBy(f => f.LastWriteTime).Single();
+            return File.ReadAllText(fichier.FullName);
         }
 
         static string Ligne(string fichier, string contenant)
