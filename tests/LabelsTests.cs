@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.EntityClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Spreadsheet;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace brinofen.Tests
+{
+    // The free labels (menu Marquage): the label lists of members and schools, the ticks on schools,
+    // the mailing files of one label. Needs MariaDB (scripts/mariadb.sh).
+    public class LabelsTests
+    {
+        public LabelsTests()
+        {
+            if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
+                Assert.True(Fonctions.testConnectionMySql());
+            Jeu();
+        }
+
+        // Add, rename and delete in the label grid, through the grid's own handlers in the order
+        // in which it raises them; each change is saved as the row is left.
+        [Theory]
+        [InlineData(typeof(frmIntitulesPers), "intitulelibrepers")]
+        [InlineData(typeof(frmIntitluesEtab), "intitulelibreetab")]
+        public void IntitulesAjoutRenommageSuppression(Type type, string table)
+        {
+            var form = (Form)Activator.CreateInstance(type);
+            Pendant(() => { form.Show(); Application.DoEvents(); }, DialogResult.OK, null);
+            var grille = form.Controls.OfType<DataGridView>().Single();
+            var source = (BindingSource)grille.DataSource;
+            Assert.Equal(new[] { "LB LABEL1", "LB LABEL2" }, Noms(source));
+            Func<int, DataGridViewCellEventArgs> ligne = i => new DataGridViewCellEventArgs(2, i);
+
+            var messages = Pendant(() =>
+            {
+                object nouveau = source.AddNew();
+                source.Position = 2;
+                nouveau.GetType().GetProperty("Nom").SetValue(nouveau, "LB LABEL3");
+                Appel(form, "intituleLibreDataGridView_CellValueChanged", grille, ligne(2));
+                Appel(form, "IntitulelibreDataGridView_RowLeave", grille, ligne(2));
+                Appel(form, "intituleLibreDataGridView_RowValidated", grille, ligne(2));
+
+                grille.Rows[0].Cells[2].Value = "LB LABEL1 BIS";
+                Appel(form, "intituleLibreDataGridView_RowValidated", grille, ligne(0));
+
+                source.Position = 1;
+                Appel(form, "intituleLibreDataGridView_UserDeletingRow", grille, new DataGridViewRowCancelEventArgs(grille.Rows[1]));
+            }, DialogResult.OK, null);
+            form.Close();
+
+            Assert.Equal(new[] { "enregistrement effectué", "enregistrement effectué", "Voulez vous détruire cet intitulé et les fiches marquées correspondantes", "Suppression enregistrée" }, messages);
+            using (var cnx = Ouvre())
+            using (var rdr = Commande(cnx, "SELECT Nom FROM " + table + " WHERE Nom LIKE 'LB %' ORDER BY idIntitule", new object[0]).ExecuteReader())
+            {
+                var noms = new List<string>();
+                while (rdr.Read()) noms.Add(rdr.GetString(0));
+                Assert.Equal(new[] { "LB LABEL1 BIS", "LB LABEL3" }, noms);
+            }
+        }
+
+        // A school found by its name (a field the form reads from the store metadata) gets a second
+        // label ticked in its label grid, then saved.
+        [Fact]
+        public void MarquageEtabCocheUnIntituleEtLeSauve()
+        {
+            var form = new frmMarquageEtab();
+            var messages = Pendant(() =>
+            {
+                form.Show();
+                form.cboFields.Text = "Nom";
+                form.txtCherche.Text = "LBECOLE1";
+                Application.DoEvents();
+            }, DialogResult.OK, null);
+            Assert.Empty(messages);
+            Assert.Equal("LBECOLE1", ((etab)form.BindingSourceEtab.Current).idEtab);
+            Assert.Equal(new[] { "LB LABEL1" }, form.BindingSourceLibreetab.Cast<libreetab>().Select(l => l.intitulelibreetab.Nom));
+
+            messages = Pendant(() =>
+            {
+                var libre = (libreetab)form.BindingSourceLibreetab.AddNew();
+                form.BindingSourceLibreetab.Position = 1;
+                libre.idIntitule = form.BindingSourceIntituleLibreetab.Cast<intitulelibreetab>().Single(i => i.Nom == "LB LABEL2").idIntitule;
+                libre.OuiNon = "OUI";
+                Appel(form, "LibreetabDataGridView_RowLeave", form.LibreetabDataGridView, new DataGridViewCellEventArgs(4, 1));
+                Appel(form, "btSauve_Click", form.btSauve, EventArgs.Empty);
+            }, DialogResult.OK, null);
+            form.Close();
+
+            // (Mono's grid, rebinding the label grid, also throws into the form's "Aucune réponse".)
+            Assert.Equal("1enregistrement(s) affectué(s)", messages.Last());
+            Assert.Equal("LB LABEL2 OUI", Valeur("SELECT CONCAT(i.Nom, ' ', l.OuiNon) FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE l.idEtab = 'LBECOLE1' AND i.Nom = 'LB LABEL2'"));
+        }
+
+        private static string[] Noms(BindingSource source)
+        {
+            return source.Cast<object>().Select(o => (string)o.GetType().GetProperty("Nom").GetValue(o)).ToArray();
+        }
+
+        // Two schools and two members (LBPERS1 at LBECOLE1, LBPERS2 at LBECOLE2), and two labels
+        // of each kind: LB LABEL1 carried by LBPERS1 and LBECOLE1, LB LABEL2 by nobody.
+        private static void Jeu()
+        {
+            foreach (var t in new[] { "librepers WHERE idPers", "libreetab WHERE idEtab", "pers WHERE idPers", "etab WHERE idEtab", "poste WHERE idPoste" })
+                Sql("DELETE FROM " + t + " LIKE 'LB%'");
+            Sql("DELETE FROM intitulelibrepers WHERE Nom LIKE 'LB %'");
+            Sql("DELETE FROM intitulelibreetab WHERE Nom LIKE 'LB %'");
+            Sql("INSERT IGNORE INTO cn (idCn, CodeNational) VALUES ('LBCN', 'LBCN')");
+            Sql("INSERT IGNORE INTO ien (idCirconscription, Ien) VALUES ('LB01', 'LB NORD')");
+            Sql("INSERT IGNORE INTO tn (idTn, TypeNational) VALUES ('LBTN', 'LB ECOLE')");
+            Sql("INSERT IGNORE INTO corps (idCorps) VALUES ('LBC')");
+            Sql("INSERT INTO soussection (SousSection) SELECT 'LB SOUS' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM soussection WHERE SousSection = 'LB SOUS')");
+            object ss = Valeur("SELECT idSousSection FROM soussection WHERE SousSection = 'LB SOUS'");
+            Sql("INSERT INTO poste (idPoste, idCn, Intitule) VALUES ('LBP1', 'LBCN', 'LB ADJOINT')");
+            foreach (string e in new[] { "LBECOLE1", "LBECOLE2" })
+                Sql("INSERT INTO etab (idEtab, idCirconscription, idTn, idSousSection, Nom, Cp, Ville) VALUES (@p0, 'LB01', 'LBTN', @p1, @p0, '75998', 'LBVILLE')", e, ss);
+            for (int i = 1; i <= 2; i++)
+                Sql("INSERT INTO pers (idPers, Nom, idEtabNomination, idPosteNomination, idEtabAffectation, idPosteAffectation, idCorps, TypeNomination, NumFiche, Cp, Ville) VALUES (@p0, @p0, @p1, 'LBP1', @p1, 'LBP1', 'LBC', 'T', 0, '75998', 'LBVILLE')", "LBPERS" + i, "LBECOLE" + i);
+            foreach (string t in new[] { "pers", "etab" })
+            {
+                Sql("INSERT INTO intitulelibre" + t + " (Nom) VALUES ('LB LABEL1'), ('LB LABEL2')");
+                Sql("INSERT INTO libre" + t + " (idIntitule, OuiNon, id" + (t == "pers" ? "Pers" : "Etab") + ") SELECT idIntitule, 'OUI', @p0 FROM intitulelibre" + t + " WHERE Nom = 'LB LABEL1'", t == "pers" ? "LBPERS1" : "LBECOLE1");
+            }
+        }
+
+        // Runs the action; message boxes that open meanwhile are noted and answered with reponse,
+        // a save dialog is given the file fichier.
+        private static List<string> Pendant(Action action, DialogResult reponse, string fichier)
+        {
+            const BindingFlags tout = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            var messages = new List<string>();
+            var vues = new HashSet<Form>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && vues.Add(f)).ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add((string)f.GetType().GetField("msgbox_text", tout).GetValue(f));
+                        f.DialogResult = reponse;
+                    }
+                    else if (f.GetType().Name == "DialogForm")
+                    {
+                        var dialogue = (FileDialog)f.GetType().GetField("owner", tout).GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", tout).GetValue(dialogue)).Text = fichier;
+                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", tout).Invoke(dialogue, new object[] { null, EventArgs.Empty });
+                    }
+                    else vues.Remove(f);
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        private static T Lit<T>(object form, string nom)
+        {
+            const BindingFlags tout = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            var p = form.GetType().GetProperty(nom, tout);
+            return (T)(p != null ? p.GetValue(form) : form.GetType().GetField(nom, tout).GetValue(form));
+        }
+
+        private static void Appel(object form, string methode, params object[] args)
+        {
+            try { form.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        private static MySqlCommand Commande(MySqlConnection cnx, string sql, object[] valeurs)
+        {
+            var cmd = new MySqlCommand(sql, cnx);
+            for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
+            return cmd;
+        }
+
+        private static MySqlConnection Ouvre()
+        {
+            var cnx = new MySqlConnection(VariablesGlobales.cnxBrinoFen.StoreConnection.ConnectionString);
+            cnx.Open();
+            return cnx;
+        }
+
+        private static void Sql(string sql, params object[] valeurs)
+        {
+            using (var cnx = Ouvre()) Commande(cnx, sql, valeurs).ExecuteNonQuery();
+        }
+
+        private static object Valeur(string sql, params object[] valeurs)
+        {
+            using (var cnx = Ouvre()) return Commande(cnx, sql, valeurs).ExecuteScalar();
+        }
+    }
+}
