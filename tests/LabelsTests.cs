@@ -98,6 +98,35 @@ namespace brinofen.Tests
             Assert.Equal("LB LABEL2 OUI", Valeur("SELECT CONCAT(i.Nom, ' ', l.OuiNon) FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE l.idEtab = 'LBECOLE1' AND i.Nom = 'LB LABEL2'"));
         }
 
+        // Picking a label runs the mailing procedure and writes the .xlsx chosen in the save dialog:
+        // one row for each member or school that carries that label (LBPERS1, LBECOLE1), none for
+        // those that carry another.
+        [Theory]
+        [InlineData(typeof(frmListeLibresPers), "pers", "pers.idpers")]
+        [InlineData(typeof(frmListelibresetab), "etab", "etab.Nom")]
+        public void MailingDUnIntituleEcritLeClasseur(Type type, string t, string colonne)
+        {
+            Sql("INSERT INTO libre" + t + " (idIntitule, OuiNon, id" + t + ") SELECT idIntitule, 'OUI', @p0 FROM intitulelibre" + t + " WHERE Nom = 'LB LABEL2'", t == "pers" ? "LBPERS2" : "LBECOLE2");
+            string fichier = Path.Combine(Path.GetTempPath(), "lb-mailing-" + t + ".xlsx");
+            File.Delete(fichier);
+            var form = (Form)Activator.CreateInstance(type);
+            form.Show();
+            var grille = form.Controls.OfType<DataGridView>().Single();
+            var source = (BindingSource)grille.DataSource;
+            source.Position = Noms(source).ToList().IndexOf("LB LABEL1");
+            var messages = Pendant(() => Appel(form, "IntitulelibreDataGridView_CellClick", grille, new DataGridViewCellEventArgs(2, source.Position)), DialogResult.OK, fichier);
+
+            Assert.Equal(new[] { "Sauvegarde du document en cours", "Sauvegarde du document terminée" }, messages);
+            Assert.True(form.IsDisposed);
+            using (var doc = SpreadsheetDocument.Open(fichier, false))
+            {
+                var lignes = doc.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<Row>()
+                    .Select(r => r.Elements<Cell>().Select(c => c.InnerText).ToList()).ToList();
+                int col = lignes[0].IndexOf(colonne), nom = lignes[0].IndexOf("intitulelibre" + t + ".Nom");
+                Assert.Equal(new[] { (t == "pers" ? "LBPERS1" : "LBECOLE1") + " LB LABEL1" }, lignes.Skip(1).Select(l => l[col] + " " + l[nom]));
+            }
+        }
+
         private static string[] Noms(BindingSource source)
         {
             return source.Cast<object>().Select(o => (string)o.GetType().GetProperty("Nom").GetValue(o)).ToArray();
