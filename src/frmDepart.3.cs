@@ -773,6 +773,7 @@ namespace brinofen
                     var filter1 = new configuration();
                     filter1.nom = "MajRoutage";
                     filter1.valeur = "";
+                    dbContext.configuration.AddObject(filter1);
                     dbContext.SaveChanges();
                 }
                 if (strRoutageEnCours == "O")
