@@ -58,9 +58,10 @@ namespace brinofen
             // _PosteDataGridView
             // 
             _PosteDataGridView.AutoGenerateColumns = false;
-            _PosteDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             _PosteDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             _PosteDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { DataGridViewTextBoxColumn6, DataGridViewTextBoxColumn1, DataGridViewTextBoxColumn7, DataGridViewTextBoxColumn5, DataGridViewTextBoxColumn2, DataGridViewTextBoxColumn3, rowversion });
+            // After the columns: Mono sizes all cells as each column is added, and fails on the new row.
+            _PosteDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             TableLayoutPanel1.SetColumnSpan(_PosteDataGridView, 2);
             _PosteDataGridView.DataSource = BindingSourcePostes;
             _PosteDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;

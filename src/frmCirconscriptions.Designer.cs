@@ -68,9 +68,10 @@ namespace brinofen
             // IenDataGridView
             // 
             _IenDataGridView.AutoGenerateColumns = false;
-            _IenDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             _IenDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             _IenDataGridView.Columns.AddRange(new DataGridViewColumn[] { rowversion, DateCreationDataGridViewTextBoxColumn, IdCirconscription, Ien1 });
+            // After the columns: Mono sizes all cells as each column is added, and fails on the new row.
+            _IenDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             _IenDataGridView.DataSource = BindingSourceIen;
             _IenDataGridView.Dock = DockStyle.Fill;
             _IenDataGridView.Location = new System.Drawing.Point(3, 30);

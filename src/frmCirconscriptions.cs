@@ -130,7 +130,7 @@ namespace brinofen
                 }
 
                 var dgr = IenDataGridView.Rows[e.RowIndex];
-                var cell = dgr.Cells[IenDataGridView.Columns["idCirconscription"].Index];
+                var cell = dgr.Cells[IenDataGridView.Columns["IdCirconscription"].Index];
 
                 // The empty new-row placeholder is exempt; only committed rows must carry a code
                 // of exactly four characters.

@@ -92,7 +92,6 @@ namespace brinofen
 			// 
 			_EtabDataGridView.AllowUserToOrderColumns = true;
 			_EtabDataGridView.AutoGenerateColumns = false;
-			_EtabDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			DataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
 			DataGridViewCellStyle1.BackColor = SystemColors.Control;
 			DataGridViewCellStyle1.ForeColor = SystemColors.WindowText;
@@ -102,6 +101,8 @@ namespace brinofen
 			_EtabDataGridView.ColumnHeadersDefaultCellStyle = DataGridViewCellStyle1;
 			_EtabDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			_EtabDataGridView.Columns.AddRange(new DataGridViewColumn[] { IdEtabDataGridViewTextBoxColumn, idCirconscription, IdTnDataGridViewTextBoxColumn, NomDataGridViewTextBoxColumn, Ville, AdresseDataGridViewTextBoxColumn, Adresse2DataGridViewTextBoxColumn, Adresse3DataGridViewTextBoxColumn, Adresse4DataGridViewTextBoxColumn, CorrespondantDataGridViewTextBoxColumn, Cp, DateCreationDataGridViewTextBoxColumn, EffectifDataGridViewTextBoxColumn, EmailDataGridViewTextBoxColumn, IdSousSectionDataGridViewTextBoxColumn, NbreClasseDataGridViewTextBoxColumn, NbreExemplaireDataGridViewTextBoxColumn, QuartierDataGridViewTextBoxColumn, TelephoneDataGridViewTextBoxColumn });
+			// After the columns: Mono sizes all cells as each column is added, and fails on the new row.
+			_EtabDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			tplEtablissement.SetColumnSpan(_EtabDataGridView, 2);
 			_EtabDataGridView.DataSource = _BindingSourceEtab;
 			DataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;

@@ -67,9 +67,10 @@ namespace brinofen
             // SoussectionDataGridView
             // 
             _SoussectionDataGridView.AutoGenerateColumns = false;
-            _SoussectionDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             _SoussectionDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             _SoussectionDataGridView.Columns.AddRange(new DataGridViewColumn[] { DataGridViewTextBoxColumnDateCreation, rowversion, DataGridViewTextBoxColumnSousSection});
+            // After the columns: Mono sizes all cells as each column is added, and fails on the new row.
+            _SoussectionDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             _SoussectionDataGridView.DataSource = _BindingSourceSoussection;
             _SoussectionDataGridView.Dock = DockStyle.Fill;
             _SoussectionDataGridView.Location = new Point(3, 40);

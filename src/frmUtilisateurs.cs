@@ -72,6 +72,13 @@ namespace brinofen
 
                 if (isAdmin)
                 {
+                    // Rows typed in the grid's new line reach the context when the binding source
+                    // ends their addition; Mono's BindingSource does not pass that on to the
+                    // context's list, so the rows still detached are added here.
+                    foreach (utilisateurs nouveau in UtilisateursBindingSource.List.OfType<utilisateurs>().Where(u => u.EntityState == EntityState.Detached).ToList())
+                    {
+                        ctxUtilisateurs.AddObject("utilisateurs", nouveau);
+                    }
                     var utilisateursAdded = ctxUtilisateurs.ObjectStateManager.GetObjectStateEntries(EntityState.Added).ToList();
                     var utilisateursModified = ctxUtilisateurs.ObjectStateManager.GetObjectStateEntries(EntityState.Modified);
                     if (utilisateursAdded.Count > 0)

@@ -56,9 +56,10 @@ namespace brinofen
             // _VilleDataGridView
             // 
             this._VilleDataGridView.AutoGenerateColumns = false;
-            this._VilleDataGridView.AutoSizeColumnsMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this._VilleDataGridView.ColumnHeadersHeightSizeMode = global::System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this._VilleDataGridView.Columns.AddRange(new global::System.Windows.Forms.DataGridViewColumn[] { this.DataGridViewTextBoxColumn3, this.rowversion, this.DataGridViewTextBoxColumn2, this.DataGridViewTextBoxColumn6 });
+            // After the columns: Mono sizes all cells as each column is added, and fails on the new row.
+            this._VilleDataGridView.AutoSizeColumnsMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this._VilleDataGridView.DataSource = this._BindingSourceVille;
             this._VilleDataGridView.Dock = global::System.Windows.Forms.DockStyle.Fill;
             this._VilleDataGridView.Location = new global::System.Drawing.Point(3, 36);

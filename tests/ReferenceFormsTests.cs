@@ -1,0 +1,504 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.EntityClient;
+using System.Linq;
+using System.Reflection;
+using System.Security.Principal;
+using System.Threading;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace brinofen.Tests
+{
+    public class ReferenceFormsTests
+    {
+        public ReferenceFormsTests()
+        {
+            Base.Connecte();
+        }
+
+        private static string MotDePasse(string nom)
+        {
+            return EncryptDataType.DecryptData("CHANGE_ME_ENCRYPTION_KEY", (string)Base.Valeur("SELECT password FROM utilisateurs WHERE nom = @p0", nom));
+        }
+
+        // First start on an empty table: the Admin password is asked, then the users screen is
+        // offered until there are two users; a user is added there through its grid.
+        [Fact]
+        public void LoginFirstStartCreatesAdminAndOffersTheUsersScreen()
+        {
+            Base.Sql("DELETE FROM utilisateurs");
+            var login = new frmLogin();
+            var messages = Ecran.Pendant(() => Ecran.Ouvre(login), DialogResult.OK,
+                Ecran.Sur<InputBox>(b => { Ecran.Lit<TextBox>(b, "txtSaisie").Text = "SECRET"; b.DialogResult = DialogResult.OK; }),
+                Ecran.Sur<frmUtilisateurs>(u => AjouteUtilisateur(u, "GESTIONNAIRE", "MDP", "Gestion")));
+            login.Close();
+
+            Assert.Contains(messages, m => m.StartsWith("Il n'y a pas d'utilisateur"));
+            Assert.Equal("SECRET", MotDePasse("Admin"));
+            Assert.Equal(2L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM utilisateurs")));
+        }
+
+        // Types a row into the users grid as a user would (the new row, then each cell's end of
+        // edit), then saves.
+        private static void AjouteUtilisateur(frmUtilisateurs u, string nom, string mdp, string role)
+        {
+            var grille = u.UtilisateursDataGridView;
+            int ligne = Ecran.NouvelleLigne(u, grille);
+            Ecran.Saisit(u, grille, ligne, "Nom", nom.ToLower(), "UtilisateursDataGridView_CellEndEdit");
+            Ecran.Saisit(u, grille, ligne, "Password", mdp, "UtilisateursDataGridView_CellEndEdit");
+            Ecran.Saisit(u, grille, ligne, "Role", role);
+            Ecran.Fin(grille);
+            Ecran.Clic(u, "btSauve_Click");
+        }
+
+        [Fact]
+        public void LoginChecksNameAndPasswordAndSetsTheRole()
+        {
+            Base.Sql("DELETE FROM utilisateurs");
+            foreach (var u in new[] { new[] { "Admin", "Admin" }, new[] { "GESTIONNAIRE", "Gestion" } })
+                Base.Sql("INSERT INTO utilisateurs (nom, idRole, password) VALUES (@p0, @p1, @p2)", u[0], u[1], EncryptDataType.EncryptData("CHANGE_ME_ENCRYPTION_KEY", "MDP"));
+            var login = new frmLogin();
+            Ecran.Ouvre(login);
+            login.txtUsername.Text = "GESTIONNAIRE";
+            login.txtPassword.Text = "FAUX";
+            var messages = Ecran.Pendant(() => Ecran.Clic(login, "OK_Click"));
+            Assert.Equal(new[] { "Connection impossible" }, messages);
+
+            login.txtPassword.Text = "MDP";
+            Ecran.Clic(login, "OK_Click");
+            Assert.Equal(DialogResult.OK, login.DialogResult);
+            Assert.True(Thread.CurrentPrincipal.IsInRole("Gestion"));
+            Assert.Equal("GESTIONNAIRE", Thread.CurrentPrincipal.Identity.Name);
+        }
+        [Fact]
+        public void UsersScreenEditsAndDeletesUsers()
+        {
+            Base.Sql("DELETE FROM utilisateurs");
+            foreach (var u in new[] { new[] { "Admin", "Admin" }, new[] { "G1", "Gestion" }, new[] { "L1", "Lecture" } })
+                Base.Sql("INSERT INTO utilisateurs (nom, idRole, password) VALUES (@p0, @p1, 'x')", u[0], u[1]);
+            var ecran = new frmUtilisateurs();
+            Ecran.Ouvre(ecran);
+            var grille = ecran.UtilisateursDataGridView;
+            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "Nom", "L1"), "Role", "Gestion");
+            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "Nom", "L1"), "Password", "NEUF", "UtilisateursDataGridView_CellEndEdit");
+            Ecran.Gestionnaire(grille).RemoveAt(Ecran.Ligne(grille, "Nom", "G1"));
+            Ecran.Clic(ecran, "btSauve_Click");
+
+            Assert.Equal("Gestion", Base.Valeur("SELECT idRole FROM utilisateurs WHERE nom = 'L1'"));
+            Assert.Equal("NEUF", MotDePasse("L1"));
+            Assert.Null(Base.Valeur("SELECT nom FROM utilisateurs WHERE nom = 'G1'"));
+        }
+
+        // Add, edit and delete in the posts grid; a post still held by members is not deleted:
+        // frmPostesDelete says so instead.
+        [Fact]
+        public void PostsScreenAddsEditsAndDeletesPosts()
+        {
+            Base.Jeu();
+            var ecran = new FrmPostes();
+            Ecran.Ouvre(ecran);
+            var grille = ecran.PosteDataGridView;
+            int ligne = Ecran.NouvelleLigne(ecran, grille, "PosteDataGridView_UserAddedRow");
+            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn6", "T7P3");
+            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn7", "T7 NOUVEAU");
+            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn5", "T7CN");
+            Ecran.Fin(grille);
+            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"), "DataGridViewTextBoxColumn7", "T7 ADJOINTE");
+            Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P2"), "posteDataGridView_UserDeletingRow"));
+            string refus = null;
+            Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"), "posteDataGridView_UserDeletingRow")),
+                Ecran.Sur<frmPostesDelete>(d => { refus = d.Label1.Text; d.Close(); }));
+            var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
+
+            Assert.StartsWith("Vous ne pouvez pas supprimer ce poste car des fiches personnels", refus);
+            Assert.Single(messages);
+            Assert.Equal("T7 NOUVEAU", Base.Valeur("SELECT Intitule FROM poste WHERE idPoste = 'T7P3' AND idCn = 'T7CN'"));
+            Assert.Equal("T7 ADJOINTE", Base.Valeur("SELECT Intitule FROM poste WHERE idPoste = 'T7P1'"));
+            Assert.Null(Base.Valeur("SELECT idPoste FROM poste WHERE idPoste = 'T7P2'"));
+        }
+
+        [Fact]
+        public void SousSectionsScreenAddsEditsAndDeletes()
+        {
+            Base.Jeu();
+            var ecran = new frmSousSections();
+            Ecran.Ouvre(ecran);
+            var grille = ecran.SoussectionDataGridView;
+            string refus = null;
+            var messages = Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 SOUS"), "SoussectionDataGridView_UserDeletingRow")),
+                Ecran.Sur<frmSousSectionsDelete>(d => { refus = d.Label1.Text; d.Close(); }));
+            Assert.StartsWith("Vous ne pouvez pas supprimer cette sous section", refus);
+
+            int ligne = Ecran.NouvelleLigne(ecran, grille, "SoussectionDataGridView_UserAddedRow");
+            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumnSousSection", "t7 ajout!", "SoussectionDataGridView_CellEndEdit");
+            Ecran.Fin(grille);
+            messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
+            Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 AJOUT'")));
+
+            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 AJOUT"), "DataGridViewTextBoxColumnSousSection", "T7 MODIF");
+            messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
+            Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 MODIF'")));
+
+            messages.AddRange(Ecran.Pendant(() => Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 MODIF"), "SoussectionDataGridView_UserDeletingRow"))));
+            Assert.Equal(0L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 MODIF'")));
+            Assert.Equal(new[] { "1 enregistrement(s) effectué(s)", "1 enregistrement(s) effectué(s)", "enregistrement effectué" }, messages);
+        }
+
+        // Each row is saved when the user leaves it (RowValidated); a circonscription that still
+        // has schools is not deleted: frmCirconscriptionDelete says so instead.
+        [Fact]
+        public void CirconscriptionsScreenAddsEditsAndDeletes()
+        {
+            Base.Jeu();
+            var ecran = new frmCirconscriptions();
+            Ecran.Ouvre(ecran);
+            var grille = ecran.IenDataGridView;
+            var messages = Ecran.Pendant(() =>
+            {
+                int ligne = Ecran.NouvelleLigne(ecran, grille, "ienDataGridView_UserAddedRow");
+                Ecran.Saisit(ecran, grille, ligne, "IdCirconscription", "T703");
+                Ecran.Saisit(ecran, grille, ligne, "Ien1", "T7 EST.");
+                Ecran.Fin(grille);
+                QuitteLigne(ecran, grille, ligne);
+            });
+            Assert.Equal("T7 EST", Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
+
+            messages.AddRange(Ecran.Pendant(() =>
+            {
+                int ligne = Ecran.Ligne(grille, "IdCirconscription", "T702");
+                Ecran.Saisit(ecran, grille, ligne, "Ien1", "T7 OUEST");
+                QuitteLigne(ecran, grille, ligne);
+            }));
+            Assert.Equal("T7 OUEST", Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T702'"));
+
+            string refus = null;
+            messages.AddRange(Ecran.Pendant(() =>
+            {
+                Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "IdCirconscription", "T701"), "ienDataGridView_UserDeletingRow"));
+                Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "IdCirconscription", "T703"), "ienDataGridView_UserDeletingRow"));
+            }, Ecran.Sur<frmCirconscriptionDelete>(d => { refus = d.Label1.Text; d.Close(); })));
+            Assert.StartsWith("Vous ne pouvez pas supprimer cette circonscription", refus);
+            Assert.Null(Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
+            Assert.Equal(new[] { "enregistrement affectué", "enregistrement affectué", "enregistrement effectué" }, messages);
+        }
+
+        // Leaving a row: the grid validates it, then reports it validated.
+        private static void QuitteLigne(Form ecran, DataGridView grille, int ligne)
+        {
+            Ecran.Appel(ecran, "IenDataGridView_RowValidating", grille, new DataGridViewCellCancelEventArgs(0, ligne));
+            Ecran.Appel(ecran, "ienDataGridView_RowValidated", grille, new DataGridViewCellEventArgs(0, ligne));
+        }
+
+        [Fact]
+        public void TownsScreenAddsEditsAndDeletesTowns()
+        {
+            Base.Jeu();
+            Base.Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'T7MODIF')");
+            var ecran = new frmVilles();
+            Ecran.Ouvre(ecran);
+            var grille = ecran.VilleDataGridView;
+            int ligne = Ecran.NouvelleLigne(ecran, grille, "VilleDataGridView_UserAddedRow");
+            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn2", "75997");
+            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout", "VilleDataGridView_CellEndEdit");
+            Ecran.Fin(grille);
+            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
+            Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE"), "VilleDataGridView_UserDeletingRow"));
+            var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
+
+            Assert.Equal(new[] { "3enregistrement(s) effectué(s)" }, messages);
+            Assert.Equal("75997", Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7AJOUT'"));
+            Assert.Equal("75996", Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7MODIF'"));
+            Assert.Null(Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7VILLE'"));
+        }
+
+        // The town lookup lists the towns of a postcode pattern; a double-click returns one.
+        [Fact]
+        public void TownLookupReturnsTheChosenTown()
+        {
+            Base.Jeu();
+            Base.Sql("INSERT INTO ville (Cp, Ville) VALUES ('75999', 'T7AUTRE')");
+            var recherche = new frmRechercheVille { myWhereCp = "75999" };
+            Ecran.Ouvre(recherche);
+            var grille = recherche.dtgRechercheVille;
+            Assert.Equal(2, grille.Rows.Count);
+            grille.Rows[Ecran.Ligne(grille, "ville", "T7AUTRE")].Selected = true;
+            Ecran.Clic(recherche, "dtgRechercheVille_DoubleClick");
+            Assert.Equal("T7AUTRE", recherche.returnVille);
+            Assert.Equal("75999", recherche.returnCp);
+        }
+
+        [Fact]
+        public void SectionScreenSavesTheContactDetails()
+        {
+            Base.Sql("DELETE FROM configuration WHERE nom LIKE 'section%'");
+            var ecran = new frmSection();
+            Ecran.Ouvre(ecran);
+            ecran.txtNom.Text = "SECTION T7";
+            ecran.txtVille.Text = "T7VILLE";
+            Ecran.Clic(ecran, "EnregistrerToolStripMenuItem_Click");
+            ecran.Close();
+
+            ecran = new frmSection();
+            Ecran.Ouvre(ecran);
+            Assert.Equal("SECTION T7", ecran.txtNom.Text);
+            Assert.Equal("T7VILLE", ecran.txtVille.Text);
+            Assert.Equal("dep75@siege.example", ecran.txtEmail.Text);
+        }
+
+        // The post of the chosen members (affectation, nomination, mouvement wish) is replaced.
+        [Fact]
+        public void PostUpdateReplacesThePostOfTheChosenMembers()
+        {
+            Base.Jeu();
+            var ecran = new frmPosteUpdate();
+            Ecran.Ouvre(ecran);
+            ecran.cboPosteAncien.SelectedValue = "T7P1";
+            ecran.cboPosteNouveau.SelectedValue = "T7P2";
+            Ecran.Pendant(() => Ecran.Clic(ecran, "ButtonDeplacer_Click"),
+                Ecran.Sur<frmPersForUpdate>(c =>
+                {
+                    Assert.Equal(2, c.dtgPersRecherche.Rows.Count);
+                    Ecran.Coche(c.dtgPersRecherche, "T7PERS1");
+                    Ecran.Clic(c, "ButtonDeplacer_Click");
+                }));
+
+            Assert.Equal("T7P2", Base.Valeur("SELECT idPosteAffectation FROM pers WHERE idPers = 'T7PERS1'"));
+            Assert.Equal("T7P2", Base.Valeur("SELECT idPosteNomination FROM pers WHERE idPers = 'T7PERS1'"));
+            Assert.Equal("T7P2", Base.Valeur("SELECT idPoste1 FROM mouvement WHERE idPers = 'T7PERS1'"));
+            Assert.Equal("T7P1", Base.Valeur("SELECT idPosteAffectation FROM pers WHERE idPers = 'T7PERS2'"));
+        }
+
+        // The chosen schools of a circonscription are moved to another one.
+        [Fact]
+        public void IenUpdateMovesTheChosenSchools()
+        {
+            Base.Jeu();
+            var ecran = new frmIenUpdate();
+            Ecran.Ouvre(ecran);
+            ecran.cboIenAncien.SelectedValue = "T701";
+            ecran.cboIenNouveau.SelectedValue = "T702";
+            Ecran.Pendant(() => Ecran.Clic(ecran, "ButtonDeplacer_Click"),
+                Ecran.Sur<frmEtabForUpdate>(c =>
+                {
+                    Assert.Equal(2, c.dtgEtabRecherche.Rows.Count);
+                    Ecran.Coche(c.dtgEtabRecherche, "T7ECOLE2");
+                    Ecran.Clic(c, "ButtonDeplacer_Click");
+                }));
+
+            Assert.Equal("T702", Base.Valeur("SELECT idCirconscription FROM etab WHERE idEtab = 'T7ECOLE2'"));
+            Assert.Equal("T701", Base.Valeur("SELECT idCirconscription FROM etab WHERE idEtab = 'T7ECOLE1'"));
+        }
+    }
+
+    // Drives a form as a user would: opens it, calls its own handlers, answers the windows it
+    // opens (message boxes, sub-dialogs) from a timer that ticks inside their modal loops.
+    internal static class Ecran
+    {
+        private const BindingFlags Tout = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static object Appel(object form, string methode, params object[] args)
+        {
+            MethodInfo m = form.GetType().GetMethod(methode, Tout);
+            try { return m.Invoke(form, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        public static object Clic(object form, string methode)
+        {
+            return Appel(form, methode, form, EventArgs.Empty);
+        }
+
+        public static T Lit<T>(object form, string nom)
+        {
+            FieldInfo f = form.GetType().GetField(nom, Tout);
+            return (T)(f != null ? f.GetValue(form) : form.GetType().GetProperty(nom, Tout).GetValue(form));
+        }
+
+        public static void Ouvre(Form form)
+        {
+            form.Show();
+            Application.DoEvents();
+        }
+
+        // Runs the action; every window that opens meanwhile is handed to the first reaction
+        // that takes its type, once; message boxes are noted and answered with reponse.
+        public static List<string> Pendant(Action action, DialogResult reponse, params Func<Form, bool>[] reactions)
+        {
+            var messages = new List<string>();
+            var vues = new HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            DateTime limite = DateTime.Now.AddMinutes(1);
+            timer.Tick += (s, e) =>
+            {
+                if (DateTime.Now > limite)
+                {
+                    // A window left unanswered would hold the whole run.
+                    Console.WriteLine("Blocked: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)) + " / " + string.Join(" | ", messages));
+                    Environment.Exit(2);
+                }
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || vues.Contains(f)) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        vues.Add(f);
+                        messages.Add((string)f.GetType().GetField("msgbox_text", Tout).GetValue(f));
+                        f.DialogResult = reponse;
+                    }
+                    else if (f.Modal)
+                    {
+                        // Run outside the tick, so that the windows the reaction opens are
+                        // answered too (a timer does not tick again inside its own tick).
+                        vues.Add(f);
+                        f.BeginInvoke(new Action(() => reactions.Any(r => r(f))));
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        public static List<string> Pendant(Action action, params Func<Form, bool>[] reactions)
+        {
+            return Pendant(action, DialogResult.No, reactions);
+        }
+
+        // A reaction for the dialogs of type T.
+        public static Func<Form, bool> Sur<T>(Action<T> reaction) where T : Form
+        {
+            return f =>
+            {
+                if (!(f is T)) return false;
+                reaction((T)f);
+                return true;
+            };
+        }
+
+        // A new row of a bound grid, as the grid makes it when the user starts typing in its
+        // last row: the item added to the list through the grid's currency manager, then the
+        // form's UserAddedRow handler, if it has one. Fin (leaving the row) commits it.
+        public static int NouvelleLigne(Form form, DataGridView grille, string ajout = null)
+        {
+            CurrencyManager cm = Gestionnaire(grille);
+            cm.AddNew();
+            if (ajout != null)
+                Appel(form, ajout, grille, new DataGridViewRowEventArgs(grille.Rows[cm.Position]));
+            return cm.Position;
+        }
+
+        public static CurrencyManager Gestionnaire(DataGridView grille)
+        {
+            return (CurrencyManager)grille.BindingContext[grille.DataSource, grille.DataMember];
+        }
+
+        public static void Fin(DataGridView grille)
+        {
+            Gestionnaire(grille).EndCurrentEdit();
+        }
+
+        // Deletes a row as the grid does when the user presses Delete: the row made current, the
+        // form's UserDeletingRow handler, then, unless it cancelled, the item removed from the list.
+        public static bool SupprimeLigne(Form form, DataGridView grille, int ligne, string suppression)
+        {
+            CurrencyManager cm = Gestionnaire(grille);
+            cm.Position = ligne;
+            var e = new DataGridViewRowCancelEventArgs(grille.Rows[ligne]);
+            Appel(form, suppression, grille, e);
+            if (!e.Cancel) cm.RemoveAt(ligne);
+            return !e.Cancel;
+        }
+
+        // The index of the row whose cell in the column holds the value.
+        public static int Ligne(DataGridView grille, string colonne, object valeur)
+        {
+            return grille.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[colonne].Value, valeur)).Index;
+        }
+
+        // Enters a value in a cell, then calls the form's end-of-edit handler, if it has one.
+        public static void Saisit(Form form, DataGridView grille, int ligne, string colonne, object valeur, string finEdition = null)
+        {
+            grille.Rows[ligne].Cells[colonne].Value = valeur;
+            if (finEdition != null)
+                Appel(form, finEdition, grille, new DataGridViewCellEventArgs(grille.Columns[colonne].Index, ligne));
+        }
+
+        // Ticks the rows of a picking grid (column 0 the tick, column 1 the id) whose id is listed.
+        public static void Coche(DataGridView grille, params string[] ids)
+        {
+            foreach (DataGridViewRow row in grille.Rows)
+                row.Cells[0].Value = ids.Contains((string)row.Cells[1].Value);
+        }
+    }
+
+    // The test database: the program's shared connection, and plain SQL for setting up and
+    // reading back rows.
+    internal static class Base
+    {
+        public static void Connecte()
+        {
+            if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
+                Assert.True(Fonctions.testConnectionMySql());
+        }
+
+        private static MySqlCommand Commande(MySqlConnection cnx, string sql, object[] valeurs)
+        {
+            var cmd = new MySqlCommand(sql, cnx);
+            for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
+            return cmd;
+        }
+
+        private static MySqlConnection Ouvre()
+        {
+            Connecte();
+            var cnx = new MySqlConnection(((EntityConnection)VariablesGlobales.cnxBrinoFen).StoreConnection.ConnectionString);
+            cnx.Open();
+            return cnx;
+        }
+
+        public static void Sql(string sql, params object[] valeurs)
+        {
+            using (var cnx = Ouvre()) Commande(cnx, sql, valeurs).ExecuteNonQuery();
+        }
+
+        public static object Valeur(string sql, params object[] valeurs)
+        {
+            using (var cnx = Ouvre())
+            {
+                object v = Commande(cnx, sql, valeurs).ExecuteScalar();
+                return v == DBNull.Value ? null : v;
+            }
+        }
+
+        // Two circonscriptions, a sub-section, a school type, a town, a post and three schools
+        // (T7ECOLE1 and T7ECOLE2 in T701, T7ECOLE3 in T702), two members at T7ECOLE1 on the post
+        // T7P1, one with a mouvement wish there; every run starts from the same rows.
+        public static void Jeu()
+        {
+            Sql("DELETE FROM membres_rpi WHERE rne LIKE 'T7%'");
+            Sql("DELETE FROM mouvement WHERE idPers LIKE 'T7%'");
+            Sql("DELETE FROM pers WHERE idPers LIKE 'T7%'");
+            Sql("DELETE FROM etab WHERE idEtab LIKE 'T7%'");
+            Sql("DELETE FROM poste WHERE idPoste LIKE 'T7%'");
+            foreach (string table in new[] { "cn WHERE idCn", "ien WHERE idCirconscription", "tn WHERE idTn", "corps WHERE idCorps", "ville WHERE Ville", "soussection WHERE SousSection" })
+                Sql("DELETE FROM " + table + " LIKE 'T7%'");
+            Sql("INSERT INTO cn (idCn, CodeNational) VALUES ('T7CN', 'T7CN')");
+            Sql("INSERT INTO ien (idCirconscription, Ien) VALUES ('T701', 'T7 NORD'), ('T702', 'T7 SUD')");
+            Sql("INSERT INTO tn (idTn, TypeNational) VALUES ('T7TN', 'T7 ECOLE')");
+            Sql("INSERT INTO ville (Cp, Ville) VALUES ('75999', 'T7VILLE')");
+            Sql("INSERT INTO soussection (SousSection) VALUES ('T7 SOUS')");
+            Sql("INSERT INTO corps (idCorps) VALUES ('T7C')");
+            object ss = Valeur("SELECT idSousSection FROM soussection WHERE SousSection = 'T7 SOUS'");
+            Sql("INSERT INTO poste (idPoste, idCn, Intitule) VALUES ('T7P1', 'T7CN', 'T7 ADJOINT'), ('T7P2', 'T7CN', 'T7 DIRECTEUR')");
+            foreach (var e in new[] { new[] { "T7ECOLE1", "T701" }, new[] { "T7ECOLE2", "T701" }, new[] { "T7ECOLE3", "T702" } })
+                Sql("INSERT INTO etab (idEtab, idCirconscription, idTn, idSousSection, Nom, Cp, Ville) VALUES (@p0, @p1, 'T7TN', @p2, @p0, '75999', 'T7VILLE')", e[0], e[1], ss);
+            foreach (string p in new[] { "T7PERS1", "T7PERS2" })
+                Sql("INSERT INTO pers (idPers, Nom, idEtabNomination, idPosteNomination, idEtabAffectation, idPosteAffectation, idCorps, TypeNomination, NumFiche, Cp, Ville) VALUES (@p0, @p0, 'T7ECOLE1', 'T7P1', 'T7ECOLE1', 'T7P1', 'T7C', 'T', 0, '75999', 'T7VILLE')", p);
+            Sql("INSERT INTO mouvement (idPers, idEtab1, idPoste1) VALUES ('T7PERS1', 'T7ECOLE1', 'T7P1')");
+        }
+    }
+}
