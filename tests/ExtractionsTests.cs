@@ -154,13 +154,7 @@ namespace brinofen.Tests
             Sql("INSERT INTO configuration (nom, valeur) VALUES ('majRoutage', ''), ('dateMajRoutage', '')");
             Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'EXVILLE')");
             DateTime debut = DateTime.Now;
-            var runner = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Depart + "xunit.console.exe\" \"" + new Uri(typeof(ExtractionsTests).Assembly.CodeBase).LocalPath + "\" -parallel none -method " + typeof(ExtractionsTests).FullName + ".ExtractionRoutageZipsTheAddressesMailsThemAndStops") { UseShellExecute = false };
-            runner.EnvironmentVariables["BRINOFEN_ROUTAGE"] = "1";
-            using (var p = System.Diagnostics.Process.Start(runner))
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
+            Assert.Equal(0, Lance("ExtractionRoutageZipsTheAddressesMailsThemAndStops", "BRINOFEN_ROUTAGE"));
             string zip = "EnvoiRoutage075" + DateTime.Now.ToString("ddMMyyyy") + ".zip";
             var contenu = Zip(Depart + "extractions/" + zip);
             Assert.Equal(new[] { "PERS.sch", "PERS.csv", "ETAB.sch", "ETAB.csv", "VILLE.sch", "VILLE.csv" }, contenu.Keys);
@@ -216,6 +210,49 @@ namespace brinofen.Tests
         {
             using (var web = new System.Net.WebClient())
                 return corps == null ? web.DownloadString("http://127.0.0.1:55080" + chemin) : web.UploadString("http://127.0.0.1:55080" + chemin, corps);
+        }
+
+        // Bascule syndicalisation, allowed from June to September only: it runs in a second runner
+        // process dated 1 July by libfaketime. The pending mouvement is rolled over first (answered
+        // Yes), the members archived in archives/, then the procedure makes the members of the
+        // year not renewed and headquarters (the GoCardless stand-in) is told.
+        [Fact]
+        public void BasculeSyndicalisationArchivesTheMembersAndRollsTheYearOver()
+        {
+            if (Environment.GetEnvironmentVariable("BRINOFEN_BASCULE") == "1")
+            {
+                VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
+                Pendant(Fonctions.faireBasculeSyndicalisation, DialogResult.Yes);
+                Environment.Exit(7);
+            }
+            Sql("CALL faireRadiations()");
+            Http("/_test/reset");
+            Assert.Equal(7, Lance("BasculeSyndicalisationArchivesTheMembersAndRollsTheYearOver", "BRINOFEN_BASCULE", new DateTime(DateTime.Today.Year, 7, 1)));
+            Assert.Equal("N O", Valeur("SELECT CONCAT_WS(' ', Synd, SyndAvant) FROM synd WHERE idPers = 'EXPERS1'"));
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Valeur("SELECT valeur FROM configuration WHERE nom = 'dateBascule'"));
+            Assert.Equal("EXECOLE2", Valeur("SELECT idEtabAffectation FROM pers WHERE idPers = 'EXPERS1'"));
+            string nom = "archiveSyndiques" + DateTime.Now.Year;
+            Assert.Contains(",\"EXPERS1\",", Zip(Depart + "archives/" + nom + ".zip")[nom + ".csv"]);
+            Assert.Contains("\"path\": \"/bascule_synd\"", Http("/_test/received", null));
+        }
+
+        // Runs this test class's test in a second runner process, with variable set to 1 (and,
+        // given a day, moved to that day by libfaketime); its exit code.
+        static int Lance(string test, string variable, DateTime? jour = null)
+        {
+            var runner = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Depart + "xunit.console.exe\" \"" + new Uri(typeof(ExtractionsTests).Assembly.CodeBase).LocalPath + "\" -parallel none -method " + typeof(ExtractionsTests).FullName + "." + test) { UseShellExecute = false };
+            runner.EnvironmentVariables[variable] = "1";
+            if (jour != null)
+            {
+                runner.EnvironmentVariables["LD_PRELOAD"] = "/usr/lib/x86_64-linux-gnu/faketime/libfaketime.so.1";
+                runner.EnvironmentVariables["FAKETIME"] = ((jour.Value - DateTime.Today).Days).ToString("+0;-0") + "d";
+            }
+            using (var p = System.Diagnostics.Process.Start(runner))
+            {
+                if (!p.WaitForExit(300000)) p.Kill();
+                p.WaitForExit();
+                return p.ExitCode;
+            }
         }
 
         // Sauvegarde de la base: mysqldump (beside the program) into backup/, the dump zipped and
