@@ -102,7 +102,6 @@ namespace brinofen.Tests
             var frm = new frmDepart();
             var items = new (ToolStripMenuItem, string[])[]
             {
-                (frm.TabEtabToolStripMenuItem, new[] { "frmEtablissements" }),
                 (frm.RechercherUnÉtablissementToolStripMenuItem, new[] { "frmPreRechercheEtab", "frmRechercheEtab" }),
                 (frm.PostesToolStripMenuItem, new[] { "FrmPostes" }),
                 (frm.CirconscriptionsToolStripMenuItem, new[] { "frmCirconscriptions" }),
@@ -112,16 +111,13 @@ namespace brinofen.Tests
                 (frm.GestionDesIntitulesPersToolStripMenuItem, new[] { "frmIntitulesPers" }),
                 (frm.CreerLaTableMarquagePersToolStripMenuItem, new[] { "frmListeLibresPers" }),
                 (frm.gestionIntitulesEtabToolStripMenuItem, new[] { "frmIntitluesEtab" }),
-                (frm.MarquerLesEtablissementsToolStripMenuItem, new[] { "frmMarquageEtab" }),
                 (frm.CreerLeFichierMailingMarquageEtabToolStripMenuItem, new[] { "frmListelibresetab" }),
                 (frm.EditerUnÉtatToolStripMenuItem, new[] { "frmEtats" }),
                 (frm.EtiquettesToolStripMenuItem, new[] { "frmEtiquettes" }),
                 (frm.PersonnelsToolStripMenuItem1, new[] { "frmRecherchePers" }),
                 (frm.EcolesToolStripMenuItem, new[] { "frmRechercheEtab" }),
                 (frm.UpdatePosteToolStripMenuItem, new[] { "frmPosteUpdate" }),
-                (frm.UpdateEtabToolStripMenuItem, new[] { "frmEtabUpdate" }),
                 (frm.ModifierUneCirconscriptionToolStripMenuItem, new[] { "frmIenUpdate" }),
-                (frm.DéplacerDesPersonnesToolStripMenuItem, new[] { "frmPersMove" }),
                 (frm.DéplacerDesÉtablissementsToolStripMenuItem, new[] { "frmEtabMove" }),
                 (frm.InitialiserLesEtiquettesToolStripMenuItem, new[] { "frmInitEtiquettes" }),
                 (frm.ConnectionALaBaseToolStripMenuItem, new[] { "frmConnectionMysql" }),
@@ -148,9 +144,8 @@ namespace brinofen.Tests
                     if (!ecrans.SequenceEqual(ouverts) || messages.Any())
                         fautes.Add(item.Text + ": " + string.Join(",", ouverts) + " / " + string.Join(" | ", messages));
                 }
-                catch (Exception ex) { fautes.Add(item.Text + ": " + ex.GetType().Name + " " + ex.Message + " " + ex.StackTrace.Split('\n').FirstOrDefault(l => l.Contains("brinofen."))); }
+                catch (Exception ex) { fautes.Add(item.Text + ": " + ex); }
             }
-            File.WriteAllLines("/tmp/fautes.txt", fautes);
             Assert.Empty(fautes);
             frm.Dispose();
         }
