@@ -17,6 +17,9 @@ namespace brinofen.Tests
         public ReferenceFormsTests()
         {
             Base.Connecte();
+            // The login wants the base at the running program's version: under the test runner,
+            // the runner's.
+            Base.Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'version'", Application.ProductVersion);
         }
 
         private static string MotDePasse(string nom)
