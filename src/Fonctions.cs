@@ -500,6 +500,8 @@ namespace brinofen
                         }
                         else if (mytype == typeof(string)) { }
                         else if (mytype == typeof(short)) { }
+                        // A TINYINT(1) that MySql.Data reads as SByte (after a NULL in its column): 1 or 0 as is.
+                        else if (mytype == typeof(sbyte)) { }
                         else if (mytype == typeof(Int32)) { }
                         else if (mytype == typeof(long)) { }
                         else if (mytype == typeof(Int32)) { }

@@ -52,6 +52,7 @@ namespace brinofen.Tests
             foreach (var p in new[] { "EXPERS1", "EXPERS2" })
                 Sql("INSERT INTO pers (idPers, Nom, Prenom, idEtabNomination, idPosteNomination, idEtabAffectation, idPosteAffectation, idCorps, TypeNomination, NumFiche, Cp, Ville) VALUES (@p0, @p0, 'Léa', 'EXECOLE1', 'EXP1', 'EXECOLE1', 'EXP1', 'EXC', 'T', 0, '75998', 'EXVILLE')", p);
             Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS1', 'O', 'A', NOW(), 0, 120.5, 1, 'C', 0)");
+            Sql("INSERT INTO responsable (idPers, Secretaire, Tresorier) VALUES ('EXPERS1', 1, 0)");
             Sql("INSERT INTO mouvement (idPers, DateCreation, DateSaisie, idEtab1, idPoste1, Nomination, Priorite, Bareme) VALUES ('EXPERS1', NOW(), NOW(), 'EXECOLE2', 'EXP1', 'DEF', 'P1', 12.5)");
             Sql("INSERT INTO promotion (idPers, DateCreation, DatePromo, Promu, Echelon2, Bareme, Nature) VALUES ('EXPERS1', NOW(), NOW(), 'O', '7', 31.5, 'GC')");
         }
@@ -122,19 +123,22 @@ namespace brinofen.Tests
         [Fact]
         public void ExtractionComparaisonZipsTheMembersAndMailsThem()
         {
-            DateTime debut = DateTime.Now;
+            // A second member whose office is set where the first's is NULL (MySql.Data then reads
+            // that TINYINT(1) as an SByte).
+            Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS2', 'O', 'A', NOW(), 0, 0, 1, 'C', 0)");
+            Sql("INSERT INTO responsable (idPers, Capd) VALUES ('EXPERS2', 1)");
+            DateTime debut = DateTime.Now.AddSeconds(-1);
             var messages = Pendant(() => Assert.True(Utilitaires.extractionComparaison()));
             Assert.Equal(new[] { "L'extraction de comparaison a été transmise au siège" }, messages);
             string zip = "COMP075" + DateTime.Now.ToString("MMdd") + ".zip";
             var contenu = Zip(Depart + "extractions/" + zip);
             Assert.Equal(new[] { "COMP.sch", "COMP.csv", "CONFIG.sch", "CONFIG.csv" }, contenu.Keys);
             Assert.Contains("\"075\";\"EXPERS1\";\"EXECOLE1\";\"EXCN\";\"EXC\";", contenu["COMP.csv"]);
-            Assert.DoesNotContain("EXPERS2", contenu["COMP.csv"]);
+            Assert.Contains("\"075\";\"EXPERS2\";", contenu["COMP.csv"]);
             Assert.Contains(";\"dep\";\"075\"", contenu["CONFIG.csv"]);
-            string mail = Courrier(debut);
+            string mail = Courrier(debut, zip);
             Assert.Contains("To: fichier@siege.example", mail);
             Assert.Contains("From: dep75@siege.example", mail);
-            Assert.Contains(zip, mail);
         }
 
         // Extraction routage: the addresses of staff, schools and towns, with their structures, in
@@ -153,7 +157,7 @@ namespace brinofen.Tests
             Sql("DELETE FROM configuration WHERE nom IN ('majRoutage', 'dateMajRoutage')");
             Sql("INSERT INTO configuration (nom, valeur) VALUES ('majRoutage', ''), ('dateMajRoutage', '')");
             Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'EXVILLE')");
-            DateTime debut = DateTime.Now;
+            DateTime debut = DateTime.Now.AddSeconds(-1);
             Assert.Equal(0, Lance("ExtractionRoutageZipsTheAddressesMailsThemAndStops", "BRINOFEN_ROUTAGE"));
             string zip = "EnvoiRoutage075" + DateTime.Now.ToString("ddMMyyyy") + ".zip";
             var contenu = Zip(Depart + "extractions/" + zip);
@@ -162,9 +166,7 @@ namespace brinofen.Tests
             Assert.Contains("\"075\";\"\\N\";\"EXPERS2\";", contenu["PERS.csv"]);
             Assert.Contains("\"075\";\"EXECOLE2\";\"EX ECOLE\";\"EXTN\";\"EXECOLE2\";", contenu["ETAB.csv"]);
             Assert.Contains(";\"75998\";\"EXVILLE\";", contenu["VILLE.csv"]);
-            string mail = Courrier(debut);
-            Assert.Contains("To: routage@siege.example", mail);
-            Assert.Contains("filename=" + zip, mail);
+            Assert.Contains("To: routage@siege.example", Courrier(debut, zip));
             Assert.Equal("O", Valeur("SELECT valeur FROM configuration WHERE nom = 'majRoutage'"));
             Assert.StartsWith(DateTime.Now.ToString("dd/MM/yyyy"), (string)Valeur("SELECT valeur FROM configuration WHERE nom = 'dateMajRoutage'"));
         }
@@ -203,6 +205,60 @@ namespace brinofen.Tests
             Assert.Contains(",\"EXECOLE2\",\"\",\"\",\"\",\"EXP1\",", contenu[nom + "mouvement.csv"]);
             Assert.Equal("EXECOLE2 EXECOLE2", Valeur("SELECT CONCAT_WS(' ', idEtabNomination, idEtabAffectation) FROM pers WHERE idPers = 'EXPERS1'"));
             Assert.Equal(0L, Valeur("SELECT COUNT(*) FROM mouvement"));
+        }
+
+        // Extraction mailing mouvement and mailing promo, as the menu's handlers make them: the rows
+        // of the views mailingmouvement (SQL) and mailingpromo (Entity SQL) in the .xlsx chosen.
+        [Fact]
+        public void MailingsWriteTheirViewsToXlsx()
+        {
+            var mouvement = new exportToExcell { mySelection = "select * from mailingmouvement" };
+            Pendant(mouvement.BuildWorkbook, DialogResult.OK, Choisit(Depart + "jointures/EXmouvement.xlsx"));
+            var lignes = Feuille(Depart + "jointures/EXmouvement.xlsx");
+            Assert.StartsWith("Synd|IdPers|Nom|NomJeuneFille|", lignes[0]);
+            Assert.Contains("|EXECOLE2|EXECOLE2|EXVILLE|EX SOUS|", lignes.Single(l => l.Contains("|EXPERS1|")));
+
+            var promo = new exportToExcell { mySelection = "select value c from mimerelEntities.mailingpromo as c" };
+            Pendant(promo.BuildWorkbook_entity, DialogResult.OK, Choisit(Depart + "jointures/EXpromo.xlsx"));
+            lignes = Feuille(Depart + "jointures/EXpromo.xlsx");
+            Assert.Contains("O|EXPERS1|EXPERS1||Léa|", lignes.Single(l => l.Contains("|EXPERS1|")));
+        }
+
+        static List<string> Feuille(string fichier)
+        {
+            using (var xlsx = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(fichier, false))
+                return xlsx.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Row>()
+                    .Select(r => string.Join("|", r.Elements<DocumentFormat.OpenXml.Spreadsheet.Cell>().Select(c => c.InnerText))).ToList();
+        }
+
+        // Jointure: the filters chosen on frmExport are written to the selected* tables, the
+        // procedure exportJointure fills myexport, and the checked fields of its rows are written
+        // to the .xlsx chosen in the SaveFileDialog.
+        [Fact]
+        public void JointureExportsTheChosenMembersToXlsx()
+        {
+            string fichier = Depart + "jointures/EXjointure.xlsx";
+            File.Delete(fichier);
+            using (var f = new frmExport())
+            {
+                f.Show();
+                Application.DoEvents();
+                f.chkListeSynd.SetItemChecked(f.chkListeSynd.Items.IndexOf("O"), true);
+                f.chkListeCorps.SetItemChecked(f.chkListeCorps.Items.IndexOf("EXC"), true);
+                foreach (var liste in new ListView[] { f.lstPostes, f.lstCirconscription, f.lstSousSections, f.lstTypeEtab })
+                    foreach (ListViewItem i in liste.Items)
+                        i.Checked = new[] { "EXP1", "EX01", "EX SOUS", "EXTN" }.Contains(i.SubItems[liste == f.lstPostes || liste == f.lstSousSections ? 1 : 0].Text);
+                foreach (var champ in new[] { "pers_idPers", "pers_Prenom", "synd_Synd", "synd_Cotise" })
+                    f.chkListeChamps.SetItemChecked(f.chkListeChamps.Items.IndexOf(champ), true);
+                var messages = Pendant(() => f.ExporterToolStripMenuItem.PerformClick(), DialogResult.OK, Choisit(fichier));
+                Assert.Equal(new[] { "Sauvegarde du document en cours", "Sauvegarde du document terminée" }, messages);
+            }
+            Assert.Equal("O", Valeur("SELECT GROUP_CONCAT(Synd) FROM selectedsynds"));
+            Assert.Equal("EXC", Valeur("SELECT GROUP_CONCAT(idCorps) FROM selectedcorps"));
+            Assert.Equal("EXP1", Valeur("SELECT GROUP_CONCAT(idPoste) FROM selectedpostes"));
+            Assert.Equal("EX01", Valeur("SELECT GROUP_CONCAT(idCirconscription) FROM selectedien"));
+            Assert.Equal("EXTN", Valeur("SELECT GROUP_CONCAT(idType) FROM selectedtypes"));
+            Assert.Equal(new[] { "pers_idPers|pers_Prenom|synd_Synd|synd_Cotise", "EXPERS1|Léa|O|120.50" }, Feuille(fichier));
         }
 
         // A POST (or a GET without body) to the GoCardless stand-in; its answer.
@@ -263,7 +319,7 @@ namespace brinofen.Tests
             Directory.CreateDirectory(Depart + "backup");
             File.Copy("mysqldump.exe", Depart + "mysqldump.exe", true);
             Sql("DELETE FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale')");
-            DateTime debut = DateTime.Now;
+            DateTime debut = DateTime.Now.AddSeconds(-1);
             var messages = Pendant(() => Utilitaires.sauvegarde(true, false));
             string dump = Directory.GetFiles(Depart + "backup", "BackUpDataBase*.sql").OrderBy(f => f).Last();
             Assert.Equal(new[] { "La base a été sauvegardée sous " + Application.StartupPath + "\\backup\\" + Path.GetFileName(dump) + " et transmise au siège" }, messages);
@@ -272,7 +328,7 @@ namespace brinofen.Tests
             Assert.Contains("'EXPERS1'", sql);
             string zip = "bases075" + Path.GetFileName(dump).Substring(14, 12) + ".zip";
             Assert.Equal(sql, Zip(Depart + "backup/" + zip)[Path.GetFileName(dump)]);
-            Assert.Contains("filename=" + zip, Courrier(debut));
+            Assert.Contains("To: fichier@siege.example", Courrier(debut, zip));
             Assert.Equal(2L, Valeur("SELECT COUNT(*) FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale') AND valeur LIKE @p0", DateTime.Now.ToString("dd/MM/yyyy") + "%"));
         }
 
@@ -286,11 +342,11 @@ namespace brinofen.Tests
             return contenu;
         }
 
-        // The mail that the SMTP sink received since debut.
-        static string Courrier(DateTime debut)
+        // The mail with the file piece attached that the SMTP sink received since debut.
+        static string Courrier(DateTime debut, string piece)
         {
-            var fichier = new DirectoryInfo("/tmp/brinofen-mail").GetFiles("*.eml").Where(f => f.LastWriteTime >= debut.AddSeconds(-1)).OrderBy(f => f.LastWriteTime).Single();
-            return File.ReadAllText(fichier.FullName);
+            return new DirectoryInfo("/tmp/brinofen-mail").GetFiles("*.eml").Where(f => f.LastWriteTime >= debut)
+                .Select(f => File.ReadAllText(f.FullName)).Single(m => m.Contains("filename=" + piece));
         }
 
         static string Ligne(string fichier, string contenant)
