@@ -650,6 +650,7 @@ namespace brinofen
             if (!(string.IsNullOrEmpty(ConfigurationManager.AppSettings["smtp"])) && !(Thread.CurrentPrincipal.IsInRole("Lecture")))
             {
                 this.Visible = false;
+                Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + @"\backup\");
                 Utilitaires.sauvegarde(false, false);
             }
 

@@ -53,7 +53,7 @@ namespace brinofen.Tests
             Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'version'", Application.ProductVersion);
             Directory.CreateDirectory(Depart + "Rapports/Menu");
             File.WriteAllText(Depart + "Rapports/Menu/Adherents.frx", "<Report/>");
-            Directory.CreateDirectory(Depart + "backup");
+            if (Directory.Exists(Depart + "backup")) Directory.Delete(Depart + "backup", true);
             DateTime debut = DateTime.Now.AddSeconds(-1);
 
             var frm = new frmDepart();
