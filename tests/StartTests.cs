@@ -150,6 +150,88 @@ namespace brinofen.Tests
             frm.Dispose();
         }
 
+        // Retour routage: the return of headquarters (routage/rt_rout.zip: the four dBase files and
+        // a_faire.txt) replaces the postcodes and towns, updates the addresses of the schools and
+        // members it names, ends the routing in progress, then shows the log.
+        [Fact]
+        public void RetourRoutageImportsTheReturnAndShowsItsLog()
+        {
+            Sql("DELETE FROM pers WHERE idPers = 'RTPERS'");
+            Sql("DELETE FROM etab WHERE idEtab = 'RTECOLE'");
+            Sql("INSERT IGNORE INTO cn (idCn, CodeNational) VALUES ('RTCN', 'RTCN')");
+            Sql("INSERT IGNORE INTO ien (idCirconscription, Ien) VALUES ('RT01', 'RT NORD')");
+            Sql("INSERT IGNORE INTO tn (idTn, TypeNational) VALUES ('RTTN', 'RT ECOLE')");
+            Sql("INSERT IGNORE INTO corps (idCorps) VALUES ('RTC')");
+            Sql("INSERT IGNORE INTO poste (idPoste, idCn, Intitule) VALUES ('RTP1', 'RTCN', 'RT ADJOINT')");
+            Sql("INSERT INTO soussection (SousSection) SELECT 'RT SOUS' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM soussection WHERE SousSection = 'RT SOUS')");
+            Sql("INSERT INTO etab (idEtab, idCirconscription, idTn, idSousSection, Nom, Cp, Ville) SELECT 'RTECOLE', 'RT01', 'RTTN', idSousSection, 'RTECOLE', '75001', 'PARIS' FROM soussection WHERE SousSection = 'RT SOUS'");
+            Sql("INSERT INTO pers (idPers, Nom, Prenom, idEtabNomination, idPosteNomination, idEtabAffectation, idPosteAffectation, idCorps, TypeNomination, NumFiche, Cp, Ville) VALUES ('RTPERS', 'RTPERS', 'Léa', 'RTECOLE', 'RTP1', 'RTECOLE', 'RTP1', 'RTC', 'T', 0, '75001', 'PARIS')");
+            Sql("UPDATE configuration SET valeur = 'O' WHERE nom = 'MajRoutage'");
+            string routage = Depart + "routage/";
+            Directory.CreateDirectory(routage);
+            Dbf(routage + "rt_cp.dbf", new[] { "75998", "RT BUREAU", "", "", "", "", "", "", "", "", "" });
+            Dbf(routage + "rt_ecole.dbf", new[] { "", "", "RTECOLE", "", "", "", "1 RUE DU ROUTAGE", "BAT A", "", "", "CENTRE", "A", "75998", "RTVILLE" });
+            Dbf(routage + "rt_pers.dbf", new[] { "", "", "", "RTPERS", "", "", "2 RUE DU ROUTAGE", "", "", "", "75998", "RTVILLE", "NORD", "B" });
+            Dbf(routage + "rt_ville.dbf", new[] { "", "", "75998", "RTVILLE" });
+            File.WriteAllText(routage + "a_faire.txt", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "\r\nRTECOLE à vérifier\r\n");
+            using (var zip = ICSharpCode.SharpZipLib.Zip.ZipFile.Create(routage + "rt_rout.zip"))
+            {
+                zip.BeginUpdate();
+                foreach (var f in new[] { "rt_cp.dbf", "rt_ecole.dbf", "rt_pers.dbf", "rt_ville.dbf", "a_faire.txt" })
+                {
+                    zip.Add(routage + f, f);
+                }
+                zip.CommitUpdate();
+            }
+            foreach (var f in new[] { "rt_cp.dbf", "rt_ecole.dbf", "rt_pers.dbf", "rt_ville.dbf", "a_faire.txt" })
+                File.Delete(routage + f);
+
+            var frm = new frmDepart();
+            string log = null;
+            var messages = Pendant(frm.RetourRoutageToolStripMenuItem.PerformClick, f =>
+            {
+                log = ((frmAfficheLogRoutage)f).txtLogRoutage.Text;
+                f.DialogResult = DialogResult.Cancel;
+            });
+            frm.Dispose();
+
+            Assert.Empty(messages);
+            Assert.Contains("RTECOLE à vérifier", log);
+            Assert.Equal(new object[] { "RT BUREAU", 1L }, new[] { Valeur("SELECT lib_bd FROM cp WHERE cp = '75998'"), Valeur("SELECT COUNT(*) FROM cp") });
+            Assert.Equal(new object[] { "RTVILLE", 1L }, new[] { Valeur("SELECT Ville FROM ville WHERE Cp = '75998'"), Valeur("SELECT COUNT(*) FROM ville") });
+            Assert.Equal("1 RUE DU ROUTAGE BAT A CENTRE A 75998 RTVILLE", Valeur("SELECT CONCAT_WS(' ', Adresse, Adresse2, Quartier, Typage_AB, Cp, Ville) FROM etab WHERE idEtab = 'RTECOLE'"));
+            Assert.Equal("2 RUE DU ROUTAGE NORD B 75998 RTVILLE", Valeur("SELECT CONCAT_WS(' ', Adresse, Quartier, Typage_AB, Cp, Ville) FROM pers WHERE idPers = 'RTPERS'"));
+            Assert.Equal("N", Valeur("SELECT valeur FROM configuration WHERE nom = 'MajRoutage'"));
+            Assert.False(File.Exists(routage + "rt_rout.zip"));
+        }
+
+        // A dBase file of one record, its fields all of type C (20 characters).
+        static void Dbf(string chemin, string[] valeurs)
+        {
+            int n = valeurs.Length;
+            var entete = new byte[32];
+            entete[0] = 3;
+            BitConverter.GetBytes(1).CopyTo(entete, 4);
+            BitConverter.GetBytes((ushort)(32 + 32 * n + 1)).CopyTo(entete, 8);
+            BitConverter.GetBytes((ushort)(1 + 20 * n)).CopyTo(entete, 10);
+            using (var w = new BinaryWriter(File.Create(chemin)))
+            {
+                w.Write(entete);
+                for (int i = 0; i < n; i++)
+                {
+                    var champ = new byte[32];
+                    System.Text.Encoding.ASCII.GetBytes("F" + i).CopyTo(champ, 0);
+                    champ[11] = (byte)'C';
+                    champ[16] = 20;
+                    w.Write(champ);
+                }
+                w.Write((byte)0x0D);
+                w.Write((byte)' ');
+                foreach (var v in valeurs)
+                    w.Write(System.Text.Encoding.ASCII.GetBytes(v.PadRight(20)));
+            }
+        }
+
         // Runs the action; each message box that opens meanwhile is noted and answered OK, and
         // each other modal window is handed to reaction, from a timer that ticks inside their
         // modal loops.
