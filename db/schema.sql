@@ -293,7 +293,7 @@ CREATE TABLE `libreetab` (
   `Texte` VARCHAR(255) NULL,
   PRIMARY KEY (`idLibre`),
   CONSTRAINT `FK_libreetab_etab` FOREIGN KEY (`idEtab`) REFERENCES `etab` (`idEtab`),
-  CONSTRAINT `FK_libreetab_intitulelibreetab` FOREIGN KEY (`idIntitule`) REFERENCES `intitulelibreetab` (`idIntitule`)
+  CONSTRAINT `FK_libreetab_intitulelibreetab` FOREIGN KEY (`idIntitule`) REFERENCES `intitulelibreetab` (`idIntitule`) ON DELETE CASCADE
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
 CREATE TABLE `intitulelibrepers` (
@@ -314,7 +314,7 @@ CREATE TABLE `librepers` (
   `Texte` VARCHAR(255) NULL,
   PRIMARY KEY (`idLibre`),
   CONSTRAINT `FK_librepers_pers` FOREIGN KEY (`idPers`) REFERENCES `pers` (`idPers`),
-  CONSTRAINT `FK_librepers_intitulelibrepers` FOREIGN KEY (`idIntitule`) REFERENCES `intitulelibrepers` (`idIntitule`)
+  CONSTRAINT `FK_librepers_intitulelibrepers` FOREIGN KEY (`idIntitule`) REFERENCES `intitulelibrepers` (`idIntitule`) ON DELETE CASCADE
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
 CREATE TABLE `rpi` (

@@ -47,11 +47,12 @@ namespace brinofen.Tests
                 Appel(form, "IntitulelibreDataGridView_RowLeave", grille, ligne(2));
                 Appel(form, "intituleLibreDataGridView_RowValidated", grille, ligne(2));
 
-                grille.Rows[0].Cells[2].Value = "LB LABEL1 BIS";
-                Appel(form, "intituleLibreDataGridView_RowValidated", grille, ligne(0));
+                grille.Rows[1].Cells[2].Value = "LB LABEL2 BIS";
+                Appel(form, "intituleLibreDataGridView_RowValidated", grille, ligne(1));
 
-                source.Position = 1;
-                Appel(form, "intituleLibreDataGridView_UserDeletingRow", grille, new DataGridViewRowCancelEventArgs(grille.Rows[1]));
+                // LB LABEL1 marks a record: the record's mark goes with it.
+                source.Position = 0;
+                Appel(form, "intituleLibreDataGridView_UserDeletingRow", grille, new DataGridViewRowCancelEventArgs(grille.Rows[0]));
             }, DialogResult.OK, null);
             form.Close();
 
@@ -61,7 +62,7 @@ namespace brinofen.Tests
             {
                 var noms = new List<string>();
                 while (rdr.Read()) noms.Add(rdr.GetString(0));
-                Assert.Equal(new[] { "LB LABEL1 BIS", "LB LABEL3" }, noms);
+                Assert.Equal(new[] { "LB LABEL2 BIS", "LB LABEL3" }, noms);
             }
         }
 
