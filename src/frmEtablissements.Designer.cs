@@ -93,6 +93,8 @@ namespace brinofen
 			_EtabDataGridView.AllowUserToOrderColumns = true;
 			_EtabDataGridView.AutoGenerateColumns = false;
 			DataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			// The styles carry the font: Mono does not take the grid's for a style without one.
+			DataGridViewCellStyle1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			DataGridViewCellStyle1.BackColor = SystemColors.Control;
 			DataGridViewCellStyle1.ForeColor = SystemColors.WindowText;
 			DataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
@@ -106,6 +108,7 @@ namespace brinofen
 			tplEtablissement.SetColumnSpan(_EtabDataGridView, 2);
 			_EtabDataGridView.DataSource = _BindingSourceEtab;
 			DataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			DataGridViewCellStyle2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			DataGridViewCellStyle2.BackColor = SystemColors.Window;
 			DataGridViewCellStyle2.ForeColor = SystemColors.ControlText;
 			DataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
@@ -116,6 +119,7 @@ namespace brinofen
 			_EtabDataGridView.Location = new Point(3, 3);
 			_EtabDataGridView.Name = "_EtabDataGridView";
 			DataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			DataGridViewCellStyle3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			DataGridViewCellStyle3.BackColor = SystemColors.Control;
 			DataGridViewCellStyle3.ForeColor = SystemColors.WindowText;
 			DataGridViewCellStyle3.SelectionBackColor = SystemColors.Highlight;

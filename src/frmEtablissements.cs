@@ -13,6 +13,7 @@ namespace brinofen
 		#region Declarations
 		private mimerelEntities ctxEtab;
 		private bool isLoaded;
+		private bool isModif;
 		#endregion
 
 		#region methodes
@@ -88,7 +89,9 @@ namespace brinofen
 		{
 			try
 			{
-				if (EtabDataGridView.IsCurrentRowDirty)
+				// Mono's grid never reports its current row dirty, so the edits seen by
+				// CellValueChanged count too.
+				if (EtabDataGridView.IsCurrentRowDirty || isModif)
 				{
 					string myCp = "";
 					string myVille = "";
@@ -129,6 +132,7 @@ namespace brinofen
 					// Reloading rebuilds the lists and reapplies the phone formatting after each
 					// save.
 					charge();
+					isModif = false;
 				}
 			}
 			catch (Exception ex)
@@ -248,6 +252,7 @@ namespace brinofen
 
 		private void EtabDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
+			if (isLoaded) isModif = true;
 			// Colonnes qui ne doivent pas être nettoyées
 			var lst = new List<string>();
 			lst.Add("Email");

@@ -174,8 +174,8 @@ namespace brinofen
             myEtab.idSousSection = long.Parse(IdSousSectionComboBox.SelectedValue.ToString());
             myEtab.idCirconscription = IdCirconscriptionComboBox.SelectedValue.ToString();
             // The mask "00 00 00 00 00" keeps its spaces in the bound text, so "01 23 45 67 89" is
-            // stored as "0123456789". A null Telephone throws here.
-            myEtab.Telephone = myEtab.Telephone.Replace(" ", "");
+            // stored as "0123456789". A school with no telephone keeps none.
+            myEtab.Telephone = myEtab.Telephone?.Replace(" ", "");
             // Failures here are not caught, so the form stays open. Only entities tracked by
             // ctxEtab are written.
             ctxEtab.SaveChanges();

@@ -291,6 +291,32 @@ namespace brinofen.Tests
             Assert.Equal("T702", Base.Valeur("SELECT idCirconscription FROM etab WHERE idEtab = 'T7ECOLE2'"));
             Assert.Equal("T701", Base.Valeur("SELECT idCirconscription FROM etab WHERE idEtab = 'T7ECOLE1'"));
         }
+
+        // A new RPI group with one school picked through the school search, then deleted from
+        // the list of groups with its members.
+        [Fact]
+        public void RpiScreensCreateAGroupWithItsSchoolsAndDeleteIt()
+        {
+            Base.Jeu();
+            Base.Sql("DELETE FROM rpi WHERE nom_section = 'T7 RPI'");
+            var ajout = new frmRPIAjout();
+            Ecran.Ouvre(ajout);
+            ajout.TextBoxNomSection.Text = "T7 RPI";
+            ajout.TextBoxNomIA.Text = "T7 RPI IA";
+            ajout.ComboBoxtn.SelectedValue = "T7TN";
+            Ecran.Pendant(() => Ecran.Clic(ajout, "ButtonAddetab_Click"), Ecran.ChoixEcole("T7VILLE", "T7ECOLE2"));
+            ajout.Close();
+            object id = Base.Valeur("SELECT id FROM rpi WHERE nom_section = 'T7 RPI' AND nom_ia = 'T7 RPI IA' AND idTn = 'T7TN'");
+            Assert.Equal("T7ECOLE2", Base.Valeur("SELECT rne FROM membres_rpi WHERE rpi_id = @p0", id));
+
+            var liste = new frmRPI();
+            Ecran.Ouvre(liste);
+            var grille = liste.DataGridViewRPI;
+            var e = new DataGridViewRowCancelEventArgs(grille.Rows[Ecran.Ligne(grille, "id", id)]);
+            Ecran.Appel(liste, "DataGridViewRPI_UserDeletingRow", grille, e);
+            Assert.Null(Base.Valeur("SELECT id FROM rpi WHERE id = @p0", id));
+            Assert.Null(Base.Valeur("SELECT rne FROM membres_rpi WHERE rpi_id = @p0", id));
+        }
     }
 
     // Drives a form as a user would: opens it, calls its own handlers, answers the windows it
@@ -407,9 +433,11 @@ namespace brinofen.Tests
         {
             CurrencyManager cm = Gestionnaire(grille);
             cm.Position = ligne;
+            object item = cm.Current;
             var e = new DataGridViewRowCancelEventArgs(grille.Rows[ligne]);
             Appel(form, suppression, grille, e);
-            if (!e.Cancel) cm.RemoveAt(ligne);
+            // (unless the handler has already reloaded the list)
+            if (!e.Cancel && cm.List.Contains(item)) cm.RemoveAt(cm.List.IndexOf(item));
             return !e.Cancel;
         }
 
@@ -425,6 +453,25 @@ namespace brinofen.Tests
             grille.Rows[ligne].Cells[colonne].Value = valeur;
             if (finEdition != null)
                 Appel(form, finEdition, grille, new DataGridViewCellEventArgs(grille.Columns[colonne].Index, ligne));
+        }
+
+        // The answers to the school search: the town chosen in frmPreRechercheEtab, then the
+        // school double-clicked in frmRechercheEtab.
+        public static Func<Form, bool>[] ChoixEcole(string ville, string idEtab)
+        {
+            return new[]
+            {
+                Sur<frmPreRechercheEtab>(p =>
+                {
+                    p.ComboBoxVille.SelectedItem = ville;
+                    Clic(p, "ButtonRechercher_Click");
+                }),
+                Sur<frmRechercheEtab>(r =>
+                {
+                    r.EtabBindingSource.Position = r.EtabBindingSource.List.Cast<rechercheetab>().ToList().FindIndex(x => x.idEtab == idEtab);
+                    Clic(r, "dtgRechercheEtab_DoubleClick");
+                })
+            };
         }
 
         // Ticks the rows of a picking grid (column 0 the tick, column 1 the id) whose id is listed.

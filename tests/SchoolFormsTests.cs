@@ -1,0 +1,172 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace brinofen.Tests
+{
+    // The schools screens and the batch moves, on the rows of Base.Jeu (helpers in
+    // ReferenceFormsTests.cs).
+    public class SchoolFormsTests
+    {
+        public SchoolFormsTests()
+        {
+            Base.Connecte();
+            Base.Jeu();
+        }
+
+        // An edited row is saved when the user leaves it (RowValidating).
+        [Fact]
+        public void SchoolsTableSavesAnEditedRow()
+        {
+            var ecran = new frmEtablissements();
+            Ecran.Ouvre(ecran);
+            var grille = ecran.EtabDataGridView;
+            int ligne = Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE2");
+            grille.CurrentCell = grille.Rows[ligne].Cells["NomDataGridViewTextBoxColumn"];
+            Ecran.Saisit(ecran, grille, ligne, "NomDataGridViewTextBoxColumn", "ECOLE, MODIFIÉE");
+            Ecran.Appel(ecran, "EtabDataGridView_RowValidating", grille, new DataGridViewCellCancelEventArgs(0, ligne));
+            ecran.Close();
+
+            Assert.Equal("ECOLE MODIFIEE", Base.Valeur("SELECT Nom FROM etab WHERE idEtab = 'T7ECOLE2'"));
+        }
+
+        // A school without members is deleted; one with members is kept and frmEtablissementDelete
+        // says why.
+        [Fact(Skip = "Open: under Mono a Binding.PushData NullReferenceException on the save or reload of these forms (see the report)")]
+        public void SchoolsTableDeletesASchoolWithoutMembers()
+        {
+            var ecran = new frmEtablissements();
+            Ecran.Ouvre(ecran);
+            var grille = ecran.EtabDataGridView;
+            string refus = null;
+            Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE1"), "EtabDataGridView_UserDeletingRow")),
+                Ecran.Sur<frmEtablissementDelete>(d => { refus = d.Label1.Text; d.Close(); }));
+            var messages = Ecran.Pendant(() => Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE3"), "EtabDataGridView_UserDeletingRow"));
+            ecran.Close();
+
+            Assert.Empty(messages);
+
+            Assert.StartsWith("Vous ne pouvez pas supprimer cet établissement car des fiches personnels", refus);
+            Assert.Null(Base.Valeur("SELECT idEtab FROM etab WHERE idEtab = 'T7ECOLE3'"));
+            Assert.NotNull(Base.Valeur("SELECT idEtab FROM etab WHERE idEtab = 'T7ECOLE1'"));
+        }
+
+        // The table's Ajout opens frmAjoutEtab; its town comes from the town lookup.
+        [Fact(Skip = "Open: under Mono a Binding.PushData NullReferenceException on the save or reload of these forms (see the report)")]
+        public void AddSchoolSavesTheNewSchoolWithItsTown()
+        {
+            Base.Sql("DELETE FROM etab WHERE idEtab = '075T7NEW'");
+            var ecran = new frmEtablissements();
+            Ecran.Ouvre(ecran);
+            var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btAjout_Click"), DialogResult.OK,
+                Ecran.Sur<frmAjoutEtab>(a =>
+                {
+                    a.IdEtabTextBox.Text = "075T7NEW";
+                    a.NomTextBox.Text = "T7 NOUVELLE ECOLE";
+                    a.IdEtabTextBox.DataBindings[0].WriteValue();
+                    a.NomTextBox.DataBindings[0].WriteValue();
+                    a.IdCirconscriptionComboBox.SelectedValue = "T702";
+                    Ecran.Pendant(() => Ecran.Clic(a, "cmdChercheCp_Click"), Ecran.Sur<frmRechercheVille>(v =>
+                    {
+                        v.dtgRechercheVille.Rows[Ecran.Ligne(v.dtgRechercheVille, "ville", "T7VILLE")].Selected = true;
+                        Ecran.Clic(v, "dtgRechercheVille_DoubleClick");
+                    }));
+                    Ecran.Clic(a, "cmdEnregistrer_Click");
+                }));
+            ecran.Close();
+
+            Assert.Equal(new[] { "enregistrement effectué" }, messages);
+            Assert.Equal("T7 NOUVELLE ECOLE", Base.Valeur("SELECT Nom FROM etab WHERE idEtab = '075T7NEW' AND Cp = '75999' AND Ville = 'T7VILLE' AND idCirconscription = 'T702'"));
+            Base.Sql("DELETE FROM etab WHERE idEtab = '075T7NEW'");
+        }
+
+        // Find a school by town and type, then open it: read-only by default, editable when the
+        // caller says so.
+        [Fact(Skip = "Open: under Mono a Binding.PushData NullReferenceException on the save or reload of these forms (see the report)")]
+        public void SearchFindsASchoolAndTheSchoolViewEditsIt()
+        {
+            var messages = Ecran.Pendant(() =>
+            {
+                var pre = new frmPreRechercheEtab();
+                Ecran.Ouvre(pre);
+                pre.ComboBoxVille.SelectedItem = "T7VILLE";
+                pre.ComboBoxTypeEtab.SelectedItem = "T7 ECOLE";
+                Ecran.Clic(pre, "ButtonRechercher_Click");
+                var recherche = new frmRechercheEtab { ville = pre.ville, type = pre.type };
+                Ecran.Ouvre(recherche);
+                var trouves = recherche.EtabBindingSource.List.Cast<rechercheetab>().Select(r => r.idEtab).ToList();
+                Assert.Equal(new[] { "T7ECOLE1", "T7ECOLE2", "T7ECOLE3" }, trouves.OrderBy(i => i));
+                recherche.EtabBindingSource.Position = trouves.IndexOf("T7ECOLE2");
+                Ecran.Clic(recherche, "dtgRechercheEtab_DoubleClick");
+                Assert.Equal("T7ECOLE2", recherche.idEtab);
+
+                var lecture = new frmVoirEtab { idEtab = recherche.idEtab };
+                Ecran.Ouvre(lecture);
+                Assert.Equal("T7ECOLE2", lecture.NomTextBox.Text);
+                Assert.True(lecture.NomTextBox.ReadOnly);
+                Assert.False(lecture.cmdEnregistrer.Visible);
+                lecture.Close();
+
+                var edition = new frmVoirEtab { idEtab = recherche.idEtab, IsReadOnly = false };
+                Ecran.Ouvre(edition);
+                edition.NomTextBox.Text = "T7 ECOLE VUE";
+                edition.NomTextBox.DataBindings[0].WriteValue();
+                Ecran.Clic(edition, "cmdEnregistrer_Click");
+                Assert.Equal("T7 ECOLE VUE", Base.Valeur("SELECT Nom FROM etab WHERE idEtab = 'T7ECOLE2'"));
+            });
+            Assert.Empty(messages);
+        }
+
+        // The chosen members of the old school (affectation, nomination, mouvement wish) move to
+        // the new one.
+        [Fact]
+        public void SchoolUpdateReplacesTheSchoolOfTheChosenMembers()
+        {
+            var ecran = new frmEtabUpdate();
+            Ecran.Ouvre(ecran);
+            Ecran.Pendant(() => Ecran.Clic(ecran, "cmdChercheEtabAncien_Click"), Ecran.ChoixEcole("T7VILLE", "T7ECOLE1"));
+            Ecran.Pendant(() => Ecran.Clic(ecran, "cmdChercheEtabNouveau_Click"), Ecran.ChoixEcole("T7VILLE", "T7ECOLE2"));
+            Assert.Equal("T7 ECOLE / T7ECOLE2 / T7VILLE", ecran.txtNomNouveau.Text);
+            Ecran.Pendant(() => Ecran.Clic(ecran, "ButtonDeplacer_Click"), Ecran.Sur<frmPersForUpdate>(c =>
+            {
+                Ecran.Coche(c.dtgPersRecherche, "T7PERS1");
+                Ecran.Clic(c, "ButtonDeplacer_Click");
+            }));
+
+            Assert.Equal("T7ECOLE2", Base.Valeur("SELECT idEtabAffectation FROM pers WHERE idPers = 'T7PERS1'"));
+            Assert.Equal("T7ECOLE2", Base.Valeur("SELECT idEtabNomination FROM pers WHERE idPers = 'T7PERS1'"));
+            Assert.Equal("T7ECOLE2", Base.Valeur("SELECT idEtab1 FROM mouvement WHERE idPers = 'T7PERS1'"));
+            Assert.Equal("T7P1", Base.Valeur("SELECT idPoste1 FROM mouvement WHERE idPers = 'T7PERS1'"));
+            Assert.Equal("T7ECOLE1", Base.Valeur("SELECT idEtabAffectation FROM pers WHERE idPers = 'T7PERS2'"));
+        }
+
+        [Fact]
+        public void SchoolMoveSetsTheCirconscriptionOfTheChosenSchools()
+        {
+            var ecran = new frmEtabMove();
+            Ecran.Ouvre(ecran);
+            Ecran.Coche(ecran.dtgEtabRecherche, "T7ECOLE1");
+            ecran.ComboBoxIen.SelectedValue = "T702";
+            Ecran.Clic(ecran, "ButtonDeplacer_Click");
+
+            Assert.Equal("T702", Base.Valeur("SELECT idCirconscription FROM etab WHERE idEtab = 'T7ECOLE1'"));
+            Assert.Equal("T701", Base.Valeur("SELECT idCirconscription FROM etab WHERE idEtab = 'T7ECOLE2'"));
+        }
+
+        // Only the affectation is chosen: the chosen member's affectation moves, the nomination
+        // stays.
+        [Fact]
+        public void MemberMoveSetsTheAffectationOfTheChosenMembers()
+        {
+            var ecran = new frmPersMove();
+            Ecran.Ouvre(ecran);
+            Ecran.Coche(ecran.dtgPersRecherche, "T7PERS2");
+            Ecran.Pendant(() => Ecran.Clic(ecran, "cmdChercheEtabAffectation_Click"), Ecran.ChoixEcole("T7VILLE", "T7ECOLE3"));
+            Ecran.Clic(ecran, "ButtonDeplacer_Click");
+
+            Assert.Equal("T7ECOLE3", Base.Valeur("SELECT idEtabAffectation FROM pers WHERE idPers = 'T7PERS2'"));
+            Assert.Equal("T7ECOLE1", Base.Valeur("SELECT idEtabNomination FROM pers WHERE idPers = 'T7PERS2'"));
+            Assert.Equal("T7ECOLE1", Base.Valeur("SELECT idEtabAffectation FROM pers WHERE idPers = 'T7PERS1'"));
+        }
+    }
+}
