@@ -137,7 +137,8 @@ namespace brinofen
 			this.Adresse4TextBox.Size = new System.Drawing.Size(280, 20);
 			this.Adresse4TextBox.TabIndex = 7;
 			this.Adresse4TextBox.Text = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-			this.CodeTelephonePaysMaskedTextBox.DataBindings.Add(new Binding("Text", this.BindingSourceEtab, "CodeTelephonePays", true));
+			// A null number shows as "" (Mono's MaskedTextBox throws on a null Text).
+			this.CodeTelephonePaysMaskedTextBox.DataBindings.Add(new Binding("Text", this.BindingSourceEtab, "CodeTelephonePays", true, DataSourceUpdateMode.OnValidation, ""));
 			this.CodeTelephonePaysMaskedTextBox.Location = new System.Drawing.Point(3, 552);
 			this.CodeTelephonePaysMaskedTextBox.Name = "CodeTelephonePaysMaskedTextBox";
 			this.CodeTelephonePaysMaskedTextBox.Size = new System.Drawing.Size(200, 20);
@@ -216,7 +217,7 @@ namespace brinofen
 			this.NomTextBox.Size = new System.Drawing.Size(286, 20);
 			this.NomTextBox.TabIndex = 2;
 			this.NomTextBox.Text = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-			this.TelephoneMaskedTextBox.DataBindings.Add(new Binding("Text", this.BindingSourceEtab, "Telephone", true));
+			this.TelephoneMaskedTextBox.DataBindings.Add(new Binding("Text", this.BindingSourceEtab, "Telephone", true, DataSourceUpdateMode.OnValidation, ""));
 			this.TelephoneMaskedTextBox.Location = new System.Drawing.Point(302, 552);
 			this.TelephoneMaskedTextBox.Mask = "00 00 00 00 00";
 			this.TelephoneMaskedTextBox.Name = "TelephoneMaskedTextBox";

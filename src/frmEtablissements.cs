@@ -66,6 +66,8 @@ namespace brinofen
 				}
 
 				var LR2 = new SortableBindingList<etab>(lr.ToList());
+				// Mono keeps the old position over the new list: past its end once a row is deleted.
+				BindingSourceEtab.Position = Math.Min(BindingSourceEtab.Position, LR2.Count - 1);
 				BindingSourceEtab.DataSource = LR2;
 				EtabDataGridView.DataSource = null;
 				EtabDataGridView.Update();

@@ -373,7 +373,8 @@ namespace brinofen
             // 
             // CodeTelephonePaysMaskedTextBox
             // 
-            CodeTelephonePaysMaskedTextBox.DataBindings.Add(new Binding("Text", BindingSourceEtab, "CodeTelephonePays", true));
+            // A null number shows as "" (Mono's MaskedTextBox throws on a null Text).
+            CodeTelephonePaysMaskedTextBox.DataBindings.Add(new Binding("Text", BindingSourceEtab, "CodeTelephonePays", true, DataSourceUpdateMode.OnValidation, ""));
             CodeTelephonePaysMaskedTextBox.Location = new Point(3, 498);
             CodeTelephonePaysMaskedTextBox.Name = "CodeTelephonePaysMaskedTextBox";
             CodeTelephonePaysMaskedTextBox.ReadOnly = true;
@@ -382,7 +383,7 @@ namespace brinofen
             // 
             // TelephoneMaskedTextBox
             // 
-            TelephoneMaskedTextBox.DataBindings.Add(new Binding("Text", BindingSourceEtab, "Telephone", true));
+            TelephoneMaskedTextBox.DataBindings.Add(new Binding("Text", BindingSourceEtab, "Telephone", true, DataSourceUpdateMode.OnValidation, ""));
             TelephoneMaskedTextBox.Location = new Point(231, 498);
             TelephoneMaskedTextBox.Mask = "00 00 00 00 00";
             TelephoneMaskedTextBox.Name = "TelephoneMaskedTextBox";

@@ -11,6 +11,7 @@ namespace brinofen.Tests
         public SchoolFormsTests()
         {
             Base.Connecte();
+            Base.Sql("DELETE FROM etab WHERE idEtab = '075T7NEW'");
             Base.Jeu();
         }
 
@@ -32,7 +33,7 @@ namespace brinofen.Tests
 
         // A school without members is deleted; one with members is kept and frmEtablissementDelete
         // says why.
-        [Fact(Skip = "Open: under Mono a Binding.PushData NullReferenceException on the save or reload of these forms (see the report)")]
+        [Fact]
         public void SchoolsTableDeletesASchoolWithoutMembers()
         {
             var ecran = new frmEtablissements();
@@ -52,10 +53,9 @@ namespace brinofen.Tests
         }
 
         // The table's Ajout opens frmAjoutEtab; its town comes from the town lookup.
-        [Fact(Skip = "Open: under Mono a Binding.PushData NullReferenceException on the save or reload of these forms (see the report)")]
+        [Fact]
         public void AddSchoolSavesTheNewSchoolWithItsTown()
         {
-            Base.Sql("DELETE FROM etab WHERE idEtab = '075T7NEW'");
             var ecran = new frmEtablissements();
             Ecran.Ouvre(ecran);
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btAjout_Click"), DialogResult.OK,
@@ -66,6 +66,7 @@ namespace brinofen.Tests
                     a.IdEtabTextBox.DataBindings[0].WriteValue();
                     a.NomTextBox.DataBindings[0].WriteValue();
                     a.IdCirconscriptionComboBox.SelectedValue = "T702";
+                    a.IdCirconscriptionComboBox.DataBindings[0].WriteValue();
                     Ecran.Pendant(() => Ecran.Clic(a, "cmdChercheCp_Click"), Ecran.Sur<frmRechercheVille>(v =>
                     {
                         v.dtgRechercheVille.Rows[Ecran.Ligne(v.dtgRechercheVille, "ville", "T7VILLE")].Selected = true;
@@ -77,12 +78,11 @@ namespace brinofen.Tests
 
             Assert.Equal(new[] { "enregistrement effectué" }, messages);
             Assert.Equal("T7 NOUVELLE ECOLE", Base.Valeur("SELECT Nom FROM etab WHERE idEtab = '075T7NEW' AND Cp = '75999' AND Ville = 'T7VILLE' AND idCirconscription = 'T702'"));
-            Base.Sql("DELETE FROM etab WHERE idEtab = '075T7NEW'");
         }
 
         // Find a school by town and type, then open it: read-only by default, editable when the
         // caller says so.
-        [Fact(Skip = "Open: under Mono a Binding.PushData NullReferenceException on the save or reload of these forms (see the report)")]
+        [Fact]
         public void SearchFindsASchoolAndTheSchoolViewEditsIt()
         {
             var messages = Ecran.Pendant(() =>
