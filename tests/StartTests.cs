@@ -102,6 +102,7 @@ namespace brinofen.Tests
             var frm = new frmDepart();
             var items = new (ToolStripMenuItem, string[])[]
             {
+                (frm.TabEtabToolStripMenuItem, new[] { "frmEtablissements" }),
                 (frm.RechercherUnÉtablissementToolStripMenuItem, new[] { "frmPreRechercheEtab", "frmRechercheEtab" }),
                 (frm.PostesToolStripMenuItem, new[] { "FrmPostes" }),
                 (frm.CirconscriptionsToolStripMenuItem, new[] { "frmCirconscriptions" }),
@@ -117,7 +118,9 @@ namespace brinofen.Tests
                 (frm.PersonnelsToolStripMenuItem1, new[] { "frmRecherchePers" }),
                 (frm.EcolesToolStripMenuItem, new[] { "frmRechercheEtab" }),
                 (frm.UpdatePosteToolStripMenuItem, new[] { "frmPosteUpdate" }),
+                (frm.UpdateEtabToolStripMenuItem, new[] { "frmEtabUpdate" }),
                 (frm.ModifierUneCirconscriptionToolStripMenuItem, new[] { "frmIenUpdate" }),
+                (frm.DéplacerDesPersonnesToolStripMenuItem, new[] { "frmPersMove" }),
                 (frm.DéplacerDesÉtablissementsToolStripMenuItem, new[] { "frmEtabMove" }),
                 (frm.InitialiserLesEtiquettesToolStripMenuItem, new[] { "frmInitEtiquettes" }),
                 (frm.ConnectionALaBaseToolStripMenuItem, new[] { "frmConnectionMysql" }),
