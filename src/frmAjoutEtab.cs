@@ -834,6 +834,8 @@ namespace brinofen
 			// user closed it without choosing.
 			this.myEtab.Cp = frmRechercheVille.returnCp;
 			this.myEtab.Ville = frmRechercheVille.returnVille;
+			// Mono's BindingSource does not follow the school's own changes: the town is shown again.
+			this.BindingSourceEtab.ResetBindings(false);
 			frmRechercheVille.Close();
 		}
 

@@ -58,6 +58,7 @@ namespace brinofen.Tests
         {
             var ecran = new frmEtablissements();
             Ecran.Ouvre(ecran);
+            string ville = null;
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btAjout_Click"), DialogResult.OK,
                 Ecran.Sur<frmAjoutEtab>(a =>
                 {
@@ -72,11 +73,13 @@ namespace brinofen.Tests
                         v.dtgRechercheVille.Rows[Ecran.Ligne(v.dtgRechercheVille, "ville", "T7VILLE")].Selected = true;
                         Ecran.Clic(v, "dtgRechercheVille_DoubleClick");
                     }));
+                    ville = a.VilleTextBox.Text;
                     Ecran.Clic(a, "cmdEnregistrer_Click");
                 }));
             ecran.Close();
 
             Assert.Equal(new[] { "enregistrement effectué" }, messages);
+            Assert.Equal("T7VILLE", ville);
             Assert.Equal("T7 NOUVELLE ECOLE", Base.Valeur("SELECT Nom FROM etab WHERE idEtab = '075T7NEW' AND Cp = '75999' AND Ville = 'T7VILLE' AND idCirconscription = 'T702'"));
         }
 
