@@ -249,6 +249,8 @@ public class frmPreRechercheEtab : Form
 		((System.Windows.Forms.DataGridView)DataGridViewVille).ColumnHeadersVisible = false;
 		((System.Windows.Forms.DataGridView)DataGridViewVille).Columns.AddRange((DataGridViewColumn)(object)ColumnDeleteVille, (DataGridViewColumn)(object)ColumnVille);
 		dataGridViewCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+		// The styles carry the font: Mono does not take the grid's for a style without one.
+		dataGridViewCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		dataGridViewCellStyle.BackColor = System.Drawing.SystemColors.Window;
 		dataGridViewCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
 		dataGridViewCellStyle.SelectionBackColor = System.Drawing.SystemColors.Window;
@@ -279,6 +281,7 @@ public class frmPreRechercheEtab : Form
 		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).ColumnHeadersVisible = false;
 		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).Columns.AddRange((DataGridViewColumn)(object)ColumnDeleteTypeEtab, (DataGridViewColumn)(object)ColumTypeEtab);
 		dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+		dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
 		dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
 		dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Window;

@@ -90,11 +90,19 @@ namespace brinofen.Tests
         {
             var messages = Ecran.Pendant(() =>
             {
+                // The dialog stays open while the town and the type are picked (its lists repainted).
                 var pre = new frmPreRechercheEtab();
-                Ecran.Ouvre(pre);
-                pre.ComboBoxVille.SelectedItem = "T7VILLE";
-                pre.ComboBoxTypeEtab.SelectedItem = "T7 ECOLE";
-                Ecran.Clic(pre, "ButtonRechercher_Click");
+                bool ouvert = false;
+                Ecran.Pendant(() => pre.ShowDialog(), Ecran.Sur<frmPreRechercheEtab>(p =>
+                {
+                    p.ComboBoxVille.SelectedItem = "T7VILLE";
+                    p.ComboBoxTypeEtab.SelectedItem = "T7 ECOLE";
+                    p.Refresh();
+                    Application.DoEvents();
+                    ouvert = p.Visible;
+                    Ecran.Clic(p, "ButtonRechercher_Click");
+                }));
+                Assert.True(ouvert);
                 var recherche = new frmRechercheEtab { ville = pre.ville, type = pre.type };
                 Ecran.Ouvre(recherche);
                 var trouves = recherche.EtabBindingSource.List.Cast<rechercheetab>().Select(r => r.idEtab).ToList();
