@@ -204,7 +204,9 @@ namespace brinofen
             // panels are skipped, so their errors never block the save.
             foreach (Control c in EnumerateControlsRecursive(this))
             {
-                if (c.Enabled && c.Visible)
+                // Tab pages carry no error, and under Mono ErrorProvider.GetError would give them an
+                // error window in their TabControl, which refuses any child but a tab page.
+                if (c.Enabled && c.Visible && !(c is TabPage))
                 {
                     if (ErrorProvider.GetError(c).Length > 0)
                     {

@@ -439,114 +439,143 @@ namespace brinofen
 			// BindingSourcePersonnel
 			// 
 			this.BindingSourcePersonnel.DataSource = typeof(brinofen.pers);
+			this.BindingSourcePersonnel.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
+			this.BindingSourcePersonnel.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
+			this.BindingSourcePersonnel.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.BindingSource_AddingNew);
+			this.BindingSourcePersonnel.CurrencyManager.CurrentChanged += new System.EventHandler(this.CurrencyManager_CurrentChanged);
 			// 
 			// BindingSourceSyndicalisation
 			// 
-			this.BindingSourceSyndicalisation.DataMember = "syndicalisation";
 			this.BindingSourceSyndicalisation.DataSource = this.BindingSourcePersonnel;
+			this.BindingSourceSyndicalisation.DataMember = "syndicalisation";
+			this.BindingSourceSyndicalisation.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
+			this.BindingSourceSyndicalisation.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
+			this.BindingSourceSyndicalisation.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.BindingSource_AddingNew);
+			this.BindingSourceSyndicalisation.CurrencyManager.CurrentChanged += new System.EventHandler(this.CurrencyManager_CurrentChanged);
 			// 
 			// BindingSourceResponsabilites
 			// 
-			this.BindingSourceResponsabilites.DataMember = "responsable";
 			this.BindingSourceResponsabilites.DataSource = this.BindingSourceSyndicalisation;
+			this.BindingSourceResponsabilites.DataMember = "responsable";
+			this.BindingSourceResponsabilites.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			// 
 			// BindingSourceEtabAffectation
 			// 
-			this.BindingSourceEtabAffectation.DataMember = "etabAffectation";
 			this.BindingSourceEtabAffectation.DataSource = this.BindingSourcePersonnel;
+			this.BindingSourceEtabAffectation.DataMember = "etabAffectation";
+			this.BindingSourceEtabAffectation.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
 			// 
 			// BindingSourceTypeEtabAffectation
 			// 
-			this.BindingSourceTypeEtabAffectation.DataMember = "tn";
 			this.BindingSourceTypeEtabAffectation.DataSource = this.BindingSourceEtabAffectation;
+			this.BindingSourceTypeEtabAffectation.DataMember = "tn";
 			// 
 			// BindingSourceEtabNomination
 			// 
-			this.BindingSourceEtabNomination.DataMember = "etabNomination";
 			this.BindingSourceEtabNomination.DataSource = this.BindingSourcePersonnel;
+			this.BindingSourceEtabNomination.DataMember = "etabNomination";
+			this.BindingSourceEtabNomination.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
 			// 
 			// BindingSourceTypeEtabNomination
 			// 
-			this.BindingSourceTypeEtabNomination.DataMember = "tn";
 			this.BindingSourceTypeEtabNomination.DataSource = this.BindingSourceEtabNomination;
+			this.BindingSourceTypeEtabNomination.DataMember = "tn";
 			// 
 			// BindingSourceListePostesAffectation
 			// 
 			this.BindingSourceListePostesAffectation.DataSource = typeof(brinofen.poste);
+			this.BindingSourceListePostesAffectation.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			// 
 			// BindingSourceListePostesNomination
 			// 
 			this.BindingSourceListePostesNomination.DataSource = typeof(brinofen.poste);
+			this.BindingSourceListePostesNomination.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			// 
 			// BindingSourceListeCorps
 			// 
 			this.BindingSourceListeCorps.DataSource = typeof(brinofen.corps);
+			this.BindingSourceListeCorps.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			// 
 			// BindingSourceMouvement
 			// 
-			this.BindingSourceMouvement.DataMember = "mouvement";
 			this.BindingSourceMouvement.DataSource = this.BindingSourcePersonnel;
+			this.BindingSourceMouvement.DataMember = "mouvement";
+			this.BindingSourceMouvement.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
+			this.BindingSourceMouvement.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
+			this.BindingSourceMouvement.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.BindingSource_AddingNew);
+			this.BindingSourceMouvement.CurrencyManager.CurrentChanged += new System.EventHandler(this.CurrencyManager_CurrentChanged);
 			// 
 			// BindingSourceMouvementEtab1
 			// 
-			this.BindingSourceMouvementEtab1.DataMember = "etab1";
 			this.BindingSourceMouvementEtab1.DataSource = this.BindingSourceMouvement;
+			this.BindingSourceMouvementEtab1.DataMember = "etab1";
+			this.BindingSourceMouvementEtab1.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
 			// 
 			// BindingSourceMouvementEtab2
 			// 
-			this.BindingSourceMouvementEtab2.DataMember = "etab2";
 			this.BindingSourceMouvementEtab2.DataSource = this.BindingSourceMouvement;
+			this.BindingSourceMouvementEtab2.DataMember = "etab2";
+			this.BindingSourceMouvementEtab2.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
 			// 
 			// BindingSourceMouvementEtab3
 			// 
-			this.BindingSourceMouvementEtab3.DataMember = "etab3";
 			this.BindingSourceMouvementEtab3.DataSource = this.BindingSourceMouvement;
+			this.BindingSourceMouvementEtab3.DataMember = "etab3";
+			this.BindingSourceMouvementEtab3.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
 			// 
 			// BindingSourceMouvementEtab4
 			// 
-			this.BindingSourceMouvementEtab4.DataMember = "etab4";
 			this.BindingSourceMouvementEtab4.DataSource = this.BindingSourceMouvement;
+			this.BindingSourceMouvementEtab4.DataMember = "etab4";
+			this.BindingSourceMouvementEtab4.CurrencyManager.MetaDataChanged += new System.EventHandler(this.BindingSource_MetaDataChanged);
 			// 
 			// BindingSourceTypeEtab1
 			// 
-			this.BindingSourceTypeEtab1.DataMember = "tn";
 			this.BindingSourceTypeEtab1.DataSource = this.BindingSourceMouvementEtab1;
+			this.BindingSourceTypeEtab1.DataMember = "tn";
 			// 
 			// BindingSourceTypeEtab2
 			// 
-			this.BindingSourceTypeEtab2.DataMember = "tn";
 			this.BindingSourceTypeEtab2.DataSource = this.BindingSourceMouvementEtab2;
+			this.BindingSourceTypeEtab2.DataMember = "tn";
 			// 
 			// BindingSourceTypeEtab3
 			// 
-			this.BindingSourceTypeEtab3.DataMember = "tn";
 			this.BindingSourceTypeEtab3.DataSource = this.BindingSourceMouvementEtab3;
+			this.BindingSourceTypeEtab3.DataMember = "tn";
 			// 
 			// BindingSourceTypeEtab4
 			// 
-			this.BindingSourceTypeEtab4.DataMember = "tn";
 			this.BindingSourceTypeEtab4.DataSource = this.BindingSourceMouvementEtab4;
+			this.BindingSourceTypeEtab4.DataMember = "tn";
 			// 
 			// BindingSourceMouvementPoste1
 			// 
 			this.BindingSourceMouvementPoste1.DataSource = typeof(brinofen.poste);
+			this.BindingSourceMouvementPoste1.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			// 
 			// BindingSourceMouvementPoste2
 			// 
 			this.BindingSourceMouvementPoste2.DataSource = typeof(brinofen.poste);
+			this.BindingSourceMouvementPoste2.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			// 
 			// BindingSourceMouvementPoste3
 			// 
 			this.BindingSourceMouvementPoste3.DataSource = typeof(brinofen.poste);
+			this.BindingSourceMouvementPoste3.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			// 
 			// BindingSourceMouvementPoste4
 			// 
 			this.BindingSourceMouvementPoste4.DataSource = typeof(brinofen.poste);
+			this.BindingSourceMouvementPoste4.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			// 
 			// BindingSourcePromotion
 			// 
-			this.BindingSourcePromotion.DataMember = "promotion";
 			this.BindingSourcePromotion.DataSource = this.BindingSourcePersonnel;
+			this.BindingSourcePromotion.DataMember = "promotion";
+			this.BindingSourcePromotion.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
+			this.BindingSourcePromotion.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.BindingSource_AddingNew);
+			this.BindingSourcePromotion.CurrencyManager.CurrentChanged += new System.EventHandler(this.CurrencyManager_CurrentChanged);
 			// 
 			// BindingSourceChampsLibres
 			// 
@@ -699,7 +728,6 @@ namespace brinofen
 			// 
 			this.TableLayoutRadiation.Controls.Add(this.rbDestruction, 0, 0);
 			this.TableLayoutRadiation.Controls.Add(this.rbRadiation, 1, 0);
-			this.TableLayoutRadiation.AutoSize = true;
 			this.TableLayoutRadiation.ColumnCount = 2;
 			this.TableLayoutRadiation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.TableLayoutRadiation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
@@ -711,9 +739,9 @@ namespace brinofen
 			// gbRadiation
 			// 
 			this.gbRadiation.Controls.Add(this.TableLayoutRadiation);
-			this.gbRadiation.AutoSize = true;
 			this.gbRadiation.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gbRadiation.Name = "gbRadiation";
+			this.gbRadiation.Size = new System.Drawing.Size(220, 45);
 			this.gbRadiation.TabIndex = 0;
 			this.gbRadiation.TabStop = false;
 			this.gbRadiation.Text = "Radiation";
@@ -729,7 +757,7 @@ namespace brinofen
 			// txtDateDerMaj
 			// 
 			this.txtDateDerMaj.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtDateDerMaj.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "rowversion", true));
+			this.txtDateDerMaj.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtDateDerMaj.Name = "txtDateDerMaj";
 			this.txtDateDerMaj.ReadOnly = true;
 			this.txtDateDerMaj.Size = new System.Drawing.Size(150, 20);
@@ -747,7 +775,7 @@ namespace brinofen
 			// txtDateModifStatut
 			// 
 			this.txtDateModifStatut.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtDateModifStatut.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "rowversion", true));
+			this.txtDateModifStatut.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtDateModifStatut.Name = "txtDateModifStatut";
 			this.txtDateModifStatut.ReadOnly = true;
 			this.txtDateModifStatut.Size = new System.Drawing.Size(150, 20);
@@ -765,7 +793,7 @@ namespace brinofen
 			// txtDateDerExtraction
 			// 
 			this.txtDateDerExtraction.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtDateDerExtraction.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "DateExtrait", true));
+			this.txtDateDerExtraction.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "DateExtrait", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtDateDerExtraction.Name = "txtDateDerExtraction";
 			this.txtDateDerExtraction.ReadOnly = true;
 			this.txtDateDerExtraction.Size = new System.Drawing.Size(150, 20);
@@ -801,7 +829,7 @@ namespace brinofen
 			// 
 			this.txtSyndicalisation.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtSyndicalisation.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.txtSyndicalisation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Synd1", true));
+			this.txtSyndicalisation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Synd1", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtSyndicalisation.Name = "txtSyndicalisation";
 			this.txtSyndicalisation.ReadOnly = true;
 			this.txtSyndicalisation.Size = new System.Drawing.Size(40, 20);
@@ -853,7 +881,7 @@ namespace brinofen
 			// txtNum_Carte
 			// 
 			this.txtNum_Carte.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtNum_Carte.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "idPers", true));
+			this.txtNum_Carte.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "idPers", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtNum_Carte.Name = "txtNum_Carte";
 			this.txtNum_Carte.ReadOnly = true;
 			this.txtNum_Carte.Size = new System.Drawing.Size(150, 20);
@@ -871,7 +899,7 @@ namespace brinofen
 			// txtStatut
 			// 
 			this.txtStatut.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtStatut.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Statut", true));
+			this.txtStatut.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Statut", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtStatut.MaxLength = 1;
 			this.txtStatut.Name = "txtStatut";
 			this.txtStatut.ReadOnly = true;
@@ -910,6 +938,7 @@ namespace brinofen
 			// 
 			this.cboCorps.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboCorps.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.BindingSourcePersonnel, "corps", true));
+			this.cboCorps.DataBindings["SelectedItem"].DataSourceNullValue = null;
 			this.cboCorps.DataSource = this.BindingSourceListeCorps;
 			this.cboCorps.DisplayMember = "idCorps";
 			this.cboCorps.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -929,8 +958,7 @@ namespace brinofen
 			// cboEchelon
 			// 
 			this.cboEchelon.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.cboEchelon.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.BindingSourcePersonnel, "Echelon", true));
-			this.cboEchelon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cboEchelon.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Echelon", true));
 			this.cboEchelon.FormattingEnabled = true;
 			this.cboEchelon.Items.AddRange(new object[] {"01", "02", "03", "04", "05", "06", "07", "08", "09", "10", "11"});
 			this.cboEchelon.Name = "cboEchelon";
@@ -1002,7 +1030,7 @@ namespace brinofen
 			this.tlpFiche.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tlpFiche.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tlpFiche.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			this.tlpFiche.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tlpFiche.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tlpFiche.Name = "tlpFiche";
 			this.tlpFiche.RowCount = 4;
 			this.tlpFiche.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -1118,7 +1146,8 @@ namespace brinofen
 			// mtxtDateNaissance
 			// 
 			this.mtxtDateNaissance.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.mtxtDateNaissance.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DateNaissance", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+			this.mtxtDateNaissance.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DateNaissance", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "d"));
+			this.mtxtDateNaissance.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
 			this.mtxtDateNaissance.Mask = "00/00/0000";
 			this.mtxtDateNaissance.Name = "mtxtDateNaissance";
 			this.mtxtDateNaissance.Size = new System.Drawing.Size(80, 20);
@@ -1136,7 +1165,8 @@ namespace brinofen
 			// mtxtDateFinIufm
 			// 
 			this.mtxtDateFinIufm.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.mtxtDateFinIufm.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DateFinIufm", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+			this.mtxtDateFinIufm.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DateFinIufm", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "d"));
+			this.mtxtDateFinIufm.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
 			this.mtxtDateFinIufm.Mask = "00/00/0000";
 			this.mtxtDateFinIufm.Name = "mtxtDateFinIufm";
 			this.mtxtDateFinIufm.Size = new System.Drawing.Size(80, 20);
@@ -1154,7 +1184,7 @@ namespace brinofen
 			// mtxtCodeTelPays
 			// 
 			this.mtxtCodeTelPays.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.mtxtCodeTelPays.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "CodeTelephonePays", true));
+			this.mtxtCodeTelPays.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "CodeTelephonePays", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.mtxtCodeTelPays.Name = "mtxtCodeTelPays";
 			this.mtxtCodeTelPays.Size = new System.Drawing.Size(50, 20);
 			this.mtxtCodeTelPays.TabIndex = 15;
@@ -1256,7 +1286,7 @@ namespace brinofen
 			// txtVille
 			// 
 			this.txtVille.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtVille.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Ville", true));
+			this.txtVille.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Ville", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtVille.Name = "txtVille";
 			this.txtVille.ReadOnly = true;
 			this.txtVille.Size = new System.Drawing.Size(150, 20);
@@ -1274,7 +1304,7 @@ namespace brinofen
 			// mtxtTelephone
 			// 
 			this.mtxtTelephone.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.mtxtTelephone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Telephone", true));
+			this.mtxtTelephone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Telephone", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.mtxtTelephone.Name = "mtxtTelephone";
 			this.mtxtTelephone.Size = new System.Drawing.Size(120, 20);
 			this.mtxtTelephone.TabIndex = 29;
@@ -1290,7 +1320,7 @@ namespace brinofen
 			// txtMobile
 			// 
 			this.txtMobile.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtMobile.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Mobile", true));
+			this.txtMobile.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "Mobile", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtMobile.Name = "txtMobile";
 			this.txtMobile.Size = new System.Drawing.Size(120, 20);
 			this.txtMobile.TabIndex = 31;
@@ -1422,7 +1452,7 @@ namespace brinofen
 			// txtHdfVille
 			// 
 			this.txtHdfVille.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtHdfVille.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "VilleFrance", true));
+			this.txtHdfVille.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "VilleFrance", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtHdfVille.Name = "txtHdfVille";
 			this.txtHdfVille.ReadOnly = true;
 			this.txtHdfVille.Size = new System.Drawing.Size(150, 20);
@@ -1452,7 +1482,6 @@ namespace brinofen
 			this.lblP_Nom_J_Fille.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.lblP_Nom_J_Fille.AutoSize = true;
 			this.lblP_Nom_J_Fille.Name = "lblP_Nom_J_Fille";
-			this.lblP_Nom_J_Fille.TabIndex = 50;
 			this.lblP_Nom_J_Fille.Text = "Nom de jeune fille";
 			this.lblP_Nom_J_Fille.Visible = false;
 			// 
@@ -1461,7 +1490,6 @@ namespace brinofen
 			this.lbltexteTwiter.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.lbltexteTwiter.AutoSize = true;
 			this.lbltexteTwiter.Name = "lbltexteTwiter";
-			this.lbltexteTwiter.TabIndex = 51;
 			this.lbltexteTwiter.Text = "@";
 			this.lbltexteTwiter.Visible = false;
 			// 
@@ -1470,7 +1498,6 @@ namespace brinofen
 			this.lblTexteFacebook.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.lblTexteFacebook.AutoSize = true;
 			this.lblTexteFacebook.Name = "lblTexteFacebook";
-			this.lblTexteFacebook.TabIndex = 52;
 			this.lblTexteFacebook.Text = "facebook.com/";
 			this.lblTexteFacebook.Visible = false;
 			// 
@@ -1526,9 +1553,6 @@ namespace brinofen
 			this.tlpIdentite.Controls.Add(this.txtHdfVille, 7, 5);
 			this.tlpIdentite.Controls.Add(this.lblHdfDepOrigine, 0, 6);
 			this.tlpIdentite.Controls.Add(this.txtHdfDepOrigine, 1, 6);
-			this.tlpIdentite.Controls.Add(this.lblP_Nom_J_Fille, 2, 6);
-			this.tlpIdentite.Controls.Add(this.lbltexteTwiter, 3, 6);
-			this.tlpIdentite.Controls.Add(this.lblTexteFacebook, 4, 6);
 			this.tlpIdentite.AutoSize = true;
 			this.tlpIdentite.ColumnCount = 8;
 			this.tlpIdentite.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
@@ -1539,7 +1563,7 @@ namespace brinofen
 			this.tlpIdentite.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tlpIdentite.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tlpIdentite.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			this.tlpIdentite.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tlpIdentite.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tlpIdentite.Name = "tlpIdentite";
 			this.tlpIdentite.RowCount = 7;
 			this.tlpIdentite.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -1598,7 +1622,7 @@ namespace brinofen
 			// txtTypeAffectation
 			// 
 			this.txtTypeAffectation.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtTypeAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtabAffectation, "TypeNational", true));
+			this.txtTypeAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtabAffectation, "TypeNational", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtTypeAffectation.Name = "txtTypeAffectation";
 			this.txtTypeAffectation.ReadOnly = true;
 			this.txtTypeAffectation.Size = new System.Drawing.Size(150, 20);
@@ -1616,7 +1640,7 @@ namespace brinofen
 			// txtNomAffectation
 			// 
 			this.txtNomAffectation.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtNomAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Nom", true));
+			this.txtNomAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Nom", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtNomAffectation.Name = "txtNomAffectation";
 			this.txtNomAffectation.ReadOnly = true;
 			this.txtNomAffectation.Size = new System.Drawing.Size(250, 20);
@@ -1634,7 +1658,7 @@ namespace brinofen
 			// txtAdresseAffectation
 			// 
 			this.txtAdresseAffectation.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtAdresseAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Adresse", true));
+			this.txtAdresseAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Adresse", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtAdresseAffectation.Name = "txtAdresseAffectation";
 			this.txtAdresseAffectation.ReadOnly = true;
 			this.txtAdresseAffectation.Size = new System.Drawing.Size(250, 20);
@@ -1652,7 +1676,7 @@ namespace brinofen
 			// txtAffectation
 			// 
 			this.txtAffectation.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Cp", true));
+			this.txtAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Cp", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtAffectation.Name = "txtAffectation";
 			this.txtAffectation.ReadOnly = true;
 			this.txtAffectation.Size = new System.Drawing.Size(60, 20);
@@ -1670,7 +1694,7 @@ namespace brinofen
 			// txtVilleAffectation
 			// 
 			this.txtVilleAffectation.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtVilleAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Ville", true));
+			this.txtVilleAffectation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Ville", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtVilleAffectation.Name = "txtVilleAffectation";
 			this.txtVilleAffectation.ReadOnly = true;
 			this.txtVilleAffectation.Size = new System.Drawing.Size(150, 20);
@@ -1688,7 +1712,7 @@ namespace brinofen
 			// txtEtabAffectationTelephone
 			// 
 			this.txtEtabAffectationTelephone.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtEtabAffectationTelephone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Telephone", true));
+			this.txtEtabAffectationTelephone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Telephone", true, System.Windows.Forms.DataSourceUpdateMode.Never, ""));
 			this.txtEtabAffectationTelephone.Name = "txtEtabAffectationTelephone";
 			this.txtEtabAffectationTelephone.ReadOnly = true;
 			this.txtEtabAffectationTelephone.Size = new System.Drawing.Size(120, 20);
@@ -1705,7 +1729,7 @@ namespace brinofen
 			// txtEtabAffectationEmail
 			// 
 			this.txtEtabAffectationEmail.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtEtabAffectationEmail.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Email", true));
+			this.txtEtabAffectationEmail.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabAffectation, "Email", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtEtabAffectationEmail.Name = "txtEtabAffectationEmail";
 			this.txtEtabAffectationEmail.ReadOnly = true;
 			this.txtEtabAffectationEmail.Size = new System.Drawing.Size(250, 20);
@@ -1723,6 +1747,7 @@ namespace brinofen
 			// 
 			this.cboPosteAffectationId.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboPosteAffectationId.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourcePersonnel, "idPosteAffectation", true));
+			this.cboPosteAffectationId.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboPosteAffectationId.DataSource = this.BindingSourceListePostesAffectation;
 			this.cboPosteAffectationId.DisplayMember = "idPoste";
 			this.cboPosteAffectationId.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1736,6 +1761,7 @@ namespace brinofen
 			// 
 			this.cboPosteAffectation.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboPosteAffectation.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourcePersonnel, "idPosteAffectation", true));
+			this.cboPosteAffectation.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboPosteAffectation.DataSource = this.BindingSourceListePostesAffectation;
 			this.cboPosteAffectation.DisplayMember = "Intitule";
 			this.cboPosteAffectation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1774,7 +1800,7 @@ namespace brinofen
 			this.tlpAffectation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tlpAffectation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tlpAffectation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			this.tlpAffectation.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tlpAffectation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tlpAffectation.Name = "tlpAffectation";
 			this.tlpAffectation.RowCount = 6;
 			this.tlpAffectation.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -1832,7 +1858,7 @@ namespace brinofen
 			// txtTypeNomination
 			// 
 			this.txtTypeNomination.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtTypeNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtabNomination, "TypeNational", true));
+			this.txtTypeNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtabNomination, "TypeNational", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtTypeNomination.Name = "txtTypeNomination";
 			this.txtTypeNomination.ReadOnly = true;
 			this.txtTypeNomination.Size = new System.Drawing.Size(150, 20);
@@ -1850,7 +1876,7 @@ namespace brinofen
 			// txtNomNomination
 			// 
 			this.txtNomNomination.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtNomNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Nom", true));
+			this.txtNomNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Nom", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtNomNomination.Name = "txtNomNomination";
 			this.txtNomNomination.ReadOnly = true;
 			this.txtNomNomination.Size = new System.Drawing.Size(250, 20);
@@ -1868,7 +1894,7 @@ namespace brinofen
 			// txtAdresseNomination
 			// 
 			this.txtAdresseNomination.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtAdresseNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Adresse", true));
+			this.txtAdresseNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Adresse", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtAdresseNomination.Name = "txtAdresseNomination";
 			this.txtAdresseNomination.ReadOnly = true;
 			this.txtAdresseNomination.Size = new System.Drawing.Size(250, 20);
@@ -1886,7 +1912,7 @@ namespace brinofen
 			// txtCpNomination
 			// 
 			this.txtCpNomination.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtCpNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Cp", true));
+			this.txtCpNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Cp", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtCpNomination.Name = "txtCpNomination";
 			this.txtCpNomination.ReadOnly = true;
 			this.txtCpNomination.Size = new System.Drawing.Size(60, 20);
@@ -1904,7 +1930,7 @@ namespace brinofen
 			// txtVilleNomination
 			// 
 			this.txtVilleNomination.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtVilleNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Ville", true));
+			this.txtVilleNomination.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Ville", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtVilleNomination.Name = "txtVilleNomination";
 			this.txtVilleNomination.ReadOnly = true;
 			this.txtVilleNomination.Size = new System.Drawing.Size(150, 20);
@@ -1922,7 +1948,7 @@ namespace brinofen
 			// txtlblEtabNominationtelephone
 			// 
 			this.txtlblEtabNominationtelephone.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtlblEtabNominationtelephone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Telephone", true));
+			this.txtlblEtabNominationtelephone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Telephone", true, System.Windows.Forms.DataSourceUpdateMode.Never, ""));
 			this.txtlblEtabNominationtelephone.Name = "txtlblEtabNominationtelephone";
 			this.txtlblEtabNominationtelephone.ReadOnly = true;
 			this.txtlblEtabNominationtelephone.Size = new System.Drawing.Size(120, 20);
@@ -1939,7 +1965,7 @@ namespace brinofen
 			// txtlblEtabNominationEmail
 			// 
 			this.txtlblEtabNominationEmail.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtlblEtabNominationEmail.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Email", true));
+			this.txtlblEtabNominationEmail.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceEtabNomination, "Email", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtlblEtabNominationEmail.Name = "txtlblEtabNominationEmail";
 			this.txtlblEtabNominationEmail.ReadOnly = true;
 			this.txtlblEtabNominationEmail.Size = new System.Drawing.Size(250, 20);
@@ -1957,6 +1983,7 @@ namespace brinofen
 			// 
 			this.cboPosteNominationId.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboPosteNominationId.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourcePersonnel, "idPosteNomination", true));
+			this.cboPosteNominationId.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboPosteNominationId.DataSource = this.BindingSourceListePostesNomination;
 			this.cboPosteNominationId.DisplayMember = "idPoste";
 			this.cboPosteNominationId.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1970,6 +1997,7 @@ namespace brinofen
 			// 
 			this.cboPosteNomination.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboPosteNomination.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourcePersonnel, "idPosteNomination", true));
+			this.cboPosteNomination.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboPosteNomination.DataSource = this.BindingSourceListePostesNomination;
 			this.cboPosteNomination.DisplayMember = "Intitule";
 			this.cboPosteNomination.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -2008,7 +2036,7 @@ namespace brinofen
 			this.tlpNomination.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tlpNomination.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tlpNomination.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			this.tlpNomination.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tlpNomination.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tlpNomination.Name = "tlpNomination";
 			this.tlpNomination.RowCount = 6;
 			this.tlpNomination.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -2070,6 +2098,7 @@ namespace brinofen
 			// 
 			this.cboSynd.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboSynd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourceSyndicalisation, "Synd1", true));
+			this.cboSynd.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboSynd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cboSynd.FormattingEnabled = true;
 			this.cboSynd.Name = "cboSynd";
@@ -2088,6 +2117,7 @@ namespace brinofen
 			// 
 			this.cboPaiement.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboPaiement.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourceSyndicalisation, "Paiement", true));
+			this.cboPaiement.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboPaiement.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cboPaiement.FormattingEnabled = true;
 			this.cboPaiement.Name = "cboPaiement";
@@ -2106,6 +2136,8 @@ namespace brinofen
 			// 
 			this.cboMensualites.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboMensualites.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourceSyndicalisation, "Mensualite", true));
+			this.cboMensualites.DataBindings["SelectedValue"].DataSourceNullValue = null;
+			this.cboMensualites.DataBindings["SelectedValue"].Format += new System.Windows.Forms.ConvertEventHandler(this.Mensualites_Format);
 			this.cboMensualites.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cboMensualites.FormattingEnabled = true;
 			this.cboMensualites.Name = "cboMensualites";
@@ -2171,7 +2203,8 @@ namespace brinofen
 			// mtxtDateCotise
 			// 
 			this.mtxtDateCotise.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.mtxtDateCotise.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "DateCotise", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+			this.mtxtDateCotise.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "DateCotise", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "d"));
+			this.mtxtDateCotise.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
 			this.mtxtDateCotise.Mask = "00/00/0000";
 			this.mtxtDateCotise.Name = "mtxtDateCotise";
 			this.mtxtDateCotise.Size = new System.Drawing.Size(80, 20);
@@ -2189,7 +2222,7 @@ namespace brinofen
 			// txtNbEx
 			// 
 			this.txtNbEx.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtNbEx.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "NbExemplaire", true));
+			this.txtNbEx.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "NbExemplaire", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtNbEx.Mask = "99";
 			this.txtNbEx.Name = "txtNbEx";
 			this.txtNbEx.Size = new System.Drawing.Size(30, 20);
@@ -2206,7 +2239,7 @@ namespace brinofen
 			// txtDateMajSynd
 			// 
 			this.txtDateMajSynd.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtDateMajSynd.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "rowversion", true));
+			this.txtDateMajSynd.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtDateMajSynd.Name = "txtDateMajSynd";
 			this.txtDateMajSynd.ReadOnly = true;
 			this.txtDateMajSynd.Size = new System.Drawing.Size(150, 20);
@@ -2224,7 +2257,7 @@ namespace brinofen
 			// txtRefGoCardLess
 			// 
 			this.txtRefGoCardLess.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtRefGoCardLess.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "refGoCardLess", true));
+			this.txtRefGoCardLess.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "refGoCardLess", true, System.Windows.Forms.DataSourceUpdateMode.Never, ""));
 			this.txtRefGoCardLess.Name = "txtRefGoCardLess";
 			this.txtRefGoCardLess.ReadOnly = true;
 			this.txtRefGoCardLess.Size = new System.Drawing.Size(150, 20);
@@ -2268,7 +2301,7 @@ namespace brinofen
 			// txtIban
 			// 
 			this.txtIban.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtIban.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Iban", true));
+			this.txtIban.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Iban", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtIban.Mask = ">LL00AAAAAAAAAAAAAAAAAAAAAAA";
 			this.txtIban.Name = "txtIban";
 			this.txtIban.Size = new System.Drawing.Size(220, 20);
@@ -2285,7 +2318,7 @@ namespace brinofen
 			// txtCodeBic
 			// 
 			this.txtCodeBic.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtCodeBic.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "BicCodeBanque", true));
+			this.txtCodeBic.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "BicCodeBanque", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtCodeBic.Mask = ">LLLLLLAAaaa";
 			this.txtCodeBic.Name = "txtCodeBic";
 			this.txtCodeBic.Size = new System.Drawing.Size(100, 20);
@@ -2302,7 +2335,7 @@ namespace brinofen
 			// txtCodeEtab
 			// 
 			this.txtCodeEtab.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtCodeEtab.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "CodeEtab", true));
+			this.txtCodeEtab.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "CodeEtab", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtCodeEtab.Mask = "00000";
 			this.txtCodeEtab.Name = "txtCodeEtab";
 			this.txtCodeEtab.Size = new System.Drawing.Size(50, 20);
@@ -2319,7 +2352,7 @@ namespace brinofen
 			// txtCodeGuichet
 			// 
 			this.txtCodeGuichet.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtCodeGuichet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Guichet", true));
+			this.txtCodeGuichet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Guichet", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtCodeGuichet.Mask = "00000";
 			this.txtCodeGuichet.Name = "txtCodeGuichet";
 			this.txtCodeGuichet.Size = new System.Drawing.Size(50, 20);
@@ -2336,7 +2369,7 @@ namespace brinofen
 			// txtCompte
 			// 
 			this.txtCompte.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtCompte.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Compte", true));
+			this.txtCompte.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Compte", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtCompte.Mask = ">AAAAAAAAAAA";
 			this.txtCompte.Name = "txtCompte";
 			this.txtCompte.Size = new System.Drawing.Size(100, 20);
@@ -2353,7 +2386,7 @@ namespace brinofen
 			// txtCleRib
 			// 
 			this.txtCleRib.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtCleRib.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "CleRib", true));
+			this.txtCleRib.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "CleRib", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtCleRib.Mask = "00";
 			this.txtCleRib.Name = "txtCleRib";
 			this.txtCleRib.Size = new System.Drawing.Size(30, 20);
@@ -2370,7 +2403,7 @@ namespace brinofen
 			// txtBanque
 			// 
 			this.txtBanque.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtBanque.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Banque", true));
+			this.txtBanque.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Banque", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtBanque.Name = "txtBanque";
 			this.txtBanque.Size = new System.Drawing.Size(200, 20);
 			this.txtBanque.TabIndex = 13;
@@ -2386,7 +2419,7 @@ namespace brinofen
 			// txtTitulaire
 			// 
 			this.txtTitulaire.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtTitulaire.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Titulaire", true));
+			this.txtTitulaire.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "Titulaire", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
 			this.txtTitulaire.Name = "txtTitulaire";
 			this.txtTitulaire.Size = new System.Drawing.Size(200, 20);
 			this.txtTitulaire.TabIndex = 15;
@@ -2418,7 +2451,7 @@ namespace brinofen
 			this.TableLayoutPanelRib.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.TableLayoutPanelRib.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.TableLayoutPanelRib.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			this.TableLayoutPanelRib.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.TableLayoutPanelRib.Dock = System.Windows.Forms.DockStyle.Top;
 			this.TableLayoutPanelRib.Name = "TableLayoutPanelRib";
 			this.TableLayoutPanelRib.RowCount = 3;
 			this.TableLayoutPanelRib.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -2715,7 +2748,7 @@ namespace brinofen
 			// txtDateModificationresponsable
 			// 
 			this.txtDateModificationresponsable.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtDateModificationresponsable.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceResponsabilites, "rowversion", true));
+			this.txtDateModificationresponsable.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceResponsabilites, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtDateModificationresponsable.Name = "txtDateModificationresponsable";
 			this.txtDateModificationresponsable.ReadOnly = true;
 			this.ToolTipPers.SetToolTip(this.txtDateModificationresponsable, "Date de modification");
@@ -2815,6 +2848,7 @@ namespace brinofen
 			// 
 			this.cboPromu.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboPromu.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourcePromotion, "Promu", true));
+			this.cboPromu.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboPromu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cboPromu.FormattingEnabled = true;
 			this.cboPromu.Name = "cboPromu";
@@ -2832,7 +2866,8 @@ namespace brinofen
 			// mtxtDatePromo
 			// 
 			this.mtxtDatePromo.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.mtxtDatePromo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "DatePromo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d"));
+			this.mtxtDatePromo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "DatePromo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "d"));
+			this.mtxtDatePromo.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
 			this.mtxtDatePromo.Mask = "00/00/0000";
 			this.mtxtDatePromo.Name = "mtxtDatePromo";
 			this.mtxtDatePromo.Size = new System.Drawing.Size(80, 20);
@@ -2851,6 +2886,7 @@ namespace brinofen
 			// 
 			this.cboNaturePromo.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboNaturePromo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourcePromotion, "Nature", true));
+			this.cboNaturePromo.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboNaturePromo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cboNaturePromo.FormattingEnabled = true;
 			this.cboNaturePromo.Name = "cboNaturePromo";
@@ -2884,8 +2920,7 @@ namespace brinofen
 			// cboEchelon2
 			// 
 			this.cboEchelon2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.cboEchelon2.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.BindingSourcePromotion, "Echelon2", true));
-			this.cboEchelon2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cboEchelon2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "Echelon2", true));
 			this.cboEchelon2.FormattingEnabled = true;
 			this.cboEchelon2.Items.AddRange(new object[] {"01", "02", "03", "04", "05", "06", "07", "08", "09", "10", "11"});
 			this.cboEchelon2.Name = "cboEchelon2";
@@ -2906,7 +2941,7 @@ namespace brinofen
 			// txtPromotionDateModification
 			// 
 			this.txtPromotionDateModification.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtPromotionDateModification.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "rowversion", true));
+			this.txtPromotionDateModification.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtPromotionDateModification.Name = "txtPromotionDateModification";
 			this.txtPromotionDateModification.ReadOnly = true;
 			this.ToolTipPers.SetToolTip(this.txtPromotionDateModification, "Date de modification");
@@ -3061,6 +3096,7 @@ namespace brinofen
 			this.txtidEtab1.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtidEtab1.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtidEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "idEtab1", true));
+			this.txtidEtab1.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
 			this.txtidEtab1.MaxLength = 9;
 			this.txtidEtab1.Name = "txtidEtab1";
 			this.txtidEtab1.Size = new System.Drawing.Size(90, 20);
@@ -3078,7 +3114,7 @@ namespace brinofen
 			// txtTypeEtab1
 			// 
 			this.txtTypeEtab1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtTypeEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab1, "TypeNational", true));
+			this.txtTypeEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab1, "TypeNational", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtTypeEtab1.Name = "txtTypeEtab1";
 			this.txtTypeEtab1.ReadOnly = true;
 			this.txtTypeEtab1.Size = new System.Drawing.Size(80, 20);
@@ -3088,7 +3124,7 @@ namespace brinofen
 			// txtNomEtab1
 			// 
 			this.txtNomEtab1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtNomEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab1, "Nom", true));
+			this.txtNomEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab1, "Nom", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtNomEtab1.Name = "txtNomEtab1";
 			this.txtNomEtab1.ReadOnly = true;
 			this.txtNomEtab1.Size = new System.Drawing.Size(220, 20);
@@ -3098,7 +3134,7 @@ namespace brinofen
 			// txtVilleEtab1
 			// 
 			this.txtVilleEtab1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtVilleEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab1, "Ville", true));
+			this.txtVilleEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab1, "Ville", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtVilleEtab1.Name = "txtVilleEtab1";
 			this.txtVilleEtab1.ReadOnly = true;
 			this.txtVilleEtab1.Size = new System.Drawing.Size(150, 20);
@@ -3109,6 +3145,7 @@ namespace brinofen
 			// 
 			this.cboPoste1.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboPoste1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourceMouvement, "idPoste1", true));
+			this.cboPoste1.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboPoste1.DataSource = this.BindingSourceMouvementPoste1;
 			this.cboPoste1.DisplayMember = "Intitule";
 			this.cboPoste1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -3132,6 +3169,7 @@ namespace brinofen
 			this.txtIdEtab2.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtIdEtab2.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtIdEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "idEtab2", true));
+			this.txtIdEtab2.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
 			this.txtIdEtab2.MaxLength = 9;
 			this.txtIdEtab2.Name = "txtIdEtab2";
 			this.txtIdEtab2.Size = new System.Drawing.Size(90, 20);
@@ -3149,7 +3187,7 @@ namespace brinofen
 			// txtTypeEtab2
 			// 
 			this.txtTypeEtab2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtTypeEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab2, "TypeNational", true));
+			this.txtTypeEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab2, "TypeNational", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtTypeEtab2.Name = "txtTypeEtab2";
 			this.txtTypeEtab2.ReadOnly = true;
 			this.txtTypeEtab2.Size = new System.Drawing.Size(80, 20);
@@ -3159,7 +3197,7 @@ namespace brinofen
 			// txtNomEtab2
 			// 
 			this.txtNomEtab2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtNomEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab2, "Nom", true));
+			this.txtNomEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab2, "Nom", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtNomEtab2.Name = "txtNomEtab2";
 			this.txtNomEtab2.ReadOnly = true;
 			this.txtNomEtab2.Size = new System.Drawing.Size(220, 20);
@@ -3169,7 +3207,7 @@ namespace brinofen
 			// txtVilleEtab2
 			// 
 			this.txtVilleEtab2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtVilleEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab2, "Ville", true));
+			this.txtVilleEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab2, "Ville", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtVilleEtab2.Name = "txtVilleEtab2";
 			this.txtVilleEtab2.ReadOnly = true;
 			this.txtVilleEtab2.Size = new System.Drawing.Size(150, 20);
@@ -3180,6 +3218,7 @@ namespace brinofen
 			// 
 			this.cboposte2.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboposte2.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourceMouvement, "idPoste2", true));
+			this.cboposte2.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboposte2.DataSource = this.BindingSourceMouvementPoste2;
 			this.cboposte2.DisplayMember = "Intitule";
 			this.cboposte2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -3212,6 +3251,7 @@ namespace brinofen
 			this.txtIdEtab3.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtIdEtab3.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtIdEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "idEtab3", true));
+			this.txtIdEtab3.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
 			this.txtIdEtab3.MaxLength = 9;
 			this.txtIdEtab3.Name = "txtIdEtab3";
 			this.txtIdEtab3.Size = new System.Drawing.Size(90, 20);
@@ -3229,7 +3269,7 @@ namespace brinofen
 			// txtTypeEtab3
 			// 
 			this.txtTypeEtab3.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtTypeEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab3, "TypeNational", true));
+			this.txtTypeEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab3, "TypeNational", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtTypeEtab3.Name = "txtTypeEtab3";
 			this.txtTypeEtab3.ReadOnly = true;
 			this.txtTypeEtab3.Size = new System.Drawing.Size(80, 20);
@@ -3239,7 +3279,7 @@ namespace brinofen
 			// txtNomEtab3
 			// 
 			this.txtNomEtab3.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtNomEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab3, "Nom", true));
+			this.txtNomEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab3, "Nom", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtNomEtab3.Name = "txtNomEtab3";
 			this.txtNomEtab3.ReadOnly = true;
 			this.txtNomEtab3.Size = new System.Drawing.Size(220, 20);
@@ -3249,7 +3289,7 @@ namespace brinofen
 			// txtVilleEtab3
 			// 
 			this.txtVilleEtab3.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtVilleEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab3, "Ville", true));
+			this.txtVilleEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab3, "Ville", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtVilleEtab3.Name = "txtVilleEtab3";
 			this.txtVilleEtab3.ReadOnly = true;
 			this.txtVilleEtab3.Size = new System.Drawing.Size(150, 20);
@@ -3260,6 +3300,7 @@ namespace brinofen
 			// 
 			this.cboposte3.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboposte3.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourceMouvement, "idPoste3", true));
+			this.cboposte3.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboposte3.DataSource = this.BindingSourceMouvementPoste3;
 			this.cboposte3.DisplayMember = "Intitule";
 			this.cboposte3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -3292,6 +3333,7 @@ namespace brinofen
 			this.txtIdEtab4.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtIdEtab4.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtIdEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "idEtab4", true));
+			this.txtIdEtab4.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
 			this.txtIdEtab4.MaxLength = 9;
 			this.txtIdEtab4.Name = "txtIdEtab4";
 			this.txtIdEtab4.Size = new System.Drawing.Size(90, 20);
@@ -3309,7 +3351,7 @@ namespace brinofen
 			// txtTypeEtab4
 			// 
 			this.txtTypeEtab4.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtTypeEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab4, "TypeNational", true));
+			this.txtTypeEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceTypeEtab4, "TypeNational", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtTypeEtab4.Name = "txtTypeEtab4";
 			this.txtTypeEtab4.ReadOnly = true;
 			this.txtTypeEtab4.Size = new System.Drawing.Size(80, 20);
@@ -3319,7 +3361,7 @@ namespace brinofen
 			// txtNomEtab4
 			// 
 			this.txtNomEtab4.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtNomEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab4, "Nom", true));
+			this.txtNomEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab4, "Nom", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtNomEtab4.Name = "txtNomEtab4";
 			this.txtNomEtab4.ReadOnly = true;
 			this.txtNomEtab4.Size = new System.Drawing.Size(220, 20);
@@ -3329,7 +3371,7 @@ namespace brinofen
 			// txtVilleEtab4
 			// 
 			this.txtVilleEtab4.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtVilleEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab4, "Ville", true));
+			this.txtVilleEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvementEtab4, "Ville", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtVilleEtab4.Name = "txtVilleEtab4";
 			this.txtVilleEtab4.ReadOnly = true;
 			this.txtVilleEtab4.Size = new System.Drawing.Size(150, 20);
@@ -3340,6 +3382,7 @@ namespace brinofen
 			// 
 			this.cboposte4.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.cboposte4.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourceMouvement, "idPoste4", true));
+			this.cboposte4.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.cboposte4.DataSource = this.BindingSourceMouvementPoste4;
 			this.cboposte4.DisplayMember = "Intitule";
 			this.cboposte4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -3431,6 +3474,7 @@ namespace brinofen
 			// 
 			this.ComboBoxAnnulation.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.ComboBoxAnnulation.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BindingSourceMouvement, "Annulation", true));
+			this.ComboBoxAnnulation.DataBindings["SelectedValue"].DataSourceNullValue = null;
 			this.ComboBoxAnnulation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ComboBoxAnnulation.FormattingEnabled = true;
 			this.ComboBoxAnnulation.Name = "ComboBoxAnnulation";
@@ -3448,7 +3492,7 @@ namespace brinofen
 			// dtpDateSaisie
 			// 
 			this.dtpDateSaisie.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.dtpDateSaisie.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "DateSaisie", true));
+			this.dtpDateSaisie.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.BindingSourceMouvement, "DateSaisie", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
 			this.dtpDateSaisie.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dtpDateSaisie.Name = "dtpDateSaisie";
 			this.dtpDateSaisie.Size = new System.Drawing.Size(100, 20);
@@ -3468,7 +3512,7 @@ namespace brinofen
 			// txtDateModificationMouvement
 			// 
 			this.txtDateModificationMouvement.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.txtDateModificationMouvement.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "rowversion", true));
+			this.txtDateModificationMouvement.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "rowversion", true, System.Windows.Forms.DataSourceUpdateMode.Never));
 			this.txtDateModificationMouvement.Name = "txtDateModificationMouvement";
 			this.txtDateModificationMouvement.ReadOnly = true;
 			this.ToolTipPers.SetToolTip(this.txtDateModificationMouvement, "Date de modification");
@@ -3572,7 +3616,7 @@ namespace brinofen
 			this.TableLayoutPanel11.AutoSize = true;
 			this.TableLayoutPanel11.ColumnCount = 1;
 			this.TableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			this.TableLayoutPanel11.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.TableLayoutPanel11.Dock = System.Windows.Forms.DockStyle.Top;
 			this.TableLayoutPanel11.Name = "TableLayoutPanel11";
 			this.TableLayoutPanel11.RowCount = 1;
 			this.TableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -3810,6 +3854,102 @@ namespace brinofen
 			this.MenuPers.PerformLayout();
 			this.ResumeLayout(false);
 			this.PerformLayout();
+		}
+
+		// Under Mono a BindingSource announces its new list while still on position -1, and a
+		// BindingSource chained on it then reads Current and throws; moving to the first row first
+		// lets the chained sources (syndicalisation, établissements, mouvement...) follow the member.
+		private void BindingSource_MetaDataChanged(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.CurrencyManager cm = (System.Windows.Forms.CurrencyManager)sender;
+			if (cm.Position == -1)
+				cm.Position = 0;
+		}
+
+		// Under Mono a CurrencyManager that goes from position -1 to a row (the first row of an
+		// empty list, as after AddNew) raises PositionChanged but not CurrentChanged, and the adding
+		// steps of this form wait for CurrentChanged: when the row added by AddNew came without
+		// it, it is passed on once the controls show the new row.
+		private System.Windows.Forms.CurrencyManager cmCurrentChanged;
+
+		private void BindingSource_AddingNew(object sender, System.ComponentModel.AddingNewEventArgs e)
+		{
+			cmCurrentChanged = null;
+		}
+
+		private void CurrencyManager_CurrentChanged(object sender, System.EventArgs e)
+		{
+			cmCurrentChanged = (System.Windows.Forms.CurrencyManager)sender;
+		}
+
+		// Mono's Binding does not follow the PropertyChanged of the entity it shows, nor does a
+		// BindingSource chained on it follow a change of the key it reads: when a property of the
+		// current row changes, the controls bound to it read it again, and the sources chained on
+		// it through that key (idEtab1 for etab1...) read their row again. A list filled again
+		// (postes, corps) gives its combos back the value of the row they show.
+		private bool bSuiviEnCours;
+
+		private void BindingSource_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			System.Windows.Forms.BindingSource bs = (System.Windows.Forms.BindingSource)sender;
+			if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && e.NewIndex == bs.Position
+				&& cmCurrentChanged != bs.CurrencyManager)
+			{
+				cmCurrentChanged = bs.CurrencyManager;
+				if (bs == BindingSourcePersonnel)
+					BindingSourcePersonnel_CurrentChanged(bs, e);
+				else if (bs == BindingSourceSyndicalisation)
+					BindingSourceSyndicalisation_CurrentChanged(bs, e);
+				else if (bs == BindingSourceMouvement)
+					BindingSourceMouvement_CurrentChanged(bs, e);
+				else if (bs == BindingSourcePromotion)
+					BindingSourcePromotion_CurrentChanged(bs, e);
+			}
+			if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset)
+			{
+				foreach (System.Windows.Forms.ComboBox combo in new System.Windows.Forms.ComboBox[] { cboCorps, cboPosteAffectation, cboPosteAffectationId, cboPosteNomination, cboPosteNominationId, cboPoste1, cboposte2, cboposte3, cboposte4 })
+					if (combo.DataSource == bs)
+						foreach (System.Windows.Forms.Binding binding in combo.DataBindings)
+							binding.ReadValue();
+			}
+			if (bSuiviEnCours || e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged || e.NewIndex != bs.Position || e.PropertyDescriptor == null)
+				return;
+			bSuiviEnCours = true;
+			try
+			{
+				foreach (System.Windows.Forms.Binding binding in bs.CurrencyManager.Bindings)
+					if (binding.BindingMemberInfo.BindingField == e.PropertyDescriptor.Name)
+						binding.ReadValue();
+				foreach (System.ComponentModel.IComponent composant in components.Components)
+				{
+					System.Windows.Forms.BindingSource chainee = composant as System.Windows.Forms.BindingSource;
+					if (chainee != null && chainee.DataSource == bs && !string.IsNullOrEmpty(chainee.DataMember)
+						&& string.Equals(e.PropertyDescriptor.Name, "id" + chainee.DataMember, System.StringComparison.OrdinalIgnoreCase))
+					{
+						((System.ComponentModel.ISupportInitialize)chainee).BeginInit();
+						((System.ComponentModel.ISupportInitialize)chainee).EndInit();
+					}
+				}
+			}
+			finally
+			{
+				bSuiviEnCours = false;
+			}
+		}
+
+		// The instalment lists hold their values as text: the stored number is shown as text so
+		// that the list finds it (Mono's ListControl compares the values without converting them).
+		private void Mensualites_Format(object sender, System.Windows.Forms.ConvertEventArgs e)
+		{
+			e.Value = System.Convert.ToString(e.Value);
+		}
+
+		// An empty box stands for no value, as does an empty masked date ("  /  /"): Mono's Binding
+		// would write the empty text (and fail on the date).
+		private void Vide_Parse(object sender, System.Windows.Forms.ConvertEventArgs e)
+		{
+			if (e.Value is string && ((string)e.Value).Replace("/", "").Trim().Length == 0)
+				e.Value = null;
 		}
 
 

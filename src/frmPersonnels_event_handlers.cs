@@ -227,9 +227,6 @@ public partial class frmPersonnels : Form
 			}
 			if (string.IsNullOrEmpty(txtIdEtab2.Text))
 			{
-				// Setting Text here raises TextChanged again with the same empty text, which only
-				// repeats this clearing.
-				txtIdEtab2.Text = null;
 				myPers.mouvement.idEtab2 = null;
 			}
 		}

@@ -1,0 +1,361 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace brinofen.Tests
+{
+    // The member screen (menu Personnels) driven through its own handlers, on MariaDB. The form is
+    // shown once (Load), then hidden with every control created: Mono's bindings only work on
+    // created controls, and a hidden form keeps the focus moves of its handlers out of the way.
+    // Leaving a field is played by raising its Validating and Validated events; the dialogs that
+    // the screen opens are answered from a timer (OK, or the member picked in frmRecherchePers).
+    public class PersonnelsTests : IDisposable
+    {
+        private readonly frmPersonnels f;
+        private readonly Timer repondeur = new Timer { Interval = 200 };
+        private readonly List<string> messages = new List<string>();
+        private string clePicked;
+
+        public PersonnelsTests()
+        {
+            repondeur.Tick += Repondre;
+            repondeur.Start();
+            Assert.True(Fonctions.testConnectionMySql());
+            RetablirConfiguration();
+            Donnees();
+            VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless() ?? VariablesGlobales.tstGoCardless;
+            f = new frmPersonnels();
+            f.Show();
+            f.Hide();
+            Creer(f);
+        }
+
+        public void Dispose()
+        {
+            repondeur.Dispose();
+            f.Dispose();
+        }
+
+        // A new member: key, names, saved; the card number comes from Numcarte and the counter
+        // derfiche of the configuration, which goes up by one.
+        [Fact]
+        public void UnNouvelAdherentEstNumeroteEtEnregistre()
+        {
+            int derfiche = int.Parse(Lire(c => c.configuration.First(x => x.nom == "derfiche").valeur));
+            Ajouter("CREAJEAN", "CREATEUR", "JEAN");
+            string idPers = new Numcarte.Num_carte().Mk_numcarte("075", derfiche + 1);
+            Assert.Equal("CREATEUR", Lire(c => c.pers.First(p => p.idPers == idPers).Nom));
+            Assert.Equal((derfiche + 1).ToString(), Lire(c => c.configuration.First(x => x.nom == "derfiche").valeur));
+            Assert.Equal("07500000", Lire(c => c.pers.First(p => p.idPers == idPers).idEtabAffectation));
+            Assert.DoesNotContain(messages, m => m.Contains("erreur"));
+        }
+
+        // A key that several members start with opens frmRecherchePers; the member picked there is
+        // loaded, edited and saved.
+        [Fact]
+        public void UnAdherentTrouveParSaCleEstModifie()
+        {
+            Ajouter("MODIPAUL", "MODIFIE", "PAUL");
+            Ajouter("MODIPIER", "MODIFIE", "PIERRE");
+            clePicked = "MODIPIER";
+            Charger("MODI");
+            Assert.Equal("PIERRE", f.txtPrenom.Text);
+            Saisir(f.txtNom, "MODIFIES");
+            Enregistrer();
+            Assert.Equal("MODIFIES", Lire(c => c.pers.First(p => p.Cle == "MODIPIER").Nom));
+            Assert.Equal("MODIFIE", Lire(c => c.pers.First(p => p.Cle == "MODIPAUL").Nom));
+        }
+
+        // Affectation and nomination: the school typed by its number shows its name, the post is
+        // picked in the list; both are saved.
+        [Fact]
+        public void AffectationEtNominationAvecEcoleEtPoste()
+        {
+            Ajouter("AFFEMARC", "AFFECTE", "MARC");
+            Charger("AFFEMARC");
+            Saisir(f.txtNumrneAffectation, "0751234A");
+            Assert.Equal("ECOLE DES LILAS", f.txtNomAffectation.Text);
+            Choisir(f.cboPosteAffectation, "ADJ");
+            Saisir(f.txtNumrneNomination, "0755678B");
+            Choisir(f.cboPosteNomination, "DIR");
+            Enregistrer();
+            var lu = Lire(c => c.pers.First(p => p.Cle == "AFFEMARC"));
+            Assert.Equal(new[] { "0751234A", "ADJ", "0755678B", "DIR" },
+                new[] { lu.idEtabAffectation, lu.idPosteAffectation, lu.idEtabNomination, lu.idPosteNomination });
+        }
+
+        // A membership paid cash with the bank account typed as a RIB: the key is checked by CleRib
+        // and the IBAN is built from it (iban); the town comes from frmRechercheVille.
+        [Fact]
+        public void CotisationAvecRibDonneLIban()
+        {
+            Syndiquer("COTILUCE", "COTISANTE", "LUCE");
+            string id = Id("COTILUCE");
+            var synd = Lire(c => c.synd.First(s => s.idPers == id));
+            Assert.Equal(new object[] { "O", "C", (short)1, 150m, "FR7630006000011234567890189", "89" },
+                new object[] { synd.Synd1, synd.Paiement, synd.Mensualite, synd.Cotise, synd.Iban, synd.CleRib });
+        }
+
+        // Unpaid GoCardless account (the stand-in's answer): the direct debits stay out of the
+        // payment list, online or not.
+        [Fact]
+        public void SansAbonnementGoCardLessLesPrelevementsRestentFermes()
+        {
+            Assert.False(VariablesGlobales.tstGoCardless.gocardless);
+            var paiements = ((System.Data.DataView)((BindingSource)f.cboPaiement.DataSource).List).Cast<System.Data.DataRowView>()
+                .Select(r => (string)r["valeur"]).ToList();
+            Assert.Equal(new[] { "A", "C", "I", "M" }, paiements);
+        }
+
+        // Responsibilities of a member: added, saved, then ticked once loaded again.
+        [Fact]
+        public void ResponsabilitesDUnSyndique()
+        {
+            Syndiquer("RESPALIX", "RESPONSABLE", "ALIX");
+            f.ResponsabilitésToolStripMenuItem.Checked = true;
+            Charger("RESPALIX");
+            Appel("cmdAjouterResponsabilites_Click");
+            Enregistrer();
+            Charger("RESPALIX");
+            Onglet(f.TabPageResponsabilites);
+            Cocher(f.chkSecretaire);
+            Cocher(f.chkCapd);
+            Enregistrer();
+            string id = Id("RESPALIX");
+            var resp = Lire(c => c.responsable.First(r => r.idPers == id));
+            Assert.True(resp.Secretaire == true && resp.Capd == true && resp.Tresorier != true);
+        }
+
+        // A promotion wish: its tab, a new row, its fields, saved.
+        [Fact]
+        public void PromotionDUnAdherent()
+        {
+            Ajouter("PROMLEON", "PROMU", "LEON");
+            f.PromotionToolStripMenuItem.Checked = true;
+            Charger("PROMLEON");
+            Onglet(f.TabPagePromotion);
+            Appel("cmdAjouterPromo_Click");
+            Choisir(f.cboPromu, "O");
+            Saisir(f.mtxtDatePromo, "01/09/2024");
+            Choisir(f.cboNaturePromo, "GP");
+            Saisir(f.txtBaremePromo, "12,5");
+            Saisir(f.cboEchelon2, "06");
+            Enregistrer();
+            string id = Id("PROMLEON");
+            var promo = Lire(c => c.promotion.First(p => p.idPers == id));
+            Assert.Equal(new object[] { "O", new DateTime(2024, 9, 1), "GP", 12.5m, "06" },
+                new object[] { promo.Promu, promo.DatePromo, promo.Nature, promo.Bareme, promo.Echelon2 });
+        }
+
+        // A transfer wish: first school typed by its number, post, service; the date of entry and
+        // the default nomination type are kept.
+        [Fact]
+        public void MouvementDUnAdherent()
+        {
+            Ajouter("MOUVEMMA", "MOUVEMENT", "EMMA");
+            f.MouvementToolStripMenuItem.Checked = true;
+            Charger("MOUVEMMA");
+            Onglet(f.TabPageMouvement);
+            Appel("cmdAjouterMouvement_Click");
+            Saisir(f.txtidEtab1, "0751234A");
+            Assert.Equal("ECOLE DES LILAS", f.txtNomEtab1.Text);
+            Choisir(f.cboPoste1, "DIR");
+            Saisir(f.txtService1, "CP");
+            Enregistrer();
+            string id = Id("MOUVEMMA");
+            var mouv = Lire(c => c.mouvement.First(m => m.idPers == id));
+            Assert.Equal(new object[] { "0751234A", "DIR", "CP", "TD", DateTime.Today },
+                new object[] { mouv.idEtab1, mouv.idPoste1, mouv.Service1, mouv.Nomination, mouv.DateSaisie });
+        }
+
+        // A free field: a new row of the grid (its UserAddedRow puts it in the context), filled,
+        // saved with the member.
+        [Fact]
+        public void ChampLibreDUnAdherent()
+        {
+            Ajouter("LIBRNINA", "LIBRE", "NINA");
+            f.ChampsLibresToolStripMenuItem.Checked = true;
+            Charger("LIBRNINA");
+            Onglet(f.TabPageChampsLibres);
+            var grille = f.LibreDataGridView;
+            grille.CurrentCell = grille.Rows[grille.NewRowIndex].Cells[1];
+            var libre = (librepers)f.BindingSourceChampsLibres.Current;
+            libre.idIntitule = Lire(c => c.intitulelibrepers.First(i => i.Nom == "CONSEIL SYNDICAL").idIntitule);
+            libre.OuiNon = "O";
+            Enregistrer();
+            string id = Id("LIBRNINA");
+            Assert.Equal("O", Lire(c => c.librepers.First(l => l.idPers == id).OuiNon));
+        }
+
+        // Deleting a member: its key under Supprimer, the confirmation answered OK.
+        [Fact]
+        public void UnAdherentEstSupprime()
+        {
+            Ajouter("SUPPZOE ", "SUPPRIME", "ZOE");
+            Appel("MenuSupprimer_Click");
+            f.txtCle.Text = "SUPPZOE ";
+            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            Assert.False(Lire(c => c.pers.Any(p => p.Cle == "SUPPZOE ")));
+            Assert.Contains(messages, m => m.StartsWith("Il y a eu 1 Suppression"));
+        }
+
+        private void Ajouter(string cle, string nom, string prenom)
+        {
+            Appel("MenuAjouter_Click");
+            f.txtCle.Text = cle;
+            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            Saisir(f.txtNom, nom);
+            Saisir(f.txtPrenom, prenom);
+            Enregistrer();
+            Appel("MenuAnnuler_Click");
+        }
+
+        private void Syndiquer(string cle, string nom, string prenom)
+        {
+            Ajouter(cle, nom, prenom);
+            Charger(cle);
+            Saisir(f.txtCp, "75011");
+            foreach (var adresse in new[] { f.txtAdresse1, f.txtAdresse2, f.txtAdresse3, f.txtAdresse4 })
+                Saisir(adresse, "RUE");
+            Onglet(f.TabPageCotisation);
+            Appel("cmdAjouterSyndicalisation_Click");
+            Saisir(f.txtCotise, "150");
+            foreach (var (zone, valeur) in new (Control, string)[] { (f.txtCodeEtab, "30006"), (f.txtCodeGuichet, "00001"),
+                (f.txtCompte, "12345678901"), (f.txtCleRib, "89"), (f.txtTitulaire, nom + " " + prenom) })
+                Saisir(zone, valeur);
+            Enregistrer();
+        }
+
+        private void Charger(string cle)
+        {
+            Appel("MenuAnnuler_Click");
+            Appel("MenuModifier_Click");
+            f.txtCle.Text = cle;
+            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            Assert.NotNull(f.myPers);
+        }
+
+        // The tab brought up as the user would, its controls created.
+        private void Onglet(TabPage onglet)
+        {
+            f.TabControlPers.SelectedTab = onglet;
+            Creer(onglet);
+        }
+
+        private void Enregistrer() => Appel("MenuEnregister_Click");
+
+        private static void Saisir(Control zone, string texte)
+        {
+            zone.Text = texte;
+            Quitter(zone);
+        }
+
+        private static void Choisir(ComboBox zone, string valeur)
+        {
+            zone.SelectedValue = valeur;
+            Quitter(zone);
+        }
+
+        private static void Cocher(CheckBox zone)
+        {
+            zone.Checked = true;
+            Quitter(zone);
+        }
+
+        // What leaving a field raises: Validating, then Validated unless cancelled.
+        private static void Quitter(Control zone)
+        {
+            var e = new CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(zone, new object[] { e });
+            if (!e.Cancel)
+                typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(zone, new object[] { EventArgs.Empty });
+        }
+
+        private void Appel(string gestionnaire, object sender = null, EventArgs e = null)
+        {
+            typeof(frmPersonnels).GetMethod(gestionnaire, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f, new object[] { sender, e ?? EventArgs.Empty });
+        }
+
+        private void Repondre(object sender, EventArgs e)
+        {
+            foreach (Form dialogue in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToList())
+            {
+                var texte = dialogue.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                messages.Add(texte != null ? (string)texte.GetValue(dialogue) : dialogue.Name);
+                if (dialogue is frmRecherchePers recherche && clePicked != null)
+                {
+                    var grille = recherche.dtgPersRecherche;
+                    grille.CurrentCell = grille.Rows.Cast<DataGridViewRow>()
+                        .First(r => ((recherchepers)r.DataBoundItem).Cle == clePicked).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    recherche.GetType().GetMethod("dtgPersRecherche_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(recherche, new object[] { grille, EventArgs.Empty });
+                }
+                else
+                    dialogue.DialogResult = DialogResult.OK;
+            }
+        }
+
+        private static string Id(string cle) => Lire(c => c.pers.First(p => p.Cle == cle).idPers);
+
+        private static T Lire<T>(Func<mimerelEntities, T> lecture)
+        {
+            using (var ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
+                return lecture(ctx);
+        }
+
+        // What a member needs around it: the unknown school of the department (075 + 00000), two
+        // schools, the posts (0000 the unspecified one), the grades, a town, a free-field label.
+        private static void Donnees()
+        {
+            using (var ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
+            {
+                if (ctx.etab.Any(e => e.idEtab == "07500000"))
+                    return;
+                var ss = new soussection { SousSection1 = "PARIS" };
+                var ien = new ien { idCirconscription = "0751", Ien1 = "PARIS 1" };
+                var inconnu = new tn { idTn = "0000", TypeNational = "INCONNU" };
+                var ecole = new tn { idTn = "EEPU", TypeNational = "ECOLE ELEMENTAIRE" };
+                ctx.etab.AddObject(new etab { idEtab = "07500000", Nom = "INCONNU", Cp = "00000", Ville = "INCONNUE", tn = inconnu, ien = ien, soussection = ss });
+                ctx.etab.AddObject(new etab { idEtab = "0751234A", Nom = "ECOLE DES LILAS", Cp = "75011", Ville = "PARIS", tn = ecole, ien = ien, soussection = ss });
+                ctx.etab.AddObject(new etab { idEtab = "0755678B", Nom = "ECOLE DU PARC", Cp = "75012", Ville = "PARIS", tn = ecole, ien = ien, soussection = ss });
+                var cn = new cn { idCn = "ADJ", CodeNational = "ADJ" };
+                foreach (var (id, intitule) in new[] { ("0000", "NON SPECIFIE"), ("ADJ", "ADJOINT"), ("DIR", "DIRECTEUR") })
+                    ctx.poste.AddObject(new poste { idPoste = id, Intitule = intitule, cn = cn });
+                ctx.corps.AddObject(new corps { idCorps = "PROFEC" });
+                ctx.corps.AddObject(new corps { idCorps = "INSTIT" });
+                ctx.ville.AddObject(new ville { Cp = "75011", Ville1 = "PARIS" });
+                ctx.intitulelibrepers.AddObject(new intitulelibrepers { Nom = "CONSEIL SYNDICAL" });
+                ctx.SaveChanges();
+            }
+        }
+
+        // Under Mono the first EF connection loads System.Web, whose configuration system then
+        // stands in for the client one: outside an exe (here the test assembly's config) the
+        // appSettings read empty. The client configuration system is put back.
+        private static void RetablirConfiguration()
+        {
+            var systeme = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            var client = typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
+            if (systeme != null && client != null && !client.IsInstanceOfType(systeme.GetValue(null)))
+            {
+                systeme.SetValue(null, Activator.CreateInstance(client, true));
+                System.Configuration.ConfigurationManager.RefreshSection("appSettings");
+            }
+        }
+
+        // Every control of the form created (the hidden tabs too), so that its bindings work.
+        private static void Creer(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                var handle = c.Handle;
+                Creer(c);
+            }
+        }
+    }
+}
