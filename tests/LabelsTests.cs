@@ -139,8 +139,9 @@ namespace brinofen.Tests
         {
             foreach (var t in new[] { "librepers WHERE idPers", "libreetab WHERE idEtab", "pers WHERE idPers", "etab WHERE idEtab", "poste WHERE idPoste" })
                 Sql("DELETE FROM " + t + " LIKE 'LB%'");
-            Sql("DELETE FROM intitulelibrepers WHERE Nom LIKE 'LB %'");
-            Sql("DELETE FROM intitulelibreetab WHERE Nom LIKE 'LB %'");
+            // The label grids list every label: only these tests' own.
+            Sql("DELETE FROM intitulelibrepers");
+            Sql("DELETE FROM intitulelibreetab");
             Sql("INSERT IGNORE INTO cn (idCn, CodeNational) VALUES ('LBCN', 'LBCN')");
             Sql("INSERT IGNORE INTO ien (idCirconscription, Ien) VALUES ('LB01', 'LB NORD')");
             Sql("INSERT IGNORE INTO tn (idTn, TypeNational) VALUES ('LBTN', 'LB ECOLE')");
