@@ -180,7 +180,7 @@ namespace brinofen
 			this.cboPosteAffectationId = new System.Windows.Forms.ComboBox();
 			this.cboPosteAffectation = new System.Windows.Forms.ComboBox();
 			this.tlpAffectation = new System.Windows.Forms.TableLayoutPanel();
-			this.TabPageAffectation = new System.Windows.Forms.TabPage();
+			this.TabPageAffectation = new brinofen.frmPersonnels.TabPageFocus();
 			this.lblNumrneNomination = new System.Windows.Forms.Label();
 			this.txtNumrneNomination = new System.Windows.Forms.TextBox();
 			this.cmdChercheEtabNomination = new System.Windows.Forms.Button();
@@ -202,7 +202,7 @@ namespace brinofen
 			this.cboPosteNominationId = new System.Windows.Forms.ComboBox();
 			this.cboPosteNomination = new System.Windows.Forms.ComboBox();
 			this.tlpNomination = new System.Windows.Forms.TableLayoutPanel();
-			this.TabPageNomination = new System.Windows.Forms.TabPage();
+			this.TabPageNomination = new brinofen.frmPersonnels.TabPageFocus();
 			this.cmdAjouterSyndicalisation = new System.Windows.Forms.Button();
 			this.cmdAnnulerSyndicalisation = new System.Windows.Forms.Button();
 			this.SplitContainerSynd = new System.Windows.Forms.SplitContainer();
@@ -248,7 +248,7 @@ namespace brinofen
 			this.TableLayoutPanelRib = new System.Windows.Forms.TableLayoutPanel();
 			this.grpRib = new System.Windows.Forms.GroupBox();
 			this.tlpCotisation = new System.Windows.Forms.TableLayoutPanel();
-			this.TabPageCotisation = new System.Windows.Forms.TabPage();
+			this.TabPageCotisation = new brinofen.frmPersonnels.TabPageFocus();
 			this.cmdAjouterResponsabilites = new System.Windows.Forms.Button();
 			this.cmdSupprimerResponsabilites = new System.Windows.Forms.Button();
 			this.SplitContainerResponsabilites = new System.Windows.Forms.SplitContainer();
@@ -273,7 +273,7 @@ namespace brinofen
 			this.chkLettreSnu = new System.Windows.Forms.CheckBox();
 			this.txtDateModificationresponsable = new System.Windows.Forms.TextBox();
 			this.tlpResponsabilites = new System.Windows.Forms.TableLayoutPanel();
-			this.TabPageResponsabilites = new System.Windows.Forms.TabPage();
+			this.TabPageResponsabilites = new brinofen.frmPersonnels.TabPageFocus();
 			this.cmdAjouterPromo = new System.Windows.Forms.Button();
 			this.cmdSupprimerPromo = new System.Windows.Forms.Button();
 			this.SplitContainerpromo = new System.Windows.Forms.SplitContainer();
@@ -290,7 +290,7 @@ namespace brinofen
 			this.txtPromoVisible = new System.Windows.Forms.TextBox();
 			this.txtPromotionDateModification = new System.Windows.Forms.TextBox();
 			this.tlpPromo = new System.Windows.Forms.TableLayoutPanel();
-			this.TabPagePromotion = new System.Windows.Forms.TabPage();
+			this.TabPagePromotion = new brinofen.frmPersonnels.TabPageFocus();
 			this.cmdAjouterMouvement = new System.Windows.Forms.Button();
 			this.cmdSupprimerMouvement = new System.Windows.Forms.Button();
 			this.SplitContainerMouvement = new System.Windows.Forms.SplitContainer();
@@ -347,9 +347,9 @@ namespace brinofen
 			this.txtMouvVisible = new System.Windows.Forms.TextBox();
 			this.txtDateModificationMouvement = new System.Windows.Forms.TextBox();
 			this.tlpMouvement = new System.Windows.Forms.TableLayoutPanel();
-			this.TabPageMouvement = new System.Windows.Forms.TabPage();
+			this.TabPageMouvement = new brinofen.frmPersonnels.TabPageFocus();
 			this.TableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
-			this.TabPageStages = new System.Windows.Forms.TabPage();
+			this.TabPageStages = new brinofen.frmPersonnels.TabPageFocus();
 			this.IdIntituleDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.OuiNonDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.TexteDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -357,8 +357,8 @@ namespace brinofen
 			this.RowversionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.LibreDataGridView = new System.Windows.Forms.DataGridView();
 			this.TableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-			this.TabPageChampsLibres = new System.Windows.Forms.TabPage();
-			this.TabControlPers = new System.Windows.Forms.TabControl();
+			this.TabPageChampsLibres = new brinofen.frmPersonnels.TabPageFocus();
+			this.TabControlPers = new brinofen.frmPersonnels.TabControlFocus();
 			this.frmTableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
 			((System.ComponentModel.ISupportInitialize)(this.BindingSourcePersonnel)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.BindingSourceSyndicalisation)).BeginInit();
@@ -3854,6 +3854,55 @@ namespace brinofen
 			this.MenuPers.PerformLayout();
 			this.ResumeLayout(false);
 			this.PerformLayout();
+		}
+
+		// Mono's TabControl takes the focus when a page is selected, and enters the page, even when
+		// the focus was elsewhere; and it enters a page again while another one is being entered.
+		// The pages of this form move the focus on Enter, which then goes round for ever. As under
+		// .NET, a page selected while the focus is outside the tab control is not entered, nor is
+		// a page while another one is being entered.
+		private class TabControlFocus : System.Windows.Forms.TabControl
+		{
+			private bool bSelectionSansFocus;
+
+			protected override void OnDeselecting(System.Windows.Forms.TabControlCancelEventArgs e)
+			{
+				bSelectionSansFocus = !ContainsFocus;
+				base.OnDeselecting(e);
+			}
+
+			protected override void OnEnter(System.EventArgs e)
+			{
+				if (!bSelectionSansFocus)
+					base.OnEnter(e);
+			}
+
+			protected override void OnSelected(System.Windows.Forms.TabControlEventArgs e)
+			{
+				if (!bSelectionSansFocus)
+					base.OnSelected(e);
+				bSelectionSansFocus = false;
+			}
+		}
+
+		private class TabPageFocus : System.Windows.Forms.TabPage
+		{
+			private static bool bEntreeEnCours;
+
+			protected override void OnEnter(System.EventArgs e)
+			{
+				if (bEntreeEnCours)
+					return;
+				bEntreeEnCours = true;
+				try
+				{
+					base.OnEnter(e);
+				}
+				finally
+				{
+					bEntreeEnCours = false;
+				}
+			}
 		}
 
 		// Under Mono a BindingSource announces its new list while still on position -1, and a
