@@ -13,6 +13,7 @@ namespace brinofen
 		#region Declarations
 		private mimerelEntities ctxEtab;
 		private bool isLoaded;
+		private bool isModif;
 		#endregion
 
 		#region methodes
@@ -65,6 +66,8 @@ namespace brinofen
 				}
 
 				var LR2 = new SortableBindingList<etab>(lr.ToList());
+				// Mono keeps the old position over the new list: past its end once a row is deleted.
+				BindingSourceEtab.Position = Math.Min(BindingSourceEtab.Position, LR2.Count - 1);
 				BindingSourceEtab.DataSource = LR2;
 				EtabDataGridView.DataSource = null;
 				EtabDataGridView.Update();
@@ -88,7 +91,9 @@ namespace brinofen
 		{
 			try
 			{
-				if (EtabDataGridView.IsCurrentRowDirty)
+				// Mono's grid never reports its current row dirty, so the edits seen by
+				// CellValueChanged count too.
+				if (EtabDataGridView.IsCurrentRowDirty || isModif)
 				{
 					string myCp = "";
 					string myVille = "";
@@ -129,6 +134,7 @@ namespace brinofen
 					// Reloading rebuilds the lists and reapplies the phone formatting after each
 					// save.
 					charge();
+					isModif = false;
 				}
 			}
 			catch (Exception ex)
@@ -248,6 +254,7 @@ namespace brinofen
 
 		private void EtabDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
+			if (isLoaded) isModif = true;
 			// Colonnes qui ne doivent pas être nettoyées
 			var lst = new List<string>();
 			lst.Add("Email");
