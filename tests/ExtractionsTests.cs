@@ -212,6 +212,8 @@ namespace brinofen.Tests
         [Fact]
         public void MailingsWriteTheirViewsToXlsx()
         {
+            File.Delete(Depart + "jointures/EXmouvement.xlsx");
+            File.Delete(Depart + "jointures/EXpromo.xlsx");
             var mouvement = new exportToExcell { mySelection = "select * from mailingmouvement" };
             Pendant(mouvement.BuildWorkbook, DialogResult.OK, Choisit(Depart + "jointures/EXmouvement.xlsx"));
             var lignes = Feuille(Depart + "jointures/EXmouvement.xlsx");
