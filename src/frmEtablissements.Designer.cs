@@ -92,8 +92,9 @@ namespace brinofen
 			// 
 			_EtabDataGridView.AllowUserToOrderColumns = true;
 			_EtabDataGridView.AutoGenerateColumns = false;
-			_EtabDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			DataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			// The styles carry the font: Mono does not take the grid's for a style without one.
+			DataGridViewCellStyle1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			DataGridViewCellStyle1.BackColor = SystemColors.Control;
 			DataGridViewCellStyle1.ForeColor = SystemColors.WindowText;
 			DataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
@@ -102,9 +103,12 @@ namespace brinofen
 			_EtabDataGridView.ColumnHeadersDefaultCellStyle = DataGridViewCellStyle1;
 			_EtabDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			_EtabDataGridView.Columns.AddRange(new DataGridViewColumn[] { IdEtabDataGridViewTextBoxColumn, idCirconscription, IdTnDataGridViewTextBoxColumn, NomDataGridViewTextBoxColumn, Ville, AdresseDataGridViewTextBoxColumn, Adresse2DataGridViewTextBoxColumn, Adresse3DataGridViewTextBoxColumn, Adresse4DataGridViewTextBoxColumn, CorrespondantDataGridViewTextBoxColumn, Cp, DateCreationDataGridViewTextBoxColumn, EffectifDataGridViewTextBoxColumn, EmailDataGridViewTextBoxColumn, IdSousSectionDataGridViewTextBoxColumn, NbreClasseDataGridViewTextBoxColumn, NbreExemplaireDataGridViewTextBoxColumn, QuartierDataGridViewTextBoxColumn, TelephoneDataGridViewTextBoxColumn });
+			// After the columns: Mono sizes all cells as each column is added, and fails on the new row.
+			_EtabDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			tplEtablissement.SetColumnSpan(_EtabDataGridView, 2);
 			_EtabDataGridView.DataSource = _BindingSourceEtab;
 			DataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			DataGridViewCellStyle2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			DataGridViewCellStyle2.BackColor = SystemColors.Window;
 			DataGridViewCellStyle2.ForeColor = SystemColors.ControlText;
 			DataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
@@ -115,6 +119,7 @@ namespace brinofen
 			_EtabDataGridView.Location = new Point(3, 3);
 			_EtabDataGridView.Name = "_EtabDataGridView";
 			DataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			DataGridViewCellStyle3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			DataGridViewCellStyle3.BackColor = SystemColors.Control;
 			DataGridViewCellStyle3.ForeColor = SystemColors.WindowText;
 			DataGridViewCellStyle3.SelectionBackColor = SystemColors.Highlight;
