@@ -40,6 +40,7 @@ namespace brinofen.Tests
                 Sql("DELETE FROM " + t + " WHERE idPers LIKE 'EX%'");
             Sql("DELETE FROM etab WHERE idEtab LIKE 'EX%'");
             Sql("DELETE FROM poste WHERE idPoste LIKE 'EX%'");
+            Sql("DELETE FROM ville WHERE Ville LIKE 'EXVILLE%'");
             Sql("INSERT IGNORE INTO cn (idCn, CodeNational) VALUES ('EXCN', 'EXCN')");
             Sql("INSERT IGNORE INTO ien (idCirconscription, Ien) VALUES ('EX01', 'EX NORD')");
             Sql("INSERT IGNORE INTO tn (idTn, TypeNational) VALUES ('EXTN', 'EX ECOLE')");
