@@ -172,10 +172,10 @@ namespace brinofen.Tests
             Sql("UPDATE configuration SET valeur = 'O' WHERE nom = 'MajRoutage'");
             string routage = Depart + "routage/";
             Directory.CreateDirectory(routage);
-            Dbf(routage + "rt_cp.dbf", new[] { "75998", "RT BUREAU", "", "", "", "", "", "", "", "", "" });
-            Dbf(routage + "rt_ecole.dbf", new[] { "", "", "RTECOLE", "", "", "", "1 RUE DU ROUTAGE", "BAT A", "", "", "CENTRE", "A", "75998", "RTVILLE" });
-            Dbf(routage + "rt_pers.dbf", new[] { "", "", "", "RTPERS", "", "", "2 RUE DU ROUTAGE", "", "", "", "75998", "RTVILLE", "NORD", "B" });
-            Dbf(routage + "rt_ville.dbf", new[] { "", "", "75998", "RTVILLE" });
+            Dbf(routage + "rt_cp.dbf", new[] { "75990", "RT BUREAU", "", "", "", "", "", "", "", "", "" });
+            Dbf(routage + "rt_ecole.dbf", new[] { "", "", "RTECOLE", "", "", "", "1 RUE DU ROUTAGE", "BAT A", "", "", "CENTRE", "A", "75990", "RTVILLE" });
+            Dbf(routage + "rt_pers.dbf", new[] { "", "", "", "RTPERS", "", "", "2 RUE DU ROUTAGE", "", "", "", "75990", "RTVILLE", "NORD", "B" });
+            Dbf(routage + "rt_ville.dbf", new[] { "", "", "75990", "RTVILLE" });
             File.WriteAllText(routage + "a_faire.txt", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "\r\nRTECOLE à vérifier\r\n");
             using (var zip = ICSharpCode.SharpZipLib.Zip.ZipFile.Create(routage + "rt_rout.zip"))
             {
@@ -200,10 +200,10 @@ namespace brinofen.Tests
 
             Assert.Empty(messages);
             Assert.Contains("RTECOLE à vérifier", log);
-            Assert.Equal(new object[] { "RT BUREAU", 1L }, new[] { Valeur("SELECT lib_bd FROM cp WHERE cp = '75998'"), Valeur("SELECT COUNT(*) FROM cp") });
-            Assert.Equal(new object[] { "RTVILLE", 1L }, new[] { Valeur("SELECT Ville FROM ville WHERE Cp = '75998'"), Valeur("SELECT COUNT(*) FROM ville") });
-            Assert.Equal("1 RUE DU ROUTAGE BAT A CENTRE A 75998 RTVILLE", Valeur("SELECT CONCAT_WS(' ', Adresse, Adresse2, Quartier, Typage_AB, Cp, Ville) FROM etab WHERE idEtab = 'RTECOLE'"));
-            Assert.Equal("2 RUE DU ROUTAGE NORD B 75998 RTVILLE", Valeur("SELECT CONCAT_WS(' ', Adresse, Quartier, Typage_AB, Cp, Ville) FROM pers WHERE idPers = 'RTPERS'"));
+            Assert.Equal(new object[] { "RT BUREAU", 1L }, new[] { Valeur("SELECT lib_bd FROM cp WHERE cp = '75990'"), Valeur("SELECT COUNT(*) FROM cp") });
+            Assert.Equal(new object[] { "RTVILLE", 1L }, new[] { Valeur("SELECT Ville FROM ville WHERE Cp = '75990'"), Valeur("SELECT COUNT(*) FROM ville") });
+            Assert.Equal("1 RUE DU ROUTAGE BAT A CENTRE A 75990 RTVILLE", Valeur("SELECT CONCAT_WS(' ', Adresse, Adresse2, Quartier, Typage_AB, Cp, Ville) FROM etab WHERE idEtab = 'RTECOLE'"));
+            Assert.Equal("2 RUE DU ROUTAGE NORD B 75990 RTVILLE", Valeur("SELECT CONCAT_WS(' ', Adresse, Quartier, Typage_AB, Cp, Ville) FROM pers WHERE idPers = 'RTPERS'"));
             Assert.Equal("N", Valeur("SELECT valeur FROM configuration WHERE nom = 'MajRoutage'"));
             Assert.False(File.Exists(routage + "rt_rout.zip"));
         }
