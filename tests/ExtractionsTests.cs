@@ -12,9 +12,9 @@ using Xunit;
 
 namespace brinofen.Tests
 {
-    // The extractions, routing, rollovers and backup of frmDepart's menus, run through the
-    // program's own functions on a database filled here (MariaDB of scripts/mariadb.sh, the local
-    // servers of scripts/servers.sh). Files land under the runner's folder (Application.StartupPath).
+    // The extractions, routing, rollovers and backup of frmDepart's menus, run from their menu
+    // items on a database filled here (MariaDB of scripts/mariadb.sh, the local servers of
+    // scripts/servers.sh). Files land under the runner's folder (Application.StartupPath).
     public class ExtractionsTests
     {
         static readonly string Depart = Application.StartupPath + "/";
@@ -32,7 +32,7 @@ namespace brinofen.Tests
             Jeu();
         }
 
-        // A post, two schools, two staff at EXECOLE1: EXPERS1 a member with a mouvement wish for
+        // A town, a post, two schools, two staff at EXECOLE1: EXPERS1 a member with a mouvement wish for
         // EXECOLE2 and a promotion, EXPERS2 not a member.
         static void Jeu()
         {
@@ -41,6 +41,7 @@ namespace brinofen.Tests
             Sql("DELETE FROM etab WHERE idEtab LIKE 'EX%'");
             Sql("DELETE FROM poste WHERE idPoste LIKE 'EX%'");
             Sql("DELETE FROM ville WHERE Ville LIKE 'EXVILLE%'");
+            Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'EXVILLE')");
             Sql("INSERT IGNORE INTO cn (idCn, CodeNational) VALUES ('EXCN', 'EXCN')");
             Sql("INSERT IGNORE INTO ien (idCirconscription, Ien) VALUES ('EX01', 'EX NORD')");
             Sql("INSERT IGNORE INTO tn (idTn, TypeNational) VALUES ('EXTN', 'EX ECOLE')");
@@ -64,11 +65,11 @@ namespace brinofen.Tests
         public void InternetExtractionsWriteTheRowsOfTheirViews()
         {
             Sql("UPDATE mouvement SET Transmis = NULL");
-            Pendant(Utilitaires.extractionMouvementPersonnel);
-            Pendant(Utilitaires.extractionMouvementEcoles);
-            Pendant(Utilitaires.extractionMouvementCatProf);
-            Pendant(Utilitaires.extractionPromotion);
-            var messages = Pendant(Utilitaires.extractionMouvement, DialogResult.OK, f =>
+            Pendant(Menu("PersonnelsToolStripMenuItem2"));
+            Pendant(Menu("EcolesToolStripMenuItem1"));
+            Pendant(Menu("CatégOriesProfessionnelsToolStripMenuItem"));
+            Pendant(Menu("ExtractionInternetPromotionToolStripMenuItem"));
+            var messages = Pendant(Menu("MouvementToolStripMenuItem"), DialogResult.OK, f =>
             {
                 var d = (frmDateExtracMouv)f;
                 d.dtpDebut.Value = DateTime.Today;
@@ -92,9 +93,9 @@ namespace brinofen.Tests
         [Fact]
         public void MouvementCollageBulletinAndImport()
         {
-            Pendant(Utilitaires.extractMouvCol);
+            Pendant(Menu("ExtractionCollageToolStripMenuItem"));
             Assert.Contains(";\"EXPERS1\";\"EXPERS1\";\"Léa\";\"EXECOLE1\";\"EXP1\";", Ligne("extractionCollageMouvement.csv", "\"EXPERS1\""));
-            Pendant(Utilitaires.extractMouvementRtf);
+            Pendant(Menu("FichierMouvementRtfToolStripMenuItem"));
             string rtf = File.ReadAllText(Depart + "extractions/BulletinMouvement.rtf");
             Assert.Contains("Regroupement : EXCAT", rtf);
             Assert.Contains("EX ECOLE EXECOLE2\\par \\pard\\plain \\s0 \\adjustright EXPERS1 L?a EX ADJOINT DEF P1 12,50", rtf.Replace("\r", "").Replace("\n", ""));
@@ -102,7 +103,7 @@ namespace brinofen.Tests
             Sql("DELETE FROM mouvement WHERE idPers = 'EXPERS1'");
             string fiche = "\"1.0.0.0\";\"075\";\"EXPERS1\";\"01/12/2026 10:00:00\";\"\";\"02/12/2026 11:00:00\";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";\"\\N\";\"\\N\";\"\\N\";\"S1\";\"\\N\";\"\\N\";\"\\N\";\"DEF\";\"P1\";\"12,5\"";
             File.WriteAllLines(Depart + "extractions/wrecup.csv", new[] { fiche, fiche });
-            Pendant(Utilitaires.CollageMouvement, DialogResult.OK, Choisit(Depart + "extractions/wrecup.csv"));
+            Pendant(Menu("CollageMouvementToolStripMenuItem"), DialogResult.OK, Choisit(Depart + "extractions/wrecup.csv"));
             Assert.Equal("EXECOLE2 EXP1 S1 12.50 02/12/2026 11:00:00", Valeur("SELECT CONCAT_WS(' ', idEtab1, idPoste1, Service1, Bareme, DATE_FORMAT(DateSaisie, '%d/%m/%Y %H:%i:%s')) FROM mouvement WHERE idPers = 'EXPERS1'"));
             Assert.Equal(new[] { "le fichier d'importation contient 2", fiche.Replace("\"", ""), "Il y a eu 1 fiches importées" }, File.ReadAllLines("ErreursCollageMouvement.txt"));
         }
@@ -129,7 +130,7 @@ namespace brinofen.Tests
             Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS2', 'O', 'A', NOW(), 0, 0, 1, 'C', 0)");
             Sql("INSERT INTO responsable (idPers, Capd) VALUES ('EXPERS2', 1)");
             DateTime debut = DateTime.Now.AddSeconds(-1);
-            var messages = Pendant(() => Assert.True(Utilitaires.extractionComparaison()));
+            var messages = Pendant(Menu("ExtractionComparaisonToolStripMenuItem"));
             Assert.Equal(new[] { "L'extraction de comparaison a été transmise au siège" }, messages);
             string zip = "COMP075" + DateTime.Now.ToString("MMdd") + ".zip";
             var contenu = Zip(Depart + "extractions/" + zip);
@@ -151,13 +152,10 @@ namespace brinofen.Tests
         {
             if (Environment.GetEnvironmentVariable("BRINOFEN_ROUTAGE") == "1")
             {
-                Pendant(Utilitaires.extractionRoutage);
+                Pendant(Menu("ExtractionRoutageToolStripMenuItem"), DialogResult.Yes);
                 Environment.Exit(3);
             }
-            // The rows that the menu's handler adds before the extraction.
             Sql("DELETE FROM configuration WHERE nom IN ('majRoutage', 'dateMajRoutage')");
-            Sql("INSERT INTO configuration (nom, valeur) VALUES ('majRoutage', ''), ('dateMajRoutage', '')");
-            Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'EXVILLE')");
             DateTime debut = DateTime.Now.AddSeconds(-1);
             Assert.Equal(0, Lance("ExtractionRoutageZipsTheAddressesMailsThemAndStops", "BRINOFEN_ROUTAGE"));
             string zip = "EnvoiRoutage075" + DateTime.Now.ToString("ddMMyyyy") + ".zip";
@@ -180,7 +178,7 @@ namespace brinofen.Tests
             Sql("UPDATE synd SET Synd = 'N' WHERE idPers = 'EXPERS1'");
             Http("/_test/reset");
             VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
-            var messages = Pendant(Fonctions.faireRadiations);
+            var messages = Pendant(Menu("ExtractionRadiationsToolStripMenuItem"), DialogResult.Yes);
             Assert.Equal("Transmition au siège des radiation réussie", messages.Last());
             Assert.Null(Valeur("SELECT idPers FROM synd WHERE idPers = 'EXPERS1'"));
             Assert.Equal("0", Valeur("SELECT Radiation FROM impotdestructionradiation WHERE idPers = 'EXPERS1'"));
@@ -196,7 +194,7 @@ namespace brinofen.Tests
         {
             string zip = Depart + "archives/archiveBasculeAvantMouvement" + DateTime.Now.Year + ".zip";
             File.Delete(zip);
-            var messages = Pendant(() => Assert.True(Fonctions.faireBasculeMouvement()));
+            var messages = Pendant(Menu("BasculeMouvementToolStripMenuItem"));
             Assert.Equal("Bascule du mouvement terminée", messages.Last());
             var contenu = Zip(zip);
             string nom = "archiveBasculeAvantMouvement" + DateTime.Now.Year;
@@ -208,21 +206,19 @@ namespace brinofen.Tests
             Assert.Equal(0L, Valeur("SELECT COUNT(*) FROM mouvement"));
         }
 
-        // Extraction mailing mouvement and mailing promo, as the menu's handlers make them: the rows
-        // of the views mailingmouvement (SQL) and mailingpromo (Entity SQL) in the .xlsx chosen.
+        // Extraction mailing mouvement and mailing promo: the rows of the views mailingmouvement
+        // (SQL) and mailingpromo (Entity SQL) in the .xlsx chosen.
         [Fact]
         public void MailingsWriteTheirViewsToXlsx()
         {
             File.Delete(Depart + "jointures/EXmouvement.xlsx");
             File.Delete(Depart + "jointures/EXpromo.xlsx");
-            var mouvement = new exportToExcell { mySelection = "select * from mailingmouvement" };
-            Pendant(mouvement.BuildWorkbook, DialogResult.OK, Choisit(Depart + "jointures/EXmouvement.xlsx"));
+            Pendant(Menu("ExtractionMailngMouvementToolStripMenuItem"), DialogResult.OK, Choisit(Depart + "jointures/EXmouvement.xlsx"));
             var lignes = Feuille(Depart + "jointures/EXmouvement.xlsx");
             Assert.StartsWith("Synd|IdPers|Nom|NomJeuneFille|", lignes[0]);
             Assert.Contains("|EXECOLE2|EXECOLE2|EXVILLE|EX SOUS|", lignes.Single(l => l.Contains("|EXPERS1|")));
 
-            var promo = new exportToExcell { mySelection = "select value c from mimerelEntities.mailingpromo as c" };
-            Pendant(promo.BuildWorkbook_entity, DialogResult.OK, Choisit(Depart + "jointures/EXpromo.xlsx"));
+            Pendant(Menu("ExtractionMailngPromoToolStripMenuItem"), DialogResult.OK, Choisit(Depart + "jointures/EXpromo.xlsx"));
             lignes = Feuille(Depart + "jointures/EXpromo.xlsx");
             Assert.Contains("O|EXPERS1|EXPERS1||Léa|", lignes.Single(l => l.Contains("|EXPERS1|")));
         }
@@ -264,6 +260,20 @@ namespace brinofen.Tests
             Assert.Equal(new[] { "pers_idPers|pers_Prenom|synd_Synd|synd_Cotise", "EXPERS1|Léa|O|120.50" }, Feuille(fichier));
         }
 
+        // Bascule promotion: the promotions (mailingpromo) archived in
+        // extractions/bascule_promotions_00_00_<year>.xlsx, then the procedure gives EXPERS1 the
+        // step of his promotion and empties the table.
+        [Fact]
+        public void BasculePromotionArchivesThePromotionsAndSetsTheSteps()
+        {
+            string fichier = Depart + "extractions/bascule_promotions_00_00_" + DateTime.Today.Year + ".xlsx";
+            File.Delete(fichier);
+            Pendant(Menu("BasculePromotionToolStripMenuItem"), DialogResult.Yes);
+            Assert.Contains("O|EXPERS1|EXPERS1||Léa|", Feuille(fichier).Single(l => l.Contains("|EXPERS1|")));
+            Assert.Equal("7 " + DateTime.Today.ToString("yyyy-MM-dd"), Valeur("SELECT CONCAT_WS(' ', Echelon, DATE(DateEchelon)) FROM pers WHERE idPers = 'EXPERS1'"));
+            Assert.Equal(0L, Valeur("SELECT COUNT(*) FROM promotion"));
+        }
+
         // A POST (or a GET without body) to the GoCardless stand-in; its answer.
         static string Http(string chemin, string corps = "")
         {
@@ -281,7 +291,7 @@ namespace brinofen.Tests
             if (Environment.GetEnvironmentVariable("BRINOFEN_BASCULE") == "1")
             {
                 VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
-                Pendant(Fonctions.faireBasculeSyndicalisation, DialogResult.Yes);
+                Pendant(Menu("BasculeSyndicalisationToolStripMenuItem"), DialogResult.Yes);
                 Environment.Exit(7);
             }
             Sql("CALL faireRadiations()");
@@ -319,11 +329,10 @@ namespace brinofen.Tests
         [Fact]
         public void SauvegardeDumpsZipsAndMailsTheBase()
         {
-            Directory.CreateDirectory(Depart + "backup");
             File.Copy("mysqldump.exe", Depart + "mysqldump.exe", true);
             Sql("DELETE FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale')");
             DateTime debut = DateTime.Now.AddSeconds(-1);
-            var messages = Pendant(() => Utilitaires.sauvegarde(true, false));
+            var messages = Pendant(Menu("SauvegardeDeLaBaseToolStripMenuItem"));
             string dump = Directory.GetFiles(Depart + "backup", "BackUpDataBase*.sql").OrderBy(f => f).Last();
             Assert.Equal(new[] { "La base a été sauvegardée sous " + Application.StartupPath + "\\backup\\" + Path.GetFileName(dump) + " et transmise au siège" }, messages);
             string sql = File.ReadAllText(dump);
@@ -357,6 +366,16 @@ namespace brinofen.Tests
             return File.ReadAllLines(Depart + "extractions/" + fichier).Single(l => l.Contains(contenant));
         }
 
+        // A click on an item of the main window's menus (by its field).
+        static Action Menu(string item)
+        {
+            return () =>
+            {
+                using (var f = new frmDepart())
+                    ((ToolStripMenuItem)typeof(frmDepart).GetField("_" + item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+            };
+        }
+
         // Runs the action; each message box that opens meanwhile is noted and answered with
         // reponse, and each other modal window is handed to reaction, from a timer that ticks
         // inside their modal loops.
@@ -373,8 +392,10 @@ namespace brinofen.Tests
                     if (!f.Visible || !f.Modal || !vues.Add(f)) continue;
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        messages.Add((string)f.GetType().GetField("msgbox_text", tout).GetValue(f));
-                        f.DialogResult = reponse;
+                        string texte = (string)f.GetType().GetField("msgbox_text", tout).GetValue(f);
+                        messages.Add(texte);
+                        // AfficheErreur's last question: Yes would end the runner.
+                        f.DialogResult = texte == "Voulez vous abondonner" ? DialogResult.No : reponse;
                     }
                     else if (reaction != null) reaction(f);
                 }
