@@ -27,6 +27,12 @@ namespace brinofen.Tests
         {
             if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
                 Assert.True(Fonctions.testConnectionMySql());
+            // Inside xunit's AppDomain, the System.Web that EF loads for res://*/ puts its
+            // HttpConfigurationSystem in place (no appSettings): frmDepart_Load would then save the
+            // config file with its two defaults only. The client configuration system is put back.
+            var systeme = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            if (systeme.GetValue(null).GetType().Name == "HttpConfigurationSystem")
+                systeme.SetValue(null, Activator.CreateInstance(typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
             version = Valeur("SELECT valeur FROM configuration WHERE nom = 'version'");
         }
 
@@ -49,8 +55,9 @@ namespace brinofen.Tests
             Sql("DELETE FROM utilisateurs WHERE nom = 'STGESTION'");
             Sql("INSERT INTO utilisateurs (nom, password, idRole) VALUES ('STGESTION', @p0, 'Gestion')", EncryptDataType.EncryptData("CHANGE_ME_ENCRYPTION_KEY", "ST"));
             Sql("DELETE FROM configuration WHERE nom IN ('MajRoutage', 'dateSauvegarde')");
-            // frmLogin wants the base's version to be the program's: here the runner's.
-            Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'version'", Application.ProductVersion);
+            // frmLogin wants the base's version to be the program's: Mono's Application.ProductVersion,
+            // without an entry assembly, is the calling assembly's (here brinofen's, not the tests').
+            Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'version'", typeof(frmDepart).Assembly.GetCustomAttribute<System.Reflection.AssemblyInformationalVersionAttribute>().InformationalVersion);
             Directory.CreateDirectory(Depart + "Rapports/Menu");
             File.WriteAllText(Depart + "Rapports/Menu/Adherents.frx", "<Report/>");
             if (Directory.Exists(Depart + "backup")) Directory.Delete(Depart + "backup", true);
