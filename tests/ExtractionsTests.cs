@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Data.EntityClient;
 using System.IO;
@@ -23,12 +22,6 @@ namespace brinofen.Tests
         {
             if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
                 Assert.True(Fonctions.testConnectionMySql());
-            // Inside xunit's AppDomain (not in the program's own), the System.Web that EF loads for
-            // res://*/ puts its HttpConfigurationSystem in place, whose appSettings are empty: the
-            // client configuration system is put back for the jobs' own reads.
-            var systeme = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            if (systeme.GetValue(null).GetType().Name == "HttpConfigurationSystem")
-                systeme.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
             Jeu();
         }
 
@@ -78,9 +71,9 @@ namespace brinofen.Tests
             });
             Assert.EndsWith("extractions\\Mouvement.csv", messages.Single());
 
-            Assert.StartsWith("\"1.0.0.0        \";\"075\";\"O\";\"EXPERS1\";", Ligne("Personnels.csv", "\"EXPERS1\""));
+            Assert.Contains("\";\"075\";\"O\";\"EXPERS1\";", Ligne("Personnels.csv", "\"EXPERS1\""));
             Assert.Contains(";\"EXECOLE1\";\"EX ECOLE\";", Ligne("Ecoles.csv", "\"EXECOLE1\""));
-            Assert.Equal("\"1.0.0.0        \";\"075\";\"EXP1\";\"\\N\";\"EXCN\";\"EX ADJOINT\";\"\\N\";\"EXCAT\"", Ligne("CatProf.csv", "\"EXP1\""));
+            Assert.EndsWith("\";\"075\";\"EXP1\";\"\\N\";\"EXCN\";\"EX ADJOINT\";\"\\N\";\"EXCAT\"", Ligne("CatProf.csv", "\"EXP1\""));
             Assert.EndsWith(";\"31,50\";\"7\";\"GC\";\"EXC\";\"\\N\";\"\\N\"", Ligne("Promotion.csv", "\"EXPERS1\""));
             Assert.Contains(";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";", Ligne("Mouvement.csv", "\"EXPERS1\""));
             Assert.Equal("O", Valeur("SELECT Transmis FROM mouvement WHERE idPers = 'EXPERS1'"));
@@ -309,7 +302,7 @@ namespace brinofen.Tests
         // given a day, moved to that day by libfaketime); its exit code.
         static int Lance(string test, string variable, DateTime? jour = null)
         {
-            var runner = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Depart + "xunit.console.exe\" \"" + new Uri(typeof(ExtractionsTests).Assembly.CodeBase).LocalPath + "\" -parallel none -method " + typeof(ExtractionsTests).FullName + "." + test) { UseShellExecute = false };
+            var runner = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Depart + "xunit.console.exe\" \"" + new Uri(typeof(ExtractionsTests).Assembly.CodeBase).LocalPath + "\" -noappdomain -parallel none -method " + typeof(ExtractionsTests).FullName + "." + test) { UseShellExecute = false };
             runner.EnvironmentVariables[variable] = "1";
             if (jour != null)
             {
@@ -329,7 +322,7 @@ namespace brinofen.Tests
         [Fact]
         public void SauvegardeDumpsZipsAndMailsTheBase()
         {
-            File.Copy("mysqldump.exe", Depart + "mysqldump.exe", true);
+            if (!File.Exists(Depart + "mysqldump.exe")) File.Copy("mysqldump.exe", Depart + "mysqldump.exe");
             Sql("DELETE FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale')");
             DateTime debut = DateTime.Now.AddSeconds(-1);
             var messages = Pendant(Menu("SauvegardeDeLaBaseToolStripMenuItem"));

@@ -12,6 +12,8 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+using static brinofen.Tests.Base;
+
 namespace brinofen.Tests
 {
     // The main window and the start (frmDepart): Load and Shown against MariaDB and the local
@@ -27,12 +29,6 @@ namespace brinofen.Tests
         {
             if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
                 Assert.True(Fonctions.testConnectionMySql());
-            // Inside xunit's AppDomain, the System.Web that EF loads for res://*/ puts its
-            // HttpConfigurationSystem in place (no appSettings): frmDepart_Load would then save the
-            // config file with its two defaults only. The client configuration system is put back.
-            var systeme = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            if (systeme.GetValue(null).GetType().Name == "HttpConfigurationSystem")
-                systeme.SetValue(null, Activator.CreateInstance(typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
             version = Valeur("SELECT valeur FROM configuration WHERE nom = 'version'");
         }
 
@@ -55,9 +51,8 @@ namespace brinofen.Tests
             Sql("DELETE FROM utilisateurs WHERE nom = 'STGESTION'");
             Sql("INSERT INTO utilisateurs (nom, password, idRole) VALUES ('STGESTION', @p0, 'Gestion')", EncryptDataType.EncryptData("CHANGE_ME_ENCRYPTION_KEY", "ST"));
             Sql("DELETE FROM configuration WHERE nom IN ('MajRoutage', 'dateSauvegarde')");
-            // frmLogin wants the base's version to be the program's: Mono's Application.ProductVersion,
-            // without an entry assembly, is the calling assembly's (here brinofen's, not the tests').
-            Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'version'", typeof(frmDepart).Assembly.GetCustomAttribute<System.Reflection.AssemblyInformationalVersionAttribute>().InformationalVersion);
+            // frmLogin wants the base's version to be the program's: here the runner's.
+            Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'version'", Application.ProductVersion);
             Directory.CreateDirectory(Depart + "Rapports/Menu");
             File.WriteAllText(Depart + "Rapports/Menu/Adherents.frx", "<Report/>");
             if (Directory.Exists(Depart + "backup")) Directory.Delete(Depart + "backup", true);
@@ -268,36 +263,6 @@ namespace brinofen.Tests
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
             return messages;
-        }
-
-        static MySqlCommand Commande(MySqlConnection cnx, string sql, object[] valeurs)
-        {
-            var cmd = new MySqlCommand(sql, cnx);
-            for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
-            return cmd;
-        }
-
-        static MySqlConnection Ouvre()
-        {
-            if (VariablesGlobales.cnxBrinoFen.State != ConnectionState.Open)
-                Assert.True(Fonctions.testConnectionMySql());
-            var cnx = new MySqlConnection(((EntityConnection)VariablesGlobales.cnxBrinoFen).StoreConnection.ConnectionString);
-            cnx.Open();
-            return cnx;
-        }
-
-        static void Sql(string sql, params object[] valeurs)
-        {
-            using (var cnx = Ouvre()) Commande(cnx, sql, valeurs).ExecuteNonQuery();
-        }
-
-        static object Valeur(string sql, params object[] valeurs)
-        {
-            using (var cnx = Ouvre())
-            {
-                object v = Commande(cnx, sql, valeurs).ExecuteScalar();
-                return v == DBNull.Value ? null : v;
-            }
         }
     }
 }
