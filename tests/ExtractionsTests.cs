@@ -78,9 +78,9 @@ namespace brinofen.Tests
             });
             Assert.EndsWith("extractions\\Mouvement.csv", messages.Single());
 
-            Assert.StartsWith("\"1.0.0.0        \";\"075\";\"O\";\"EXPERS1\";", Ligne("Personnels.csv", "\"EXPERS1\""));
+            Assert.StartsWith("\"" + Application.ProductVersion.PadRight(15) + "\";\"075\";\"O\";\"EXPERS1\";", Ligne("Personnels.csv", "\"EXPERS1\""));
             Assert.Contains(";\"EXECOLE1\";\"EX ECOLE\";", Ligne("Ecoles.csv", "\"EXECOLE1\""));
-            Assert.Equal("\"1.0.0.0        \";\"075\";\"EXP1\";\"\\N\";\"EXCN\";\"EX ADJOINT\";\"\\N\";\"EXCAT\"", Ligne("CatProf.csv", "\"EXP1\""));
+            Assert.Equal("\"" + Application.ProductVersion.PadRight(15) + "\";\"075\";\"EXP1\";\"\\N\";\"EXCN\";\"EX ADJOINT\";\"\\N\";\"EXCAT\"", Ligne("CatProf.csv", "\"EXP1\""));
             Assert.EndsWith(";\"31,50\";\"7\";\"GC\";\"EXC\";\"\\N\";\"\\N\"", Ligne("Promotion.csv", "\"EXPERS1\""));
             Assert.Contains(";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";", Ligne("Mouvement.csv", "\"EXPERS1\""));
             Assert.Equal("O", Valeur("SELECT Transmis FROM mouvement WHERE idPers = 'EXPERS1'"));
@@ -101,7 +101,7 @@ namespace brinofen.Tests
             Assert.Contains("EX ECOLE EXECOLE2\\par \\pard\\plain \\s0 \\adjustright EXPERS1 L?a EX ADJOINT DEF P1 12,50", rtf.Replace("\r", "").Replace("\n", ""));
 
             Sql("DELETE FROM mouvement WHERE idPers = 'EXPERS1'");
-            string fiche = "\"1.0.0.0\";\"075\";\"EXPERS1\";\"01/12/2026 10:00:00\";\"\";\"02/12/2026 11:00:00\";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";\"\\N\";\"\\N\";\"\\N\";\"S1\";\"\\N\";\"\\N\";\"\\N\";\"DEF\";\"P1\";\"12,5\"";
+            string fiche = "\"" + Application.ProductVersion + "\";\"075\";\"EXPERS1\";\"01/12/2026 10:00:00\";\"\";\"02/12/2026 11:00:00\";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";\"\\N\";\"\\N\";\"\\N\";\"S1\";\"\\N\";\"\\N\";\"\\N\";\"DEF\";\"P1\";\"12,5\"";
             File.WriteAllLines(Depart + "extractions/wrecup.csv", new[] { fiche, fiche });
             Pendant(Menu("CollageMouvementToolStripMenuItem"), DialogResult.OK, Choisit(Depart + "extractions/wrecup.csv"));
             Assert.Equal("EXECOLE2 EXP1 S1 12.50 02/12/2026 11:00:00", Valeur("SELECT CONCAT_WS(' ', idEtab1, idPoste1, Service1, Bareme, DATE_FORMAT(DateSaisie, '%d/%m/%Y %H:%i:%s')) FROM mouvement WHERE idPers = 'EXPERS1'"));
@@ -329,7 +329,6 @@ namespace brinofen.Tests
         [Fact]
         public void SauvegardeDumpsZipsAndMailsTheBase()
         {
-            File.Copy("mysqldump.exe", Depart + "mysqldump.exe", true);
             Sql("DELETE FROM configuration WHERE nom IN ('dateSauvegarde', 'dateSauvegardeLocale')");
             DateTime debut = DateTime.Now.AddSeconds(-1);
             var messages = Pendant(Menu("SauvegardeDeLaBaseToolStripMenuItem"));
