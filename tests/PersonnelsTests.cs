@@ -189,6 +189,7 @@ namespace brinofen.Tests
             Enregistrer();
             string id = Id("LIBRNINA");
             Assert.Equal("O", Lire(c => c.librepers.First(l => l.idPers == id).OuiNon));
+            Lire(c => c.ExecuteStoreCommand("DELETE FROM librepers WHERE idPers = {0}", id)); // the label screens' tests empty the labels
         }
 
         // Deleting a member: its key under Supprimer, the confirmation answered OK.
@@ -308,12 +309,15 @@ namespace brinofen.Tests
                 return lecture(ctx);
         }
 
-        // What a member needs around it: the unknown school of the department (075 + 00000), two
-        // schools, the posts (0000 the unspecified one), the grades, a town, a free-field label.
+        // What a member needs around it: a free-field label, the unknown school of the department
+        // (075 + 00000), two schools, the posts (0000 the unspecified one), the grades, a town.
         private static void Donnees()
         {
             using (var ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
             {
+                if (!ctx.intitulelibrepers.Any(i => i.Nom == "CONSEIL SYNDICAL"))
+                    ctx.intitulelibrepers.AddObject(new intitulelibrepers { Nom = "CONSEIL SYNDICAL" });
+                ctx.SaveChanges();
                 if (ctx.etab.Any(e => e.idEtab == "07500000"))
                     return;
                 var ss = new soussection { SousSection1 = "PARIS" };
@@ -329,7 +333,6 @@ namespace brinofen.Tests
                 ctx.corps.AddObject(new corps { idCorps = "PROFEC" });
                 ctx.corps.AddObject(new corps { idCorps = "INSTIT" });
                 ctx.ville.AddObject(new ville { Cp = "75011", Ville1 = "PARIS" });
-                ctx.intitulelibrepers.AddObject(new intitulelibrepers { Nom = "CONSEIL SYNDICAL" });
                 ctx.SaveChanges();
             }
         }
