@@ -151,7 +151,7 @@ namespace brinofen
 
 			// A member may not have postcode "00000". For non-members this branch clears the
 			// postcode error, including one set by the length check above.
-			if (myPers.syndicalisation != null) {
+			if (myPers?.syndicalisation != null) {
 				if (txtCp.Text == "00000") {
 					//seul les étrangers peuvent avoir la ville id 1
 					ErrorProvider.SetError(txtCp, "Un syndiqué ne peut pas être dans la ville inconnue");
