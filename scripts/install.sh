@@ -11,7 +11,12 @@ command -v mariadbd >/dev/null || need+=(mariadb-server mariadb-client)
 command -v openssl >/dev/null || need+=(openssl)
 # libfaketime: the test of the yearly rollover (June to September only) moves its runner's date.
 [ -f /usr/lib/x86_64-linux-gnu/faketime/libfaketime.so.1 ] || need+=(faketime)
-if [ ${#need[@]} -gt 0 ]; then
+# CUPS with its PDF printer (cups-pdf), the printer that Mono's printing (frmEtiquettes) sees.
+pdf=()
+[ -x /usr/lib/cups/backend/cups-pdf ] || pdf=(cups cups-client printer-driver-cups-pdf)
+if [ ${#need[@]} -gt 0 ] || [ ${#pdf[@]} -gt 0 ]; then
   apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+  export DEBIAN_FRONTEND=noninteractive
+  [ ${#need[@]} -eq 0 ] || apt-get install -y -qq "${need[@]}" >/dev/null
+  [ ${#pdf[@]} -eq 0 ] || apt-get install -y -qq --no-install-recommends "${pdf[@]}" >/dev/null
 fi

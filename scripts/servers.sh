@@ -6,6 +6,8 @@
 #   password brinofen, serving ftp/;
 # - the SMTP sink, scripts/smtp-sink.py (Debian's aiosmtpd): 127.0.0.1:25 plain and
 #   127.0.0.1:2525 with STARTTLS and AUTH; each mail lands in /tmp/brinofen-mail/.
+# - CUPS (cupsd) with the PDF printer "PDF" (cups-pdf) as the default printer, the printer that
+#   Mono's System.Drawing.Printing lists (frmEtiquettes' print preview); its PDFs land in ~/PDF.
 # It also gives Mono's registry the Windows major version that Fonctions.GetOsVersion reads.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -50,8 +52,16 @@ trust=/usr/share/.mono/new-certs/Trust
 mkdir -p "$trust"
 cp "$STATE/ca.crt" "$trust/$(openssl x509 -in "$STATE/ca.crt" -noout -subject_hash).0"
 
+# CUPS and its PDF printer, the default one.
+up 631 || /usr/sbin/cupsd
+for _ in $(seq 50); do up 631 && break; sleep 0.2; done
+if ! lpstat -p PDF >/dev/null 2>&1; then
+  lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
+fi
+[ "$(lpstat -d 2>/dev/null)" = "system default destination: PDF" ] || lpadmin -d PDF
+
 start gocardless 55080 "$PY" stubs/GoCardless/gocardless.py
 start ftp 55021 "$PY" scripts/ftp-server.py "$PWD/ftp"
 start smtp 2525 env MAIL_DIR=/tmp/brinofen-mail "$PY" -W ignore::DeprecationWarning \
   scripts/smtp-sink.py "$STATE/smtp.crt" "$STATE/smtp.key"
-echo "GoCardless stand-in on 127.0.0.1:55080, FTP on 127.0.0.1:55021, SMTP on 127.0.0.1:25 and 2525"
+echo "GoCardless stand-in on 127.0.0.1:55080, FTP on 127.0.0.1:55021, SMTP on 127.0.0.1:25 and 2525, CUPS printer PDF"
