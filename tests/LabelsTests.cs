@@ -11,6 +11,9 @@ using DocumentFormat.OpenXml.Spreadsheet;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+using static brinofen.Tests.Base;
+using static brinofen.Tests.Ecran;
+
 namespace brinofen.Tests
 {
     // The free labels (menu Marquage): the label lists of members and schools, the ticks on schools,
@@ -190,43 +193,6 @@ namespace brinofen.Tests
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
             return messages;
-        }
-
-        private static T Lit<T>(object form, string nom)
-        {
-            const BindingFlags tout = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            var p = form.GetType().GetProperty(nom, tout);
-            return (T)(p != null ? p.GetValue(form) : form.GetType().GetField(nom, tout).GetValue(form));
-        }
-
-        private static void Appel(object form, string methode, params object[] args)
-        {
-            try { form.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
-        }
-
-        private static MySqlCommand Commande(MySqlConnection cnx, string sql, object[] valeurs)
-        {
-            var cmd = new MySqlCommand(sql, cnx);
-            for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
-            return cmd;
-        }
-
-        private static MySqlConnection Ouvre()
-        {
-            var cnx = new MySqlConnection(VariablesGlobales.cnxBrinoFen.StoreConnection.ConnectionString);
-            cnx.Open();
-            return cnx;
-        }
-
-        private static void Sql(string sql, params object[] valeurs)
-        {
-            using (var cnx = Ouvre()) Commande(cnx, sql, valeurs).ExecuteNonQuery();
-        }
-
-        private static object Valeur(string sql, params object[] valeurs)
-        {
-            using (var cnx = Ouvre()) return Commande(cnx, sql, valeurs).ExecuteScalar();
         }
     }
 }

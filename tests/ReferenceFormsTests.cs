@@ -495,14 +495,14 @@ namespace brinofen.Tests
                 Assert.True(Fonctions.testConnectionMySql());
         }
 
-        private static MySqlCommand Commande(MySqlConnection cnx, string sql, object[] valeurs)
+        public static MySqlCommand Commande(MySqlConnection cnx, string sql, object[] valeurs)
         {
             var cmd = new MySqlCommand(sql, cnx);
             for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
             return cmd;
         }
 
-        private static MySqlConnection Ouvre()
+        public static MySqlConnection Ouvre()
         {
             Connecte();
             var cnx = new MySqlConnection(((EntityConnection)VariablesGlobales.cnxBrinoFen).StoreConnection.ConnectionString);
