@@ -9,6 +9,7 @@ command -v mariadbd >/dev/null || need+=(mariadb-server mariadb-client)
 /usr/bin/python3 -c 'import pyftpdlib' 2>/dev/null || need+=(python3-pyftpdlib)
 /usr/bin/python3 -c 'import aiosmtpd' 2>/dev/null || need+=(python3-aiosmtpd)
 command -v openssl >/dev/null || need+=(openssl)
+[ -d /usr/share/fonts/truetype/dejavu ] || need+=(fonts-dejavu-core)   # the forms' text under Mono
 # libfaketime: the test of the yearly rollover (June to September only) moves its runner's date.
 [ -f /usr/lib/x86_64-linux-gnu/faketime/libfaketime.so.1 ] || need+=(faketime)
 # CUPS with its PDF printer (cups-pdf), the printer that Mono's printing (frmEtiquettes) sees.
