@@ -8,7 +8,8 @@
 #   127.0.0.1:2525 with STARTTLS and AUTH; each mail lands in /tmp/brinofen-mail/.
 # - CUPS (cupsd) with the PDF printer "PDF" (cups-pdf) as the default printer, the printer that
 #   Mono's System.Drawing.Printing lists (frmEtiquettes' print preview); its PDFs land in ~/PDF.
-# It also gives Mono's registry the Windows major version that Fonctions.GetOsVersion reads.
+# It also gives Mono's registry the Windows major version that Fonctions.GetOsVersion reads, and
+# makes ~/Desktop, where Mono's file dialogs open (a missing one stops them with a message).
 set -euo pipefail
 cd "$(dirname "$0")/.."
 PY=/usr/bin/python3   # Debian's, which has pyftpdlib and aiosmtpd
@@ -36,6 +37,7 @@ if ! grep -qs 'name="CurrentMajorVersionNumber"' "$key/values.xml"; then
   printf '<value name="CurrentMajorVersionNumber"\ntype="int">10</value>\n</values>\n' >> "$key/values.xml.new"
   mv "$key/values.xml.new" "$key/values.xml"
 fi
+mkdir -p "$HOME/Desktop"
 
 # The SMTP sink's certificate, from a local CA that Mono's TLS (new-certs store) trusts. Mono
 # checks the host name 127.0.0.1 against the DNS names only.

@@ -28,7 +28,7 @@ namespace brinofen
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            _PosteDataGridView = new System.Windows.Forms.DataGridView();
+            _PosteDataGridView = new DataGridViewMono();
             _PosteDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(posteDataGridView_CellEndEdit);
             _PosteDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(PosteDataGridView_DataError);
             _PosteDataGridView.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(posteDataGridView_EditingControlShowing);

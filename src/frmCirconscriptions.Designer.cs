@@ -30,7 +30,7 @@ namespace brinofen
         {
             components = new Container();
             tlpVille = new TableLayoutPanel();
-            _IenDataGridView = new DataGridView();
+            _IenDataGridView = new DataGridViewMono();
             _IenDataGridView.CellValidating += IenDataGridView_CellValidating;
             _IenDataGridView.CellValueChanged += ienDataGridView_CellValueChanged;
             _IenDataGridView.DataError += ienDataGridView_DataError;

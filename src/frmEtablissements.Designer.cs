@@ -41,7 +41,7 @@ namespace brinofen
 			var DataGridViewCellStyle1 = new DataGridViewCellStyle();
 			var DataGridViewCellStyle2 = new DataGridViewCellStyle();
 			var DataGridViewCellStyle3 = new DataGridViewCellStyle();
-			_EtabDataGridView = new DataGridView();
+			_EtabDataGridView = new DataGridViewMono();
 			_EtabDataGridView.RowValidating += new DataGridViewCellCancelEventHandler(EtabDataGridView_RowValidating);
 			_EtabDataGridView.UserDeletingRow += new DataGridViewRowCancelEventHandler(EtabDataGridView_UserDeletingRow);
 			_EtabDataGridView.Sorted += new EventHandler(EtabDataGridView_Sorted);

@@ -66,7 +66,7 @@ namespace brinofen
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this._IntitulelibreetabDataGridView = new System.Windows.Forms.DataGridView();
+            this._IntitulelibreetabDataGridView = new DataGridViewMono();
             _IntitulelibreetabDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(intituleLibreDataGridView_CellValueChanged);
             _IntitulelibreetabDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(intituleLibreDataGridView_DataError);
             _IntitulelibreetabDataGridView.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(intituleLibreDataGridView_EditingControlShowing);

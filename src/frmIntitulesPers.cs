@@ -60,7 +60,7 @@ namespace brinofen
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this._IntitulelibreDataGridView = new System.Windows.Forms.DataGridView();
+            this._IntitulelibreDataGridView = new DataGridViewMono();
             _IntitulelibreDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(intituleLibreDataGridView_CellValueChanged);
             _IntitulelibreDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(intituleLibreDataGridView_DataError);
             _IntitulelibreDataGridView.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(intituleLibreDataGridView_EditingControlShowing);

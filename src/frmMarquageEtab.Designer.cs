@@ -29,7 +29,7 @@ namespace brinofen
             this.components = new global::System.ComponentModel.Container();
             this._tblMarquageEtab = new global::System.Windows.Forms.TableLayoutPanel();
             this._tblMarquageEtab.Layout += new global::System.Windows.Forms.LayoutEventHandler(this.tblMarquageEtab_Layout);
-            this._LibreetabDataGridView = new global::System.Windows.Forms.DataGridView();
+            this._LibreetabDataGridView = new global::brinofen.DataGridViewMono();
             this._LibreetabDataGridView.CellValueChanged += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.LibreetabDataGridView_CellValueChanged);
             this._LibreetabDataGridView.RowLeave += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.LibreetabDataGridView_RowLeave);
             this._LibreetabDataGridView.UserDeletingRow += new global::System.Windows.Forms.DataGridViewRowCancelEventHandler(this.LibreetabDataGridView_UserDeletingRow);

@@ -355,7 +355,7 @@ namespace brinofen
 			this.TexteDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.DateCreationDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.RowversionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.LibreDataGridView = new System.Windows.Forms.DataGridView();
+			this.LibreDataGridView = new DataGridViewMono();
 			this.TableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this.TabPageChampsLibres = new brinofen.frmPersonnels.TabPageFocus();
 			this.TabControlPers = new brinofen.frmPersonnels.TabControlFocus();

@@ -41,7 +41,7 @@ namespace brinofen
             components = new System.ComponentModel.Container();
             _BindingSourceSoussection = new BindingSource(components);
             _BindingSourceSoussection.AddingNew += new AddingNewEventHandler(BindingSourceSoussection_AddingNew);
-            _SoussectionDataGridView = new DataGridView();
+            _SoussectionDataGridView = new DataGridViewMono();
             _SoussectionDataGridView.CellEndEdit += new DataGridViewCellEventHandler(SoussectionDataGridView_CellEndEdit);
             _SoussectionDataGridView.CellValueChanged += new DataGridViewCellEventHandler(SoussectionDataGridView_CellValueChanged);
             _SoussectionDataGridView.DataError += new DataGridViewDataErrorEventHandler(SoussectionDataGridView_DataError);

@@ -39,7 +39,7 @@ namespace brinofen
             this.TableLayoutPanelUtilisateur = new System.Windows.Forms.TableLayoutPanel();
             this._btSauve = new System.Windows.Forms.Button();
             this._btSauve.Click += new System.EventHandler(this.btSauve_Click);
-            this._UtilisateursDataGridView = new System.Windows.Forms.DataGridView();
+            this._UtilisateursDataGridView = new DataGridViewMono();
             this._UtilisateursDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.UtilisateursDataGridView_CellEndEdit);
             this.Nom = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Password = new System.Windows.Forms.DataGridViewTextBoxColumn();

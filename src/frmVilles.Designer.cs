@@ -29,7 +29,7 @@ namespace brinofen
             this.components = new global::System.ComponentModel.Container();
             this._BindingSourceVille = new global::System.Windows.Forms.BindingSource(this.components);
             this._BindingSourceVille.AddingNew += this.BindingSourceVille_AddingNew;
-            this._VilleDataGridView = new global::System.Windows.Forms.DataGridView();
+            this._VilleDataGridView = new global::brinofen.DataGridViewMono();
             this._VilleDataGridView.CellEndEdit += this.VilleDataGridView_CellEndEdit;
             this._VilleDataGridView.CellValueChanged += this.VilleDataGridView_CellValueChanged;
             this._VilleDataGridView.DataError += this.VilleDataGridView_DataError;

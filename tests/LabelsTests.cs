@@ -27,8 +27,8 @@ namespace brinofen.Tests
             Jeu();
         }
 
-        // Add, rename and delete in the label grid, through the grid's own handlers in the order
-        // in which it raises them; each change is saved as the row is left.
+        // Add, rename and delete in the label grid, typed in as a user does; each change is saved
+        // as the row is left.
         [Theory]
         [InlineData(typeof(frmIntitulesPers), "intitulelibrepers")]
         [InlineData(typeof(frmIntitluesEtab), "intitulelibreetab")]
@@ -39,19 +39,14 @@ namespace brinofen.Tests
             var grille = form.Controls.OfType<DataGridView>().Single();
             var source = (BindingSource)grille.DataSource;
             Assert.Equal(new[] { "LB LABEL1", "LB LABEL2" }, Noms(source));
-            Func<int, DataGridViewCellEventArgs> ligne = i => new DataGridViewCellEventArgs(2, i);
+            string nom = grille.Columns[2].Name;
 
             var messages = Pendant(() =>
             {
-                object nouveau = source.AddNew();
-                source.Position = 2;
-                nouveau.GetType().GetProperty("Nom").SetValue(nouveau, "LB LABEL3");
-                Appel(form, "intituleLibreDataGridView_CellValueChanged", grille, ligne(2));
-                Appel(form, "IntitulelibreDataGridView_RowLeave", grille, ligne(2));
-                Appel(form, "intituleLibreDataGridView_RowValidated", grille, ligne(2));
-
-                grille.Rows[1].Cells[2].Value = "LB LABEL2 BIS";
-                Appel(form, "intituleLibreDataGridView_RowValidated", grille, ligne(1));
+                Tape(grille, grille.NewRowIndex, nom, "LB LABEL3");
+                Quitte(grille, 0);
+                Tape(grille, 1, nom, "LB LABEL2 BIS");
+                Quitte(grille, 0);
 
                 // LB LABEL1 marks a record: the record's mark goes with it.
                 source.Position = 0;
@@ -70,7 +65,7 @@ namespace brinofen.Tests
         }
 
         // A school found by its name (a field the form reads from the store metadata) gets a second
-        // label ticked in its label grid, then saved.
+        // label typed into its label grid's new row, then saved.
         [Fact]
         public void MarquageEtabCocheUnIntituleEtLeSauve()
         {
@@ -88,11 +83,10 @@ namespace brinofen.Tests
 
             messages = Pendant(() =>
             {
-                var libre = (libreetab)form.BindingSourceLibreetab.AddNew();
-                form.BindingSourceLibreetab.Position = 1;
-                libre.idIntitule = form.BindingSourceIntituleLibreetab.Cast<intitulelibreetab>().Single(i => i.Nom == "LB LABEL2").idIntitule;
-                libre.OuiNon = "OUI";
-                Appel(form, "LibreetabDataGridView_RowLeave", form.LibreetabDataGridView, new DataGridViewCellEventArgs(4, 1));
+                var grille = form.LibreetabDataGridView;
+                Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumn5", "OUI");
+                ((libreetab)form.BindingSourceLibreetab.Current).idIntitule = form.BindingSourceIntituleLibreetab.Cast<intitulelibreetab>().Single(i => i.Nom == "LB LABEL2").idIntitule;
+                Quitte(grille, 0);
                 Appel(form, "btSauve_Click", form.btSauve, EventArgs.Empty);
             }, DialogResult.OK, null);
             form.Close();

@@ -172,7 +172,7 @@ namespace brinofen.Tests
                 new object[] { mouv.idEtab1, mouv.idPoste1, mouv.Service1, mouv.Nomination, mouv.DateSaisie });
         }
 
-        // A free field: a new row of the grid (its UserAddedRow puts it in the context), filled,
+        // A free field: typed into the grid's new row (its UserAddedRow puts it in the context),
         // saved with the member.
         [Fact]
         public void ChampLibreDUnAdherent()
@@ -182,10 +182,9 @@ namespace brinofen.Tests
             Charger("LIBRNINA");
             Onglet(f.TabPageChampsLibres);
             var grille = f.LibreDataGridView;
-            grille.CurrentCell = grille.Rows[grille.NewRowIndex].Cells[1];
+            Ecran.Tape(grille, grille.NewRowIndex, "OuiNonDataGridViewTextBoxColumn", "O");
             var libre = (librepers)f.BindingSourceChampsLibres.Current;
             libre.idIntitule = Lire(c => c.intitulelibrepers.First(i => i.Nom == "CONSEIL SYNDICAL").idIntitule);
-            libre.OuiNon = "O";
             Enregistrer();
             string id = Id("LIBRNINA");
             Assert.Equal("O", Lire(c => c.librepers.First(l => l.idPers == id).OuiNon));

@@ -44,16 +44,14 @@ namespace brinofen.Tests
             Assert.Equal(2L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM utilisateurs")));
         }
 
-        // Types a row into the users grid as a user would (the new row, then each cell's end of
-        // edit), then saves.
+        // Types a row into the users grid's new row as a user would, then saves.
         private static void AjouteUtilisateur(frmUtilisateurs u, string nom, string mdp, string role)
         {
             var grille = u.UtilisateursDataGridView;
-            int ligne = Ecran.NouvelleLigne(u, grille);
-            Ecran.Saisit(u, grille, ligne, "Nom", nom.ToLower(), "UtilisateursDataGridView_CellEndEdit");
-            Ecran.Saisit(u, grille, ligne, "Password", mdp, "UtilisateursDataGridView_CellEndEdit");
-            Ecran.Saisit(u, grille, ligne, "Role", role);
-            Ecran.Fin(grille);
+            int ligne = grille.NewRowIndex;
+            Ecran.Tape(grille, ligne, "Nom", nom.ToLower());
+            Ecran.Tape(grille, ligne, "Password", mdp);
+            Ecran.Tape(grille, ligne, "Role", role);
             Ecran.Clic(u, "btSauve_Click");
         }
 
@@ -85,8 +83,8 @@ namespace brinofen.Tests
             var ecran = new frmUtilisateurs();
             Ecran.Ouvre(ecran);
             var grille = ecran.UtilisateursDataGridView;
-            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "Nom", "L1"), "Role", "Gestion");
-            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "Nom", "L1"), "Password", "NEUF", "UtilisateursDataGridView_CellEndEdit");
+            Ecran.Tape(grille, Ecran.Ligne(grille, "Nom", "L1"), "Role", "Gestion");
+            Ecran.Tape(grille, Ecran.Ligne(grille, "Nom", "L1"), "Password", "NEUF");
             Ecran.Gestionnaire(grille).RemoveAt(Ecran.Ligne(grille, "Nom", "G1"));
             Ecran.Clic(ecran, "btSauve_Click");
 
@@ -104,12 +102,11 @@ namespace brinofen.Tests
             var ecran = new FrmPostes();
             Ecran.Ouvre(ecran);
             var grille = ecran.PosteDataGridView;
-            int ligne = Ecran.NouvelleLigne(ecran, grille, "PosteDataGridView_UserAddedRow");
-            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn6", "T7P3");
-            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn7", "T7 NOUVEAU");
-            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn5", "T7CN");
-            Ecran.Fin(grille);
-            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"), "DataGridViewTextBoxColumn7", "T7 ADJOINTE");
+            int ligne = grille.NewRowIndex;
+            Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "T7P3");
+            Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn7", "T7 NOUVEAU");
+            Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn5", "T7CN");
+            Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"), "DataGridViewTextBoxColumn7", "T7 ADJOINTE");
             Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P2"), "posteDataGridView_UserDeletingRow"));
             string refus = null;
             Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"), "posteDataGridView_UserDeletingRow")),
@@ -135,13 +132,11 @@ namespace brinofen.Tests
                 Ecran.Sur<frmSousSectionsDelete>(d => { refus = d.Label1.Text; d.Close(); }));
             Assert.StartsWith("Vous ne pouvez pas supprimer cette sous section", refus);
 
-            int ligne = Ecran.NouvelleLigne(ecran, grille, "SoussectionDataGridView_UserAddedRow");
-            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumnSousSection", "t7 ajout!", "SoussectionDataGridView_CellEndEdit");
-            Ecran.Fin(grille);
+            Ecran.Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumnSousSection", "t7 ajout!");
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
             Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 AJOUT'")));
 
-            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 AJOUT"), "DataGridViewTextBoxColumnSousSection", "T7 MODIF");
+            Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 AJOUT"), "DataGridViewTextBoxColumnSousSection", "T7 MODIF");
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
             Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 MODIF'")));
 
@@ -161,19 +156,18 @@ namespace brinofen.Tests
             var grille = ecran.IenDataGridView;
             var messages = Ecran.Pendant(() =>
             {
-                int ligne = Ecran.NouvelleLigne(ecran, grille, "ienDataGridView_UserAddedRow");
-                Ecran.Saisit(ecran, grille, ligne, "IdCirconscription", "T703");
-                Ecran.Saisit(ecran, grille, ligne, "Ien1", "T7 EST.");
-                Ecran.Fin(grille);
-                QuitteLigne(ecran, grille, ligne);
+                int ligne = grille.NewRowIndex;
+                Ecran.Tape(grille, ligne, "IdCirconscription", "T703");
+                Ecran.Tape(grille, ligne, "Ien1", "T7 EST.");
+                Ecran.Quitte(grille, 0);
             });
             Assert.Equal("T7 EST", Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
 
             messages.AddRange(Ecran.Pendant(() =>
             {
                 int ligne = Ecran.Ligne(grille, "IdCirconscription", "T702");
-                Ecran.Saisit(ecran, grille, ligne, "Ien1", "T7 OUEST");
-                QuitteLigne(ecran, grille, ligne);
+                Ecran.Tape(grille, ligne, "Ien1", "T7 OUEST");
+                Ecran.Quitte(grille, 0);
             }));
             Assert.Equal("T7 OUEST", Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T702'"));
 
@@ -188,13 +182,6 @@ namespace brinofen.Tests
             Assert.Equal(new[] { "enregistrement affectué", "enregistrement affectué", "enregistrement effectué" }, messages);
         }
 
-        // Leaving a row: the grid validates it, then reports it validated.
-        private static void QuitteLigne(Form ecran, DataGridView grille, int ligne)
-        {
-            Ecran.Appel(ecran, "IenDataGridView_RowValidating", grille, new DataGridViewCellCancelEventArgs(0, ligne));
-            Ecran.Appel(ecran, "ienDataGridView_RowValidated", grille, new DataGridViewCellEventArgs(0, ligne));
-        }
-
         [Fact]
         public void TownsScreenAddsEditsAndDeletesTowns()
         {
@@ -203,11 +190,10 @@ namespace brinofen.Tests
             var ecran = new frmVilles();
             Ecran.Ouvre(ecran);
             var grille = ecran.VilleDataGridView;
-            int ligne = Ecran.NouvelleLigne(ecran, grille, "VilleDataGridView_UserAddedRow");
-            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn2", "75997");
-            Ecran.Saisit(ecran, grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout", "VilleDataGridView_CellEndEdit");
-            Ecran.Fin(grille);
-            Ecran.Saisit(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
+            int ligne = grille.NewRowIndex;
+            Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn2", "75997");
+            Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout");
+            Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
             Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE"), "VilleDataGridView_UserDeletingRow"));
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
 
@@ -408,26 +394,27 @@ namespace brinofen.Tests
             };
         }
 
-        // A new row of a bound grid, as the grid makes it when the user starts typing in its
-        // last row: the item added to the list through the grid's currency manager, then the
-        // form's UserAddedRow handler, if it has one. Fin (leaving the row) commits it.
-        public static int NouvelleLigne(Form form, DataGridView grille, string ajout = null)
+        // Types a value into a cell as the user does: the cell made current (leaving the row
+        // before, if another), edited through its editing control, then ended. In the grid's new
+        // row the first cell typed adds the row's item.
+        public static void Tape(DataGridView grille, int ligne, string colonne, string valeur)
         {
-            CurrencyManager cm = Gestionnaire(grille);
-            cm.AddNew();
-            if (ajout != null)
-                Appel(form, ajout, grille, new DataGridViewRowEventArgs(grille.Rows[cm.Position]));
-            return cm.Position;
+            grille.CurrentCell = grille.Rows[ligne].Cells[colonne];
+            grille.BeginEdit(true);
+            grille.EditingControl.Text = valeur;
+            grille.NotifyCurrentCellDirty(true);
+            grille.EndEdit();
+        }
+
+        // Leaves the current row for another one, as a click on that row does.
+        public static void Quitte(DataGridView grille, int vers)
+        {
+            grille.CurrentCell = grille.Rows[vers].Cells[grille.CurrentCell.ColumnIndex];
         }
 
         public static CurrencyManager Gestionnaire(DataGridView grille)
         {
             return (CurrencyManager)grille.BindingContext[grille.DataSource, grille.DataMember];
-        }
-
-        public static void Fin(DataGridView grille)
-        {
-            Gestionnaire(grille).EndCurrentEdit();
         }
 
         // Deletes a row as the grid does when the user presses Delete: the row made current, the
@@ -448,14 +435,6 @@ namespace brinofen.Tests
         public static int Ligne(DataGridView grille, string colonne, object valeur)
         {
             return grille.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[colonne].Value, valeur)).Index;
-        }
-
-        // Enters a value in a cell, then calls the form's end-of-edit handler, if it has one.
-        public static void Saisit(Form form, DataGridView grille, int ligne, string colonne, object valeur, string finEdition = null)
-        {
-            grille.Rows[ligne].Cells[colonne].Value = valeur;
-            if (finEdition != null)
-                Appel(form, finEdition, grille, new DataGridViewCellEventArgs(grille.Columns[colonne].Index, ligne));
         }
 
         // The answers to the school search: the town chosen in frmPreRechercheEtab, then the

@@ -23,9 +23,8 @@ namespace brinofen.Tests
             Ecran.Ouvre(ecran);
             var grille = ecran.EtabDataGridView;
             int ligne = Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE2");
-            grille.CurrentCell = grille.Rows[ligne].Cells["NomDataGridViewTextBoxColumn"];
-            Ecran.Saisit(ecran, grille, ligne, "NomDataGridViewTextBoxColumn", "ECOLE, MODIFIÉE");
-            Ecran.Appel(ecran, "EtabDataGridView_RowValidating", grille, new DataGridViewCellCancelEventArgs(0, ligne));
+            Ecran.Tape(grille, ligne, "NomDataGridViewTextBoxColumn", "ECOLE, MODIFIÉE");
+            Ecran.Quitte(grille, ligne == 0 ? 1 : 0);
             ecran.Close();
 
             Assert.Equal("ECOLE MODIFIEE", Base.Valeur("SELECT Nom FROM etab WHERE idEtab = 'T7ECOLE2'"));
