@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -9,8 +10,11 @@ namespace brinofen
     /// DataGridView itself. Mono 6.8's grid raises no RowValidating or RowValidated, raises
     /// RowLeave at every change of cell, and, bound to a list, adds the new row's item twice and
     /// loses what is typed into it; here those rows follow .NET's order: a change of row raises
-    /// RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated, and the new row's
-    /// item is added once, when its first cell is edited, then raises UserAddedRow.
+    /// RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated, leaving the grid
+    /// raises RowLeave then, as it is validated, RowValidating and RowValidated, an EditOnEnter grid
+    /// begins the edit as the new row is entered, and the new row's item is added once, when its
+    /// first cell is edited, then raises UserAddedRow. Mono's combo
+    /// cell takes the text picked as its value; here it takes the ValueMember of the item shown.
     /// </summary>
     public class DataGridViewMono : DataGridView
     {
@@ -67,6 +71,59 @@ namespace brinofen
             }
         }
 
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            var liste = e.Column as DataGridViewComboBoxColumn;
+            if (mono && liste != null && !(liste.CellTemplate is CelluleListe))
+            {
+                var modele = (DataGridViewComboBoxCell)liste.CellTemplate;
+                liste.CellTemplate = new CelluleListe { DataSource = modele.DataSource, DisplayMember = modele.DisplayMember, ValueMember = modele.ValueMember, DisplayStyle = modele.DisplayStyle, FlatStyle = modele.FlatStyle };
+            }
+            base.OnColumnAdded(e);
+        }
+
+        private class CelluleListe : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (DataSource != null && !string.IsNullOrEmpty(DisplayMember) && !string.IsNullOrEmpty(ValueMember))
+                {
+                    foreach (object item in ListBindingHelper.GetList(DataSource) as System.Collections.IEnumerable)
+                    {
+                        if (Equals(Convert.ToString(TypeDescriptor.GetProperties(item)[DisplayMember].GetValue(item)), formattedValue))
+                        {
+                            return TypeDescriptor.GetProperties(item)[ValueMember].GetValue(item);
+                        }
+                    }
+                }
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (mono && CurrentCell != null)
+            {
+                base.OnRowLeave(new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
+            }
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (mono && !e.Cancel && CurrentCell != null)
+            {
+                var validation = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
+                OnRowValidating(validation);
+                e.Cancel = validation.Cancel;
+                if (!e.Cancel)
+                {
+                    OnRowValidated(new DataGridViewCellEventArgs(validation.ColumnIndex, validation.RowIndex));
+                }
+            }
+        }
+
         protected override void OnRowLeave(DataGridViewCellEventArgs e)
         {
             // Under Mono, SetCurrentCellAddressCore raises it, once a row is left.
@@ -78,11 +135,15 @@ namespace brinofen
 
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
-            // Mono calls it when the current cell enters the new row; a bound grid adds the item
-            // in OnCellBeginEdit.
+            // Mono calls it when the current cell enters the new row, instead of starting the edit
+            // there; a bound grid adds the item in OnCellBeginEdit.
             if (!mono || Liste == null)
             {
                 base.OnUserAddedRow(e);
+            }
+            else if (EditMode == DataGridViewEditMode.EditOnEnter)
+            {
+                BeginEdit(true);
             }
         }
 

@@ -84,8 +84,9 @@ namespace brinofen.Tests
             messages = Pendant(() =>
             {
                 var grille = form.LibreetabDataGridView;
-                Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumn5", "OUI");
-                ((libreetab)form.BindingSourceLibreetab.Current).idIntitule = form.BindingSourceIntituleLibreetab.Cast<intitulelibreetab>().Single(i => i.Nom == "LB LABEL2").idIntitule;
+                int ligne = grille.NewRowIndex;
+                Tape(grille, ligne, "DataGridViewTextBoxColumn4", "LB LABEL2");
+                Tape(grille, ligne, "DataGridViewTextBoxColumn5", "OUI");
                 Quitte(grille, 0);
                 Appel(form, "btSauve_Click", form.btSauve, EventArgs.Empty);
             }, DialogResult.OK, null);

@@ -182,9 +182,9 @@ namespace brinofen.Tests
             Charger("LIBRNINA");
             Onglet(f.TabPageChampsLibres);
             var grille = f.LibreDataGridView;
-            Ecran.Tape(grille, grille.NewRowIndex, "OuiNonDataGridViewTextBoxColumn", "O");
-            var libre = (librepers)f.BindingSourceChampsLibres.Current;
-            libre.idIntitule = Lire(c => c.intitulelibrepers.First(i => i.Nom == "CONSEIL SYNDICAL").idIntitule);
+            int ligne = grille.NewRowIndex;
+            Ecran.Tape(grille, ligne, "IdIntituleDataGridViewTextBoxColumn", "CONSEIL SYNDICAL");
+            Ecran.Tape(grille, ligne, "OuiNonDataGridViewTextBoxColumn", "O");
             Enregistrer();
             string id = Id("LIBRNINA");
             Assert.Equal("O", Lire(c => c.librepers.First(l => l.idPers == id).OuiNon));
