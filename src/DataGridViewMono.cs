@@ -14,7 +14,8 @@ namespace brinofen
     /// raises RowLeave then, as it is validated, RowValidating and RowValidated, an EditOnEnter grid
     /// begins the edit as the new row is entered, and the new row's item is added once, when its
     /// first cell is edited, then raises UserAddedRow. Mono's combo
-    /// cell takes the text picked as its value; here it takes the ValueMember of the item shown.
+    /// cell shows its value and takes the text picked as its value; here it shows the
+    /// DisplayMember of the item whose ValueMember is the value, and takes that of the item picked.
     /// </summary>
     public class DataGridViewMono : DataGridView
     {
@@ -86,17 +87,32 @@ namespace brinofen
         {
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
-                if (DataSource != null && !string.IsNullOrEmpty(DisplayMember) && !string.IsNullOrEmpty(ValueMember))
+                object item = Item(DisplayMember, formattedValue as string);
+                return item != null ? TypeDescriptor.GetProperties(item)[ValueMember].GetValue(item) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                object item = Item(ValueMember, value);
+                return item != null ? Convert.ToString(TypeDescriptor.GetProperties(item)[DisplayMember].GetValue(item)) : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            /// <summary>The item of the list whose member holds the value, or null.</summary>
+            private object Item(string membre, object valeur)
+            {
+                if (DataSource == null || string.IsNullOrEmpty(DisplayMember) || string.IsNullOrEmpty(ValueMember) || valeur == null)
                 {
-                    foreach (object item in ListBindingHelper.GetList(DataSource) as System.Collections.IEnumerable)
+                    return null;
+                }
+                foreach (object item in (System.Collections.IEnumerable)ListBindingHelper.GetList(DataSource))
+                {
+                    object v = TypeDescriptor.GetProperties(item)[membre].GetValue(item);
+                    if (Equals(v, valeur) || (valeur is string && Equals(Convert.ToString(v), valeur)))
                     {
-                        if (Equals(Convert.ToString(TypeDescriptor.GetProperties(item)[DisplayMember].GetValue(item)), formattedValue))
-                        {
-                            return TypeDescriptor.GetProperties(item)[ValueMember].GetValue(item);
-                        }
+                        return item;
                     }
                 }
-                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                return null;
             }
         }
 

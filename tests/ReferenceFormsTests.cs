@@ -180,6 +180,18 @@ namespace brinofen.Tests
             Assert.StartsWith("Vous ne pouvez pas supprimer cette circonscription", refus);
             Assert.Null(Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
             Assert.Equal(new[] { "enregistrement affectué", "enregistrement affectué", "enregistrement effectué" }, messages);
+
+            // A code that is not four characters long is refused: the row stays current, unsaved.
+            var refusees = Ecran.Pendant(() =>
+            {
+                int ligne = grille.NewRowIndex;
+                Ecran.Tape(grille, ligne, "IdCirconscription", "T74");
+                Ecran.Tape(grille, ligne, "Ien1", "T7 COURT");
+                Ecran.Quitte(grille, 0);
+                Assert.Equal(ligne, grille.CurrentCell.RowIndex);
+            });
+            Assert.Equal(new[] { "Le n° de circonscription doit avoir 4 caractères" }, refusees);
+            Assert.Null(Base.Valeur("SELECT Ien FROM ien WHERE Ien = 'T7 COURT'"));
         }
 
         [Fact]
