@@ -13,7 +13,8 @@ namespace brinofen
     /// RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated, leaving the grid
     /// raises RowLeave then, as it is validated, RowValidating and RowValidated, an EditOnEnter grid
     /// begins the edit as the new row is entered, and the new row's item is added once, when its
-    /// first cell is edited, then raises UserAddedRow. Mono's combo
+    /// first cell is edited, then raises UserAddedRow; the Delete key raises UserDeletingRow
+    /// (whose Cancel keeps the row) and UserDeletedRow. Mono's combo
     /// cell shows its value and takes the text picked as its value; here it shows the
     /// DisplayMember of the item whose ValueMember is the value, and takes that of the item picked.
     /// </summary>
@@ -138,6 +139,41 @@ namespace brinofen
                     OnRowValidated(new DataGridViewCellEventArgs(validation.ColumnIndex, validation.RowIndex));
                 }
             }
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            // Mono's Delete key removes the selected rows without UserDeletingRow or UserDeletedRow.
+            if (!mono || (e.KeyData & Keys.KeyCode) != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode)
+            {
+                return base.ProcessDataGridViewKey(e);
+            }
+            var lignes = new DataGridViewRow[SelectedRows.Count];
+            SelectedRows.CopyTo(lignes, 0);
+            foreach (DataGridViewRow ligne in lignes)
+            {
+                if (ligne.IsNewRow)
+                {
+                    continue;
+                }
+                var suppression = new DataGridViewRowCancelEventArgs(ligne);
+                OnUserDeletingRow(suppression);
+                // A handler that reloaded the grid has left the row out of it.
+                if (suppression.Cancel || ligne.DataGridView != this || ligne.Index < 0)
+                {
+                    continue;
+                }
+                if (Liste != null)
+                {
+                    Liste.RemoveAt(ligne.Index);
+                }
+                else
+                {
+                    Rows.Remove(ligne);
+                }
+                OnUserDeletedRow(new DataGridViewRowEventArgs(ligne));
+            }
+            return true;
         }
 
         protected override void OnRowLeave(DataGridViewCellEventArgs e)

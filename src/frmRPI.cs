@@ -53,7 +53,7 @@ namespace brinofen
         [System.Diagnostics.DebuggerStepThrough]
         private void InitializeComponent()
         {
-            this._DataGridViewRPI = new System.Windows.Forms.DataGridView();
+            this._DataGridViewRPI = new DataGridViewMono();
             this._btAjout = new System.Windows.Forms.Button();
             this.IdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.NomColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -49,8 +49,7 @@ namespace brinofen.Tests
                 Quitte(grille, 0);
 
                 // LB LABEL1 marks a record: the record's mark goes with it.
-                source.Position = 0;
-                Appel(form, "intituleLibreDataGridView_UserDeletingRow", grille, new DataGridViewRowCancelEventArgs(grille.Rows[0]));
+                SupprimeLigne(grille, 0);
             }, DialogResult.OK, null);
             form.Close();
 

@@ -85,7 +85,7 @@ namespace brinofen.Tests
             var grille = ecran.UtilisateursDataGridView;
             Ecran.Tape(grille, Ecran.Ligne(grille, "Nom", "L1"), "Role", "Gestion");
             Ecran.Tape(grille, Ecran.Ligne(grille, "Nom", "L1"), "Password", "NEUF");
-            Ecran.Gestionnaire(grille).RemoveAt(Ecran.Ligne(grille, "Nom", "G1"));
+            Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "Nom", "G1"));
             Ecran.Clic(ecran, "btSauve_Click");
 
             Assert.Equal("Gestion", Base.Valeur("SELECT idRole FROM utilisateurs WHERE nom = 'L1'"));
@@ -107,9 +107,9 @@ namespace brinofen.Tests
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn7", "T7 NOUVEAU");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn5", "T7CN");
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"), "DataGridViewTextBoxColumn7", "T7 ADJOINTE");
-            Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P2"), "posteDataGridView_UserDeletingRow"));
+            Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P2")));
             string refus = null;
-            Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"), "posteDataGridView_UserDeletingRow")),
+            Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"))),
                 Ecran.Sur<frmPostesDelete>(d => { refus = d.Label1.Text; d.Close(); }));
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
 
@@ -128,7 +128,7 @@ namespace brinofen.Tests
             Ecran.Ouvre(ecran);
             var grille = ecran.SoussectionDataGridView;
             string refus = null;
-            var messages = Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 SOUS"), "SoussectionDataGridView_UserDeletingRow")),
+            var messages = Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 SOUS"))),
                 Ecran.Sur<frmSousSectionsDelete>(d => { refus = d.Label1.Text; d.Close(); }));
             Assert.StartsWith("Vous ne pouvez pas supprimer cette sous section", refus);
 
@@ -140,7 +140,7 @@ namespace brinofen.Tests
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
             Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 MODIF'")));
 
-            messages.AddRange(Ecran.Pendant(() => Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 MODIF"), "SoussectionDataGridView_UserDeletingRow"))));
+            messages.AddRange(Ecran.Pendant(() => Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 MODIF")))));
             Assert.Equal(0L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 MODIF'")));
             Assert.Equal(new[] { "1 enregistrement(s) effectué(s)", "1 enregistrement(s) effectué(s)", "enregistrement effectué" }, messages);
         }
@@ -174,8 +174,8 @@ namespace brinofen.Tests
             string refus = null;
             messages.AddRange(Ecran.Pendant(() =>
             {
-                Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "IdCirconscription", "T701"), "ienDataGridView_UserDeletingRow"));
-                Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "IdCirconscription", "T703"), "ienDataGridView_UserDeletingRow"));
+                Assert.False(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "IdCirconscription", "T701")));
+                Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "IdCirconscription", "T703")));
             }, Ecran.Sur<frmCirconscriptionDelete>(d => { refus = d.Label1.Text; d.Close(); })));
             Assert.StartsWith("Vous ne pouvez pas supprimer cette circonscription", refus);
             Assert.Null(Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
@@ -206,7 +206,7 @@ namespace brinofen.Tests
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn2", "75997");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout");
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
-            Assert.True(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE"), "VilleDataGridView_UserDeletingRow"));
+            Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE")));
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
 
             Assert.Equal(new[] { "3enregistrement(s) effectué(s)" }, messages);
@@ -313,8 +313,7 @@ namespace brinofen.Tests
             var liste = new frmRPI();
             Ecran.Ouvre(liste);
             var grille = liste.DataGridViewRPI;
-            var e = new DataGridViewRowCancelEventArgs(grille.Rows[Ecran.Ligne(grille, "id", id)]);
-            Ecran.Appel(liste, "DataGridViewRPI_UserDeletingRow", grille, e);
+            Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "id", id));
             Assert.Null(Base.Valeur("SELECT id FROM rpi WHERE id = @p0", id));
             Assert.Null(Base.Valeur("SELECT rne FROM membres_rpi WHERE rpi_id = @p0", id));
         }
@@ -429,18 +428,16 @@ namespace brinofen.Tests
             return (CurrencyManager)grille.BindingContext[grille.DataSource, grille.DataMember];
         }
 
-        // Deletes a row as the grid does when the user presses Delete: the row made current, the
-        // form's UserDeletingRow handler, then, unless it cancelled, the item removed from the list.
-        public static bool SupprimeLigne(Form form, DataGridView grille, int ligne, string suppression)
+        // Deletes a row as the user does: the row selected, then the Delete key; true when its
+        // item has left the grid's list.
+        public static bool SupprimeLigne(DataGridView grille, int ligne)
         {
-            CurrencyManager cm = Gestionnaire(grille);
-            cm.Position = ligne;
-            object item = cm.Current;
-            var e = new DataGridViewRowCancelEventArgs(grille.Rows[ligne]);
-            Appel(form, suppression, grille, e);
-            // (unless the handler has already reloaded the list)
-            if (!e.Cancel && cm.List.Contains(item)) cm.RemoveAt(cm.List.IndexOf(item));
-            return !e.Cancel;
+            grille.CurrentCell = grille.Rows[ligne].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            grille.ClearSelection();
+            grille.Rows[ligne].Selected = true;
+            object item = grille.Rows[ligne].DataBoundItem;
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", Tout).Invoke(grille, new object[] { new KeyEventArgs(Keys.Delete) });
+            return !Gestionnaire(grille).List.Contains(item);
         }
 
         // The index of the row whose cell in the column holds the value.

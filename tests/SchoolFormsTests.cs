@@ -39,9 +39,9 @@ namespace brinofen.Tests
             Ecran.Ouvre(ecran);
             var grille = ecran.EtabDataGridView;
             string refus = null;
-            Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE1"), "EtabDataGridView_UserDeletingRow")),
+            Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE1"))),
                 Ecran.Sur<frmEtablissementDelete>(d => { refus = d.Label1.Text; d.Close(); }));
-            var messages = Ecran.Pendant(() => Ecran.SupprimeLigne(ecran, grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE3"), "EtabDataGridView_UserDeletingRow"));
+            var messages = Ecran.Pendant(() => Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE3")));
             ecran.Close();
 
             Assert.Empty(messages);
