@@ -434,28 +434,7 @@ CREATE TABLE `impotdestructionradiation` (
   PRIMARY KEY (`idPers`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
-CREATE TABLE `impotdestructionradiation_1` (
-  `rowversion` DATETIME NOT NULL,
-  `Destruction` VARCHAR(1) NULL,
-  `Radiation` VARCHAR(1) NULL,
-  `Nom` VARCHAR(50) NULL,
-  `Prenom` VARCHAR(50) NULL,
-  `Adresse` VARCHAR(100) NULL,
-  `Adresse2` VARCHAR(100) NULL,
-  `Adresse3` VARCHAR(100) NULL,
-  `Adresse4` VARCHAR(100) NULL,
-  `Cp` VARCHAR(10) NOT NULL,
-  `Ville` VARCHAR(50) NOT NULL,
-  `DateCotise` DATETIME NULL,
-  `Cotise` DECIMAL(10,2) NULL,
-  `Impot` DECIMAL(10,2) NULL,
-  `Mobile` VARCHAR(20) NULL,
-  `Email` VARCHAR(100) NULL,
-  `idPers` VARCHAR(20) NOT NULL,
-  `DateRadiation` DATETIME NULL,
-  `DateDestruction` DATETIME NULL,
-  PRIMARY KEY (`idPers`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+CREATE TABLE `impotdestructionradiation_1` LIKE `impotdestructionradiation`;
 
 CREATE TABLE `marquageetab` (
   `tn.TypeNational` VARCHAR(50) NOT NULL,
