@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
-using System.Data.EntityClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using Xunit;
+
+using static brinofen.Tests.Base;
 
 namespace brinofen.Tests
 {
@@ -403,34 +403,6 @@ namespace brinofen.Tests
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
             return messages;
-        }
-
-        static MySqlCommand Commande(MySqlConnection cnx, string sql, object[] valeurs)
-        {
-            var cmd = new MySqlCommand(sql, cnx);
-            for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
-            return cmd;
-        }
-
-        static MySqlConnection Ouvre()
-        {
-            var cnx = new MySqlConnection(((EntityConnection)VariablesGlobales.cnxBrinoFen).StoreConnection.ConnectionString);
-            cnx.Open();
-            return cnx;
-        }
-
-        static void Sql(string sql, params object[] valeurs)
-        {
-            using (var cnx = Ouvre()) Commande(cnx, sql, valeurs).ExecuteNonQuery();
-        }
-
-        static object Valeur(string sql, params object[] valeurs)
-        {
-            using (var cnx = Ouvre())
-            {
-                object v = Commande(cnx, sql, valeurs).ExecuteScalar();
-                return v == DBNull.Value ? null : v;
-            }
         }
     }
 }
