@@ -6,17 +6,18 @@ using System.Windows.Forms;
 namespace brinofen
 {
     /// <summary>
-    /// The DataGridView of the screens that add, validate or leave rows. Under .NET it is
-    /// DataGridView itself. Mono 6.8's grid raises no RowValidating or RowValidated, raises
-    /// RowLeave at every change of cell, and, bound to a list, adds the new row's item twice and
-    /// loses what is typed into it; here those rows follow .NET's order: a change of row raises
-    /// RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated, leaving the grid
-    /// raises RowLeave then, as it is validated, RowValidating and RowValidated, an EditOnEnter grid
-    /// begins the edit as the new row is entered, and the new row's item is added once, when its
-    /// first cell is edited, then raises UserAddedRow; the Delete key raises UserDeletingRow
-    /// (whose Cancel keeps the row) and UserDeletedRow. Mono's combo
-    /// cell shows its value and takes the text picked as its value; here it shows the
-    /// DisplayMember of the item whose ValueMember is the value, and takes that of the item picked.
+    /// The DataGridView of the screens that add, validate, leave, delete or tick rows. Under .NET
+    /// it is DataGridView itself. Mono 6.8's grid raises no RowValidating or RowValidated, raises
+    /// RowLeave at every change of cell, adds a bound grid's new item twice and loses what is typed
+    /// into it, deletes rows without UserDeletingRow, makes a grid bound to a plain list read-only,
+    /// and its combo cells show and take the raw value. Here, under Mono: a change of row raises
+    /// RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated; leaving the grid
+    /// raises RowLeave then, as it is validated, RowValidating and RowValidated; an EditOnEnter
+    /// grid begins the edit as the new row is entered; the new row's item is added once, when its
+    /// first cell is edited, then UserAddedRow is raised; the Delete key raises UserDeletingRow
+    /// (whose Cancel keeps the row) and UserDeletedRow; a plain list is edited but for its
+    /// read-only properties; combo cells show the DisplayMember of the item whose ValueMember is
+    /// the value, and take the ValueMember of the item picked.
     /// </summary>
     public class DataGridViewMono : DataGridView
     {
@@ -71,6 +72,26 @@ namespace brinofen
             {
                 deplacementInterne = false;
             }
+        }
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            // Mono makes every column of a grid bound to a plain list read-only; .NET edits such
+            // a list, but for its read-only properties.
+            CurrencyManager liste = Liste;
+            if (mono && liste != null && !(liste.List is IBindingList) && !liste.List.IsReadOnly)
+            {
+                PropertyDescriptorCollection proprietes = liste.GetItemProperties();
+                foreach (DataGridViewColumn colonne in Columns)
+                {
+                    PropertyDescriptor propriete = string.IsNullOrEmpty(colonne.DataPropertyName) ? null : proprietes.Find(colonne.DataPropertyName, true);
+                    if (propriete != null)
+                    {
+                        colonne.ReadOnly = propriete.IsReadOnly;
+                    }
+                }
+            }
+            base.OnDataBindingComplete(e);
         }
 
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)

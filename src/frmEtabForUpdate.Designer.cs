@@ -21,7 +21,7 @@ namespace brinofen
 
 		private void InitializeComponent()
 		{
-			this.dtgEtabRecherche = new System.Windows.Forms.DataGridView();
+			this.dtgEtabRecherche = new DataGridViewMono();
 			this.Label1 = new System.Windows.Forms.Label();
 			this.ButtonDeplacer = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.dtgEtabRecherche)).BeginInit();

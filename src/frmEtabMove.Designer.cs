@@ -23,7 +23,7 @@ namespace brinofen
 		{
 			this.ButtonDeplacer = new System.Windows.Forms.Button();
 			this.Label1 = new System.Windows.Forms.Label();
-			this.dtgEtabRecherche = new System.Windows.Forms.DataGridView();
+			this.dtgEtabRecherche = new DataGridViewMono();
 			this.lblTitrePoste = new System.Windows.Forms.Label();
 			this.ComboBoxIen = new System.Windows.Forms.ComboBox();
 			((System.ComponentModel.ISupportInitialize)(this.dtgEtabRecherche)).BeginInit();

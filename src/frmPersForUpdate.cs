@@ -42,7 +42,7 @@ namespace brinofen
         {
             this._ButtonDeplacer = new Button();
             this._ButtonDeplacer.Click += new EventHandler(this.ButtonDeplacer_Click);
-            this._dtgPersRecherche = new DataGridView();
+            this._dtgPersRecherche = new DataGridViewMono();
             this._dtgPersRecherche.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dtgPersRecherche_ColumnHeaderMouseClick);
             this.Label1 = new Label();
             ((ISupportInitialize)this._dtgPersRecherche).BeginInit();

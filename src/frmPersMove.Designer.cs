@@ -43,7 +43,7 @@ namespace brinofen
 			Label1 = new System.Windows.Forms.Label();
 			lblTitrePoste = new System.Windows.Forms.Label();
 			Label2 = new System.Windows.Forms.Label();
-			_dtgPersRecherche = new System.Windows.Forms.DataGridView();
+			_dtgPersRecherche = new DataGridViewMono();
 			_dtgPersRecherche.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(dtgPersRecherche_ColumnHeaderMouseClick);
 			txtNomAffectation = new System.Windows.Forms.TextBox();
 			_cmdChercheEtabAffectation = new System.Windows.Forms.Button();

@@ -465,11 +465,17 @@ namespace brinofen.Tests
             };
         }
 
-        // Ticks the rows of a picking grid (column 0 the tick, column 1 the id) whose id is listed.
+        // Ticks the rows of a picking grid (column 0 the tick, column 1 the id) whose id is listed,
+        // as a click on their box does, then leaves the edit.
         public static void Coche(DataGridView grille, params string[] ids)
         {
             foreach (DataGridViewRow row in grille.Rows)
-                row.Cells[0].Value = ids.Contains((string)row.Cells[1].Value);
+            {
+                if (!ids.Contains((string)row.Cells[1].Value)) continue;
+                grille.CurrentCell = row.Cells[0];
+                typeof(DataGridView).GetMethod("OnCellContentClick", Tout).Invoke(grille, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+                grille.EndEdit();
+            }
         }
     }
 
