@@ -44,15 +44,11 @@ namespace brinofen
                 {
                     return false;
                 }
-                var ligne = new DataGridViewCellEventArgs(quittee.ColumnIndex, quittee.RowIndex);
-                base.OnRowLeave(ligne);
-                var validation = new DataGridViewCellCancelEventArgs(ligne.ColumnIndex, ligne.RowIndex);
-                OnRowValidating(validation);
-                if (validation.Cancel)
+                base.OnRowLeave(new DataGridViewCellEventArgs(quittee.ColumnIndex, quittee.RowIndex));
+                if (!ValideLigne(quittee.ColumnIndex, quittee.RowIndex))
                 {
                     return false;
                 }
-                OnRowValidated(ligne);
                 // RowValidated may have reloaded the grid.
                 rowIndex = Math.Min(rowIndex, Rows.Count - 1);
             }
@@ -152,14 +148,21 @@ namespace brinofen
             base.OnValidating(e);
             if (mono && !e.Cancel && CurrentCell != null)
             {
-                var validation = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
-                OnRowValidating(validation);
-                e.Cancel = validation.Cancel;
-                if (!e.Cancel)
-                {
-                    OnRowValidated(new DataGridViewCellEventArgs(validation.ColumnIndex, validation.RowIndex));
-                }
+                e.Cancel = !ValideLigne(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
             }
+        }
+
+        /// <summary>Raises RowValidating, then, unless it is cancelled, RowValidated; false when cancelled.</summary>
+        private bool ValideLigne(int colonne, int ligne)
+        {
+            var validation = new DataGridViewCellCancelEventArgs(colonne, ligne);
+            OnRowValidating(validation);
+            if (validation.Cancel)
+            {
+                return false;
+            }
+            OnRowValidated(new DataGridViewCellEventArgs(colonne, ligne));
+            return true;
         }
 
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
