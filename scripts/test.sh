@@ -20,6 +20,8 @@ set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$out"/xunit.console.exe "$out"/brinofen.Tests.dll -noappdomain -xml tests/bin/results.xml -parallel none "$@"
 rc=$?
 set -e
+# The tests leave their rows in the base: it is made again from db/*.sql, as a fresh checkout has it.
+bash scripts/mariadb.sh
 [ -f tests/bin/results.xml ] || { echo 'the test run stopped before its end (a test ended the process?)'; exit 1; }
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
