@@ -9,7 +9,8 @@ command -v mariadbd >/dev/null || need+=(mariadb-server mariadb-client)
 /usr/bin/python3 -c 'import pyftpdlib' 2>/dev/null || need+=(python3-pyftpdlib)
 /usr/bin/python3 -c 'import aiosmtpd' 2>/dev/null || need+=(python3-aiosmtpd)
 command -v openssl >/dev/null || need+=(openssl)
-[ -d /usr/share/fonts/truetype/dejavu ] || need+=(fonts-dejavu-core)   # the forms' text under Mono
+# The forms are laid out in Windows' Microsoft Sans Serif: Liberation Sans has its metrics (Arial's).
+[ -d /usr/share/fonts/truetype/liberation ] || need+=(fonts-liberation)
 # libfaketime: the test of the yearly rollover (June to September only) moves its runner's date.
 [ -f /usr/lib/x86_64-linux-gnu/faketime/libfaketime.so.1 ] || need+=(faketime)
 # CUPS with its PDF printer (cups-pdf), the printer that Mono's printing (frmEtiquettes) sees.
@@ -21,3 +22,15 @@ if [ ${#need[@]} -gt 0 ] || [ ${#pdf[@]} -gt 0 ]; then
   [ ${#need[@]} -eq 0 ] || apt-get install -y -qq "${need[@]}" >/dev/null
   [ ${#pdf[@]} -eq 0 ] || apt-get install -y -qq --no-install-recommends "${pdf[@]}" >/dev/null
 fi
+# fontconfig answers "Microsoft Sans Serif", the font that Mono draws the forms in, with Liberation Sans.
+conf=/etc/fonts/conf.d/30-brinofen-microsoft-sans-serif.conf
+[ -f "$conf" ] || cat > "$conf" <<'XML'
+<?xml version="1.0"?>
+<!DOCTYPE fontconfig SYSTEM "urn:fontconfig:fonts.dtd">
+<fontconfig>
+  <alias binding="same">
+    <family>Microsoft Sans Serif</family>
+    <accept><family>Liberation Sans</family></accept>
+  </alias>
+</fontconfig>
+XML

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.EntityClient;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Security.Principal;
@@ -91,6 +92,23 @@ namespace brinofen.Tests
             Assert.Equal("Gestion", Base.Valeur("SELECT idRole FROM utilisateurs WHERE nom = 'L1'"));
             Assert.Equal("NEUF", MotDePasse("L1"));
             Assert.Null(Base.Valeur("SELECT nom FROM utilisateurs WHERE nom = 'G1'"));
+        }
+
+        // The forms are laid out in Microsoft Sans Serif, which fontconfig answers with Liberation
+        // Sans, of its widths (scripts/install.sh): the users screen's button shows its text, the
+        // columns inked inside its border spanning the text's width on one line.
+        [Fact]
+        public void UsersScreenButtonShowsItsText()
+        {
+            var ecran = new frmUtilisateurs();
+            Ecran.Ouvre(ecran);
+            var bouton = Ecran.Lit<Button>(ecran, "_btSauve");
+            var image = new Bitmap(bouton.Width, bouton.Height);
+            bouton.DrawToBitmap(image, new Rectangle(Point.Empty, bouton.Size));
+            ecran.Close();
+            var encre = Enumerable.Range(4, bouton.Width - 8).Where(x => Enumerable.Range(4, bouton.Height - 8).Any(y => image.GetPixel(x, y).GetBrightness() < 0.5f)).ToList();
+            Assert.NotEmpty(encre);
+            Assert.InRange(encre.Last() - encre.First(), TextRenderer.MeasureText(bouton.Text, bouton.Font, Size.Empty, TextFormatFlags.NoPadding).Width - 6, bouton.Width);
         }
 
         // Add, edit and delete in the posts grid; a post still held by members is not deleted:
