@@ -11,6 +11,9 @@ command -v mariadbd >/dev/null || need+=(mariadb-server mariadb-client)
 command -v openssl >/dev/null || need+=(openssl)
 # The forms are laid out in Windows' Microsoft Sans Serif: Liberation Sans has its metrics (Arial's).
 [ -d /usr/share/fonts/truetype/liberation ] || need+=(fonts-liberation)
+# help.chm (? > Aide), compiled from help/ by chmcmd at build time, and xchm, its viewer under Mono.
+command -v chmcmd >/dev/null || need+=(fp-utils)
+command -v xchm >/dev/null || need+=(xchm)
 # libfaketime: the test of the yearly rollover (June to September only) moves its runner's date.
 [ -f /usr/lib/x86_64-linux-gnu/faketime/libfaketime.so.1 ] || need+=(faketime)
 # CUPS with its PDF printer (cups-pdf), the printer that Mono's printing (frmEtiquettes) sees.

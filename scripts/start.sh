@@ -21,6 +21,7 @@ if [ -z "${DISPLAY:-}" ]; then
   echo "brinofen on Xvfb's display :$n (DISPLAY=:$n import -window root x.png shows it)"
 fi
 cd bin/Debug
-# The code's backslash paths, and the French culture that it reads dates and numbers in.
-export MONO_IOMAP=all LANG=fr_FR.UTF-8
+# The code's backslash paths, and the French culture that it reads dates and numbers in; xchm
+# shows help.chm (? > Aide).
+export MONO_IOMAP=all LANG=fr_FR.UTF-8 MONO_HELP_VIEWER=xchm
 mono brinofen.exe

@@ -15,6 +15,7 @@ runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)
 cp -n "$runner"/xunit.console.exe "$runner"/xunit.runner.*.dll "$out"/
 cp "$out"/brinofen.Tests.dll.config "$out"/xunit.console.exe.config
 export MONO_IOMAP=all LANG=fr_FR.UTF-8   # the program is French: dates and numbers in its culture
+export MONO_HELP_VIEWER=xchm             # the viewer of help.chm (? > Aide), as in start.sh
 rm -f tests/bin/results.xml
 set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$out"/xunit.console.exe "$out"/brinofen.Tests.dll -noappdomain -xml tests/bin/results.xml -parallel none "$@"

@@ -155,6 +155,22 @@ namespace brinofen.Tests
             frm.Dispose();
         }
 
+        // ? > Aide, from the program's folder as start.sh runs it: help.chm, built there from
+        // help/, opens in the viewer of MONO_HELP_VIEWER (xchm; Mono says so when it can't start).
+        [Fact]
+        public void AideOpensTheHelpInItsViewer()
+        {
+            var frm = new frmDepart();
+            string dossier = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Depart;
+            var messages = Pendant(frm.AideToolStripMenuItem.PerformClick);
+            Environment.CurrentDirectory = dossier;
+            frm.Dispose();
+
+            Assert.Empty(messages);
+            Assert.StartsWith("ITSF", File.ReadAllText(Depart + "help.chm"));
+        }
+
         // Retour routage: the return of headquarters (routage/rt_rout.zip: the four dBase files and
         // a_faire.txt) replaces the postcodes and towns, updates the addresses of the schools and
         // members it names, ends the routing in progress, then shows the log.
