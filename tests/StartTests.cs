@@ -168,6 +168,9 @@ namespace brinofen.Tests
             frm.Dispose();
 
             Assert.Empty(messages);
+            // The viewer that the program started, closed: its window would take the next tests' focus.
+            string moi = System.Diagnostics.Process.GetCurrentProcess().Id.ToString();
+            System.Diagnostics.Process.GetProcessesByName("xchm").Single(p => File.ReadAllText("/proc/" + p.Id + "/stat").Split(' ')[3] == moi).Kill();
             Assert.StartsWith("ITSF", File.ReadAllText(Depart + "help.chm"));
         }
 
