@@ -14,6 +14,9 @@ command -v openssl >/dev/null || need+=(openssl)
 # help.chm (? > Aide), compiled from help/ by chmcmd at build time, and xchm, its viewer under Mono.
 command -v chmcmd >/dev/null || need+=(fp-utils)
 command -v xchm >/dev/null || need+=(xchm)
+# The C library's locale fr_FR.UTF-8, the LANG of the program and so of xchm (wxWidgets), which
+# without it opens with "Cannot set locale"; made by localedef from the locales package's sources.
+[ -f /usr/share/i18n/locales/fr_FR ] || need+=(locales)
 # libfaketime: the test of the yearly rollover (June to September only) moves its runner's date.
 [ -f /usr/lib/x86_64-linux-gnu/faketime/libfaketime.so.1 ] || need+=(faketime)
 # CUPS with its PDF printer (cups-pdf), the printer that Mono's printing (frmEtiquettes) sees.
@@ -25,6 +28,7 @@ if [ ${#need[@]} -gt 0 ] || [ ${#pdf[@]} -gt 0 ]; then
   [ ${#need[@]} -eq 0 ] || apt-get install -y -qq "${need[@]}" >/dev/null
   [ ${#pdf[@]} -eq 0 ] || apt-get install -y -qq --no-install-recommends "${pdf[@]}" >/dev/null
 fi
+locale -a | grep -qx fr_FR.utf8 || localedef -i fr_FR -f UTF-8 fr_FR.UTF-8
 # fontconfig answers "Microsoft Sans Serif", the font that Mono draws the forms in, with Liberation Sans.
 conf=/etc/fonts/conf.d/30-brinofen-microsoft-sans-serif.conf
 [ -f "$conf" ] || cat > "$conf" <<'XML'
