@@ -308,8 +308,8 @@ namespace brinofen.Tests
                 return lecture(ctx);
         }
 
-        // What a member needs around it: a free-field label, the unknown school of the department
-        // (075 + 00000), two schools, the posts (0000 the unspecified one), the grades, a town.
+        // What a member needs around it beside the seed's unknown school, post 0000 and corps
+        // PROFEC: a free-field label, two schools, two posts, a second grade, a town.
         private static void Donnees()
         {
             using (var ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
@@ -317,19 +317,13 @@ namespace brinofen.Tests
                 if (!ctx.intitulelibrepers.Any(i => i.Nom == "CONSEIL SYNDICAL"))
                     ctx.intitulelibrepers.AddObject(new intitulelibrepers { Nom = "CONSEIL SYNDICAL" });
                 ctx.SaveChanges();
-                if (ctx.etab.Any(e => e.idEtab == "07500000"))
+                if (ctx.etab.Any(e => e.idEtab == "0751234A"))
                     return;
-                var ss = new soussection { SousSection1 = "PARIS" };
-                var ien = new ien { idCirconscription = "0751", Ien1 = "PARIS 1" };
-                var inconnu = new tn { idTn = "0000", TypeNational = "INCONNU" };
                 var ecole = new tn { idTn = "EEPU", TypeNational = "ECOLE ELEMENTAIRE" };
-                ctx.etab.AddObject(new etab { idEtab = "07500000", Nom = "INCONNU", Cp = "00000", Ville = "INCONNUE", tn = inconnu, ien = ien, soussection = ss });
-                ctx.etab.AddObject(new etab { idEtab = "0751234A", Nom = "ECOLE DES LILAS", Cp = "75011", Ville = "PARIS", tn = ecole, ien = ien, soussection = ss });
-                ctx.etab.AddObject(new etab { idEtab = "0755678B", Nom = "ECOLE DU PARC", Cp = "75012", Ville = "PARIS", tn = ecole, ien = ien, soussection = ss });
-                var cn = new cn { idCn = "ADJ", CodeNational = "ADJ" };
-                foreach (var (id, intitule) in new[] { ("0000", "NON SPECIFIE"), ("ADJ", "ADJOINT"), ("DIR", "DIRECTEUR") })
-                    ctx.poste.AddObject(new poste { idPoste = id, Intitule = intitule, cn = cn });
-                ctx.corps.AddObject(new corps { idCorps = "PROFEC" });
+                ctx.etab.AddObject(new etab { idEtab = "0751234A", Nom = "ECOLE DES LILAS", Cp = "75011", Ville = "PARIS", tn = ecole, idCirconscription = "0000", idSousSection = 1 });
+                ctx.etab.AddObject(new etab { idEtab = "0755678B", Nom = "ECOLE DU PARC", Cp = "75012", Ville = "PARIS", tn = ecole, idCirconscription = "0000", idSousSection = 1 });
+                foreach (var (id, intitule) in new[] { ("ADJ", "ADJOINT"), ("DIR", "DIRECTEUR") })
+                    ctx.poste.AddObject(new poste { idPoste = id, Intitule = intitule, idCn = "0000" });
                 ctx.corps.AddObject(new corps { idCorps = "INSTIT" });
                 ctx.ville.AddObject(new ville { Cp = "75011", Ville1 = "PARIS" });
                 ctx.SaveChanges();
