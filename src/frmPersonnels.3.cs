@@ -559,10 +559,11 @@ namespace brinofen
                     naturepromolist.Add(new naturepromo("CP", "Choix"));
                 }
                 // Display and value members are set before the data source, so the combo never
-                // shows the objects' default text while it binds.
+                // shows the objects' default text while it binds; the bound Nature is then shown.
                 cboNaturePromo.DisplayMember = "intitule";
                 cboNaturePromo.ValueMember = "id";
                 cboNaturePromo.DataSource = naturepromolist;
+                cboNaturePromo.DataBindings["SelectedValue"].ReadValue();
 
 
             }

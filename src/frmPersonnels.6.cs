@@ -369,7 +369,7 @@ namespace brinofen
 		{
 			if (bLoaded && myPers.mouvement != null) {
 				// pour le demandes de mutation: Idetab1
-				if (BindingSourceMouvementEtab1.Position == -1 & !string.IsNullOrEmpty(txtidEtab1.Text)) {
+				if (BindingSourceMouvementEtab1.Count == 0 & !string.IsNullOrEmpty(txtidEtab1.Text)) {
 					MessageBox.Show("Cette école n'existe pas");
 					ErrorProvider.SetError(txtidEtab1, "Cette école n'existe pas");
 				} else {
@@ -392,7 +392,7 @@ namespace brinofen
 		{
 			if (bLoaded && myPers.mouvement != null) {
 				// pour le demandes de mutation: Idetab2
-				if (BindingSourceMouvementEtab2.Position == -1 & !string.IsNullOrEmpty(txtIdEtab2.Text)) {
+				if (BindingSourceMouvementEtab2.Count == 0 & !string.IsNullOrEmpty(txtIdEtab2.Text)) {
 					MessageBox.Show("Cette école n'existe pas");
 					ErrorProvider.SetError(txtIdEtab2, "Cette école n'existe pas");
 				} else {
@@ -417,7 +417,7 @@ namespace brinofen
 		{
 			if (bLoaded && myPers.mouvement != null) {
 				// pour le demandes de mutation: Idetab3
-				if (BindingSourceMouvementEtab3.Position == -1 & !string.IsNullOrEmpty(txtIdEtab3.Text)) {
+				if (BindingSourceMouvementEtab3.Count == 0 & !string.IsNullOrEmpty(txtIdEtab3.Text)) {
 					MessageBox.Show("Cette école n'existe pas");
 					ErrorProvider.SetError(txtIdEtab3, "Cette école n'existe pas");
 				} else {
@@ -441,7 +441,7 @@ namespace brinofen
 			if (bLoaded && myPers.mouvement != null) {
 
 				// pour le demandes de mutation: Idetab4
-				if (BindingSourceMouvementEtab4.Position == -1 & !string.IsNullOrEmpty(txtIdEtab4.Text)) {
+				if (BindingSourceMouvementEtab4.Count == 0 & !string.IsNullOrEmpty(txtIdEtab4.Text)) {
 					MessageBox.Show("Cette école n'existe pas");
 					ErrorProvider.SetError(txtIdEtab4, "Cette école n'existe pas");
 				} else {
@@ -483,16 +483,14 @@ namespace brinofen
 		{
 			try {
 				if (bLoaded) {
-					// This parse only guards the format: any non-numeric text throws and the catch
-					// flags "Il faut indiquer une cotisation". An empty field therefore never
-					// reaches the IsNullOrEmpty test below, because parsing "" already throws.
-					decimal.Parse(txtCotise.Text, (NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands | NumberStyles.AllowCurrencySymbol));
-
 					if (myPers.syndicalisation != null) {
 						if (string.IsNullOrEmpty(txtCotise.Text)) {
 							// obligatoire
 							ErrorProvider.SetError(txtCotise, "Il faut indiquer une cotisation");
 						} else {
+							// This parse only guards the format: any non-numeric text throws and the
+							// catch flags "Il faut indiquer une cotisation".
+							decimal.Parse(txtCotise.Text, (NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands | NumberStyles.AllowCurrencySymbol));
 							ErrorProvider.SetError(txtCotise, "");
 						}
 						// For payment codes P, E, C or M the amount must be non-zero. A value like

@@ -261,10 +261,10 @@ namespace brinofen
                 cboNaturePromo.DisplayMember = "intitule";
                 cboNaturePromo.ValueMember = "id";
                 cboNaturePromo.DataSource = listenature;
+                cboNaturePromo.DataBindings["SelectedValue"].ReadValue();
 
-                // Maps the other list's codes onto this one: AI to AP, MI to GP, CI to CP. Any
-                // other value, including one already in this list, stays unselected after the
-                // rebind.
+                // The bound Nature is shown again after the rebind; the other list's codes are
+                // mapped onto this one: AI to AP, MI to GP, CI to CP.
                 switch (initialPromo ?? "")
                 {
                     case "AI":
@@ -293,6 +293,7 @@ namespace brinofen
                 cboNaturePromo.DisplayMember = "intitule";
                 cboNaturePromo.ValueMember = "id";
                 cboNaturePromo.DataSource = listenature;
+                cboNaturePromo.DataBindings["SelectedValue"].ReadValue();
 
                 // The reverse mapping: AP to AI, GP to MI, CP to CI.
                 switch (initialPromo ?? "")

@@ -130,7 +130,8 @@ namespace brinofen.Tests
             Assert.True(resp.Secretaire == true && resp.Capd == true && resp.Tresorier != true);
         }
 
-        // A promotion wish: its tab, a new row, its fields, saved.
+        // A promotion wish: its tab, a new row, its fields, saved; loaded and saved again, it keeps
+        // its Nature.
         [Fact]
         public void PromotionDUnAdherent()
         {
@@ -145,14 +146,17 @@ namespace brinofen.Tests
             Saisir(f.txtBaremePromo, "12,5");
             Saisir(f.cboEchelon2, "06");
             Enregistrer();
+            Charger("PROMLEON");
+            Enregistrer();
             string id = Id("PROMLEON");
             var promo = Lire(c => c.promotion.First(p => p.idPers == id));
             Assert.Equal(new object[] { "O", new DateTime(2024, 9, 1), "GP", 12.5m, "06" },
                 new object[] { promo.Promu, promo.DatePromo, promo.Nature, promo.Bareme, promo.Echelon2 });
         }
 
-        // A transfer wish: first school typed by its number, post, service; the date of entry and
-        // the default nomination type are kept.
+        // A non-member's transfer wish: first school typed by its number, post, service; the empty
+        // membership box is left without error; the date of entry and the default nomination type
+        // are kept.
         [Fact]
         public void MouvementDUnAdherent()
         {
@@ -165,11 +169,30 @@ namespace brinofen.Tests
             Assert.Equal("ECOLE DES LILAS", f.txtNomEtab1.Text);
             Choisir(f.cboPoste1, "DIR");
             Saisir(f.txtService1, "CP");
+            Quitter(f.txtCotise);
             Enregistrer();
+            Assert.DoesNotContain(messages, m => m.Contains("erreur"));
             string id = Id("MOUVEMMA");
             var mouv = Lire(c => c.mouvement.First(m => m.idPers == id));
             Assert.Equal(new object[] { "0751234A", "DIR", "CP", "TD", DateTime.Today },
                 new object[] { mouv.idEtab1, mouv.idPoste1, mouv.Service1, mouv.Nomination, mouv.DateSaisie });
+        }
+
+        // A wish naming a school that does not exist: each of the four says so, and nothing is written.
+        [Fact]
+        public void UnVoeuSurUneEcoleInconnueEstSignale()
+        {
+            Ajouter("VOEUHUGO", "VOEU", "HUGO");
+            f.MouvementToolStripMenuItem.Checked = true;
+            Charger("VOEUHUGO");
+            Onglet(f.TabPageMouvement);
+            Appel("cmdAjouterMouvement_Click");
+            foreach (var voeu in new[] { f.txtidEtab1, f.txtIdEtab2, f.txtIdEtab3, f.txtIdEtab4 })
+                Saisir(voeu, "0750000Z");
+            Assert.Equal(4, messages.Count(m => m == "Cette école n'existe pas"));
+            Enregistrer();
+            string id = Id("VOEUHUGO");
+            Assert.False(Lire(c => c.mouvement.Any(m => m.idPers == id)));
         }
 
         // A free field: typed into the grid's new row (its UserAddedRow puts it in the context),
