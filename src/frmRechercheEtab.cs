@@ -150,7 +150,7 @@ namespace brinofen
 			this._txtRecherche.TextChanged += new System.EventHandler(this.txtRecherche_TextChanged);
 			this.lblRecherche = new System.Windows.Forms.Label();
 			this._dtgRechercheEtab = new System.Windows.Forms.DataGridView();
-			this._dtgRechercheEtab.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dtgRechercheEtab_KeyPress);
+			this._dtgRechercheEtab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dtgRechercheEtab_KeyDown);
 			this._dtgRechercheEtab.DoubleClick += new System.EventHandler(this.dtgRechercheEtab_DoubleClick);
 			this._dtgRechercheEtab.Sorted += new System.EventHandler(this.dtgRechercheEtab_Sorted);
 			this.IdEtabDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -288,7 +288,7 @@ namespace brinofen
 			this.ResumeLayout(false);
 		}
 		/// <summary>
-		/// Swapping the grid moves the KeyPress, DoubleClick and Sorted handlers from the old grid
+		/// Swapping the grid moves the KeyDown, DoubleClick and Sorted handlers from the old grid
 		/// to the new one. This keeps exactly one subscription on the grid in use.
 		/// </summary>
 		internal System.Windows.Forms.DataGridView dtgRechercheEtab
@@ -303,14 +303,14 @@ namespace brinofen
 			{
 				if (_dtgRechercheEtab != null)
 				{
-					_dtgRechercheEtab.KeyPress -= dtgRechercheEtab_KeyPress;
+					_dtgRechercheEtab.KeyDown -= dtgRechercheEtab_KeyDown;
 					_dtgRechercheEtab.DoubleClick -= dtgRechercheEtab_DoubleClick;
 					_dtgRechercheEtab.Sorted -= dtgRechercheEtab_Sorted;
 				}
 				_dtgRechercheEtab = value;
 				if (_dtgRechercheEtab != null)
 				{
-					_dtgRechercheEtab.KeyPress += dtgRechercheEtab_KeyPress;
+					_dtgRechercheEtab.KeyDown += dtgRechercheEtab_KeyDown;
 					_dtgRechercheEtab.DoubleClick += dtgRechercheEtab_DoubleClick;
 					_dtgRechercheEtab.Sorted += dtgRechercheEtab_Sorted;
 				}
@@ -329,12 +329,13 @@ namespace brinofen
 
 	    private List<string> _ville;
 		private List<string> _type;
-		private void dtgRechercheEtab_KeyPress(object sender, KeyPressEventArgs e)
+		private void dtgRechercheEtab_KeyDown(object sender, KeyEventArgs e)
 		{
-			// Enter works the same as a double-click. The layout is saved before Close, and
-			// FormClosing saves it again.
-			if (e.KeyChar == (char)Keys.Return)
+			// Enter works the same as a double-click: swallowed and read on KeyDown, before the
+			// grid moves to the next row. The layout is saved before Close, and FormClosing saves it again.
+			if (e.KeyData == Keys.Return)
 			{
+				e.Handled = true;
 				rechercheetab myrechercheEatb = (rechercheetab)EtabBindingSource.Current;
     			myidEtab = myrechercheEatb.idEtab;
 				Fonctions.sauveGrille(dtgRechercheEtab, "rechercheetab");

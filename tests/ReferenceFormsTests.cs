@@ -447,7 +447,7 @@ namespace brinofen.Tests
         }
 
         // The answers to the school search: the town chosen in frmPreRechercheEtab, then the
-        // school double-clicked in frmRechercheEtab.
+        // school picked in frmRechercheEtab with Return (the grid's KeyDown, then its KeyPress).
         public static Func<Form, bool>[] ChoixEcole(string ville, string idEtab)
         {
             return new[]
@@ -460,7 +460,8 @@ namespace brinofen.Tests
                 Sur<frmRechercheEtab>(r =>
                 {
                     r.EtabBindingSource.Position = r.EtabBindingSource.List.Cast<rechercheetab>().ToList().FindIndex(x => x.idEtab == idEtab);
-                    Clic(r, "dtgRechercheEtab_DoubleClick");
+                    Appel(r.dtgRechercheEtab, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    Appel(r.dtgRechercheEtab, "OnKeyPress", new KeyPressEventArgs('\r'));
                 })
             };
         }
