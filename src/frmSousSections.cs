@@ -229,6 +229,7 @@ namespace brinofen
                 // OptimisticConcurrencyException and the handler below discards all pending edits
                 // by reloading.
                 i = ctxSousSection.SaveChanges();
+                charge();
                 if (i > 0)
                 {
                     MessageBox.Show(Convert.ToString(i) + " enregistrement(s) effectué(s)");

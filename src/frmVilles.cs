@@ -115,12 +115,12 @@ namespace brinofen
             try
             {
                 // Every Unchanged entry is detached before saving, so SaveChanges only handles the
-                // Added, Modified and Deleted rows. The detached ones stay in the grid's list but
-                // are no longer tracked, so later edits to them are not saved until charge()
-                // reloads.
+                // Added, Modified and Deleted rows; charge() reloads right after, so that later
+                // edits are tracked again.
                 foreach (var enregistrement in ctxVille.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged))
                     ctxVille.Detach(enregistrement.Entity);
                 int NbModif = ctxVille.SaveChanges();
+                charge();
                 if (NbModif > 0)
                 {
                     MessageBox.Show(NbModif + "enregistrement(s) effectué(s)");

@@ -124,6 +124,7 @@ namespace brinofen.Tests
         public void SousSectionsScreenAddsEditsAndDeletes()
         {
             Base.Jeu();
+            Base.Sql("INSERT INTO soussection (SousSection) VALUES ('T7 AUTRE')");
             var ecran = new frmSousSections();
             Ecran.Ouvre(ecran);
             var grille = ecran.SoussectionDataGridView;
@@ -136,7 +137,7 @@ namespace brinofen.Tests
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
             Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 AJOUT'")));
 
-            Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 AJOUT"), "DataGridViewTextBoxColumnSousSection", "T7 MODIF");
+            Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 AUTRE"), "DataGridViewTextBoxColumnSousSection", "T7 MODIF");
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
             Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 MODIF'")));
 
@@ -205,11 +206,13 @@ namespace brinofen.Tests
             int ligne = grille.NewRowIndex;
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn2", "75997");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout");
-            Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
             Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE")));
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
+            // A row left unchanged by a save is saved when edited after it.
+            Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
+            messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
 
-            Assert.Equal(new[] { "3enregistrement(s) effectué(s)" }, messages);
+            Assert.Equal(new[] { "2enregistrement(s) effectué(s)", "1enregistrement(s) effectué(s)" }, messages);
             Assert.Equal("75997", Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7AJOUT'"));
             Assert.Equal("75996", Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7MODIF'"));
             Assert.Null(Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7VILLE'"));
