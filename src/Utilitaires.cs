@@ -1170,9 +1170,8 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                     {
                         System.IO.Directory.CreateDirectory(Application.StartupPath + "\\extractions");
                     }
-                    // The file is ASCII, so accented letters in names are written as "?" instead
-                    // of RTF escapes.
-                    StreamWriter mvtrtf = new StreamWriter(Application.StartupPath + "\\extractions\\BulletinMouvement.rtf", false, System.Text.Encoding.ASCII);
+                    // The file is in Windows-1252, the code page that its header (\ansi) names.
+                    StreamWriter mvtrtf = new StreamWriter(Application.StartupPath + "\\extractions\\BulletinMouvement.rtf", false, System.Text.Encoding.GetEncoding(1252));
                     string geocommune = "\\par \\pard\\plain \\s2 \\adjustright \\b \\ul ";
                     string enreg = "\\par \\pard\\plain \\s0 \\adjustright ";
                     string ecole = "\\par \\pard\\plain \\s1 \\adjustright \\b ";

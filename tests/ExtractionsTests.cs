@@ -96,9 +96,9 @@ namespace brinofen.Tests
             Pendant(Menu("ExtractionCollageToolStripMenuItem"));
             Assert.Contains(";\"EXPERS1\";\"EXPERS1\";\"Léa\";\"EXECOLE1\";\"EXP1\";", Ligne("extractionCollageMouvement.csv", "\"EXPERS1\""));
             Pendant(Menu("FichierMouvementRtfToolStripMenuItem"));
-            string rtf = File.ReadAllText(Depart + "extractions/BulletinMouvement.rtf");
+            string rtf = File.ReadAllText(Depart + "extractions/BulletinMouvement.rtf", System.Text.Encoding.GetEncoding(1252));
             Assert.Contains("Regroupement : EXCAT", rtf);
-            Assert.Contains("EX ECOLE EXECOLE2\\par \\pard\\plain \\s0 \\adjustright EXPERS1 L?a EX ADJOINT DEF P1 12,50", rtf.Replace("\r", "").Replace("\n", ""));
+            Assert.Contains("EX ECOLE EXECOLE2\\par \\pard\\plain \\s0 \\adjustright EXPERS1 Léa EX ADJOINT DEF P1 12,50", rtf.Replace("\r", "").Replace("\n", ""));
 
             Sql("DELETE FROM mouvement WHERE idPers = 'EXPERS1'");
             string fiche = "\"" + Application.ProductVersion + "\";\"075\";\"EXPERS1\";\"01/12/2026 10:00:00\";\"\";\"02/12/2026 11:00:00\";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";\"\\N\";\"\\N\";\"\\N\";\"S1\";\"\\N\";\"\\N\";\"\\N\";\"DEF\";\"P1\";\"12,5\"";
