@@ -1822,8 +1822,7 @@ namespace brinofen
             {
                 using (mimerelEntities oCnxmimerel = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
                 {
-                    // Only members marked 'N' with no GoCardless reference are selected here.
-                    var lstadh = oCnxmimerel.synd.Where(p => p.Synd1 == "N" && p.refGoCardLess == null).ToList();
+                    var lstadh = oCnxmimerel.synd.Where(p => p.Synd1 == "N").ToList();
                     if (lstadh != null)
                     {
                         // An empty list means removals were already done. Nothing is sent to

@@ -170,12 +170,12 @@ namespace brinofen.Tests
             Assert.StartsWith(DateTime.Now.ToString("dd/MM/yyyy"), (string)Valeur("SELECT valeur FROM configuration WHERE nom = 'dateMajRoutage'"));
         }
 
-        // Faire les radiations: the members not renewed ('N', no GoCardless mandate) are struck off
-        // by the procedure and sent to headquarters (the GoCardless stand-in).
+        // Faire les radiations: the members not renewed ('N', a GoCardless mandate or not) are struck
+        // off by the procedure and sent to headquarters (the GoCardless stand-in).
         [Fact]
         public void RadiationsStrikeOffTheMembersNotRenewedAndTellHeadquarters()
         {
-            Sql("UPDATE synd SET Synd = 'N' WHERE idPers = 'EXPERS1'");
+            Sql("UPDATE synd SET Synd = 'N', refGoCardLess = 'CUEXPERS1' WHERE idPers = 'EXPERS1'");
             Http("/_test/reset");
             VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
             var messages = Pendant(Menu("ExtractionRadiationsToolStripMenuItem"), DialogResult.Yes);
@@ -184,7 +184,7 @@ namespace brinofen.Tests
             Assert.Equal("0", Valeur("SELECT Radiation FROM impotdestructionradiation WHERE idPers = 'EXPERS1'"));
             string recu = Http("/_test/received", null);
             Assert.Contains("\"path\": \"/radiation\"", recu);
-            Assert.Contains("EXPERS1", recu);
+            Assert.Contains("CUEXPERS1", recu);
         }
 
         // Bascule mouvement: the members and the mouvement sheets archived in archives/, then the procedure
