@@ -195,7 +195,7 @@ namespace brinofen
                                     else
                                         DelMand.gocardless_customer_id = mygocardlessOldValues.gocardless_customer_id;
 
-                                    if (Fonctions.SendToApi<ApiRetool.Delete>("gocardless_events_url", DelMand) != null)
+                                    if (Fonctions.SendToApi<ApiRetool.Delete>("gocardless_events_url", DelMand).uuid != null)
                                     {
                                         tstOk = true;
                                         if (myPers.syndicalisation != null)
@@ -576,6 +576,7 @@ namespace brinofen
 
                 // Affecter un nouveau context pour remise à zero
                 ctxFrmPers = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+                mygocardlessOldValues = new ApiRetool.gocardlessOldValue();
 
                 // Remise à zero des controles Data Binded et ligne de recordset non commitée
                 foreach (System.ComponentModel.IComponent d in components.Components)

@@ -111,6 +111,25 @@ namespace brinofen.Tests
             Assert.Equal(new[] { "A", "C", "I", "M" }, paiements);
         }
 
+        // A member with a GoCardless mandate struck off: the delete that the unpaid account refuses
+        // is no success; the next new sheet, a non-member's, sends no delete of its own.
+        [Fact]
+        public void RadiationDUnAdherentGoCardLess()
+        {
+            Syndiquer("GOCARADI", "GOCARDLESS", "RADIE");
+            Lire(c => c.ExecuteStoreCommand("UPDATE synd SET refGoCardLess = 'CUGOCARADI' WHERE idPers = {0}", Id("GOCARADI")));
+            Charger("GOCARADI");
+            Onglet(f.TabPageCotisation);
+            f.rbRadiation.Checked = true;
+            messages.Clear();
+            Enregistrer();
+            Assert.Contains(messages, m => m.StartsWith("La transmition Gocardless a échoué"));
+            Assert.DoesNotContain("Enregistrement local réussi", messages);
+            messages.Clear();
+            Ajouter("GOCANOUV", "NOUVEAU", "NON ADHERENT");
+            Assert.DoesNotContain(messages, m => m.StartsWith("La transmition Gocardless a échoué"));
+        }
+
         // Responsibilities of a member: added, saved, then ticked once loaded again.
         [Fact]
         public void ResponsabilitesDUnSyndique()
