@@ -719,7 +719,7 @@ namespace brinofen
 
             foreach (string sd in Directory.GetDirectories(path))
             {
-                string[] temp = sd.Split('\\');
+                string[] temp = sd.Split('\\', '/');
                 ToolStripMenuItem item = new ToolStripMenuItem(temp[temp.Length - 1]);
                 foreach (ToolStripMenuItem i in GetMenu(sd))
                 {

@@ -40,8 +40,8 @@ namespace brinofen.Tests
 
         // The start as brinofen.exe runs it, for a Gestion user on a department that has not paid
         // GoCardless: the indicators set from the database and the servers, the report menu read
-        // from Rapports\Menu, the missing MajRoutage row created, the menus of the role; closing
-        // the window makes the backup, since smtp is set.
+        // from Rapports\Menu (a folder, a sub-menu), the missing MajRoutage row created, the menus of
+        // the role; closing the window makes the backup, since smtp is set.
         [Fact]
         public void StartLogsInSetsTheIndicatorsAndBacksUpOnClosing()
         {
@@ -53,8 +53,8 @@ namespace brinofen.Tests
             Sql("DELETE FROM configuration WHERE nom IN ('MajRoutage', 'dateSauvegarde')");
             // frmLogin wants the base's version to be the program's: here the runner's.
             Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'version'", Application.ProductVersion);
-            Directory.CreateDirectory(Depart + "Rapports/Menu");
-            File.WriteAllText(Depart + "Rapports/Menu/Adherents.frx", "<Report/>");
+            Directory.CreateDirectory(Depart + "Rapports/Menu/Listes");
+            File.WriteAllText(Depart + "Rapports/Menu/Listes/Adherents.frx", "<Report/>");
             if (Directory.Exists(Depart + "backup")) Directory.Delete(Depart + "backup", true);
             DateTime debut = DateTime.Now.AddSeconds(-1);
 
@@ -83,7 +83,8 @@ namespace brinofen.Tests
             Assert.Equal(Color.Red, frm.chkbTestSauvegarde.BackColor);
             Assert.Equal("Vous n'avez jamais fait de sauvegarde", frm.lblTestSauvegardeErr.Text);
             Assert.Equal("", Valeur("SELECT valeur FROM configuration WHERE nom = 'MajRoutage'"));
-            Assert.Contains("Adherents", frm.EtatsToolStripMenuItem.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            var listes = frm.EtatsToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Listes");
+            Assert.Equal("Adherents", listes.DropDownItems[0].Text);
             Assert.False(frm.UtilisateursToolStripMenuItem.Enabled);
             Assert.True(frm.PersonnelsToolStripMenuItem.Enabled);
 
