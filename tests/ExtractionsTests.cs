@@ -96,9 +96,9 @@ namespace brinofen.Tests
             Pendant(Menu("ExtractionCollageToolStripMenuItem"));
             Assert.Contains(";\"EXPERS1\";\"EXPERS1\";\"Léa\";\"EXECOLE1\";\"EXP1\";", Ligne("extractionCollageMouvement.csv", "\"EXPERS1\""));
             Pendant(Menu("FichierMouvementRtfToolStripMenuItem"));
-            string rtf = File.ReadAllText(Depart + "extractions/BulletinMouvement.rtf");
+            string rtf = File.ReadAllText(Depart + "extractions/BulletinMouvement.rtf", System.Text.Encoding.GetEncoding(1252));
             Assert.Contains("Regroupement : EXCAT", rtf);
-            Assert.Contains("EX ECOLE EXECOLE2\\par \\pard\\plain \\s0 \\adjustright EXPERS1 L?a EX ADJOINT DEF P1 12,50", rtf.Replace("\r", "").Replace("\n", ""));
+            Assert.Contains("EX ECOLE EXECOLE2\\par \\pard\\plain \\s0 \\adjustright EXPERS1 Léa EX ADJOINT DEF P1 12,50", rtf.Replace("\r", "").Replace("\n", ""));
 
             Sql("DELETE FROM mouvement WHERE idPers = 'EXPERS1'");
             string fiche = "\"" + Application.ProductVersion + "\";\"075\";\"EXPERS1\";\"01/12/2026 10:00:00\";\"\";\"02/12/2026 11:00:00\";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";\"\\N\";\"\\N\";\"\\N\";\"S1\";\"\\N\";\"\\N\";\"\\N\";\"DEF\";\"P1\";\"12,5\"";
@@ -170,12 +170,12 @@ namespace brinofen.Tests
             Assert.StartsWith(DateTime.Now.ToString("dd/MM/yyyy"), (string)Valeur("SELECT valeur FROM configuration WHERE nom = 'dateMajRoutage'"));
         }
 
-        // Faire les radiations: the members not renewed ('N', no GoCardless mandate) are struck off
-        // by the procedure and sent to headquarters (the GoCardless stand-in).
+        // Faire les radiations: the members not renewed ('N', a GoCardless mandate or not) are struck
+        // off by the procedure and sent to headquarters (the GoCardless stand-in).
         [Fact]
         public void RadiationsStrikeOffTheMembersNotRenewedAndTellHeadquarters()
         {
-            Sql("UPDATE synd SET Synd = 'N' WHERE idPers = 'EXPERS1'");
+            Sql("UPDATE synd SET Synd = 'N', refGoCardLess = 'CUEXPERS1' WHERE idPers = 'EXPERS1'");
             Http("/_test/reset");
             VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
             var messages = Pendant(Menu("ExtractionRadiationsToolStripMenuItem"), DialogResult.Yes);
@@ -184,7 +184,7 @@ namespace brinofen.Tests
             Assert.Equal("0", Valeur("SELECT Radiation FROM impotdestructionradiation WHERE idPers = 'EXPERS1'"));
             string recu = Http("/_test/received", null);
             Assert.Contains("\"path\": \"/radiation\"", recu);
-            Assert.Contains("EXPERS1", recu);
+            Assert.Contains("CUEXPERS1", recu);
         }
 
         // Bascule mouvement: the members and the mouvement sheets archived in archives/, then the procedure
