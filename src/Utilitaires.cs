@@ -1160,9 +1160,9 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                     }
 
                     // Rows whose establishment code has SP000 or M0000 at positions 4 to 8 are
-                    // left out; a code shorter than nine characters can make Substring fail.
+                    // left out.
                     List<bulletinmouvement> myList = (from mouv in con.bulletinmouvement
-                                 where mouv.etab1Numrne.Substring(4, 5) != "SP000" & mouv.etab1Numrne.Substring(4, 5) != "M0000"                              
+                                 where mouv.etab1Numrne.Substring(3, 5) != "SP000" & mouv.etab1Numrne.Substring(3, 5) != "M0000"                              
                                  orderby mouv.catmouv1, mouv.etab1Ville, mouv.etab1Type, mouv.etab1Nom, mouv.Nom, mouv.Prenom
                                  select mouv).ToList();
 

@@ -95,9 +95,12 @@ namespace brinofen.Tests
         {
             Pendant(Menu("ExtractionCollageToolStripMenuItem"));
             Assert.Contains(";\"EXPERS1\";\"EXPERS1\";\"Léa\";\"EXECOLE1\";\"EXP1\";", Ligne("extractionCollageMouvement.csv", "\"EXPERS1\""));
+            // A wish kept on its post (the department's M0000) stays out of the bulletin.
+            Sql("INSERT INTO mouvement (idPers, DateCreation, DateSaisie, idEtab1, idPoste1) VALUES ('EXPERS2', NOW(), NOW(), '075M0000', 'EXP1')");
             Pendant(Menu("FichierMouvementRtfToolStripMenuItem"));
             string rtf = File.ReadAllText(Depart + "extractions/BulletinMouvement.rtf", System.Text.Encoding.GetEncoding(1252));
             Assert.Contains("Regroupement : EXCAT", rtf);
+            Assert.DoesNotContain("EXPERS2", rtf);
             Assert.Contains("EX ECOLE EXECOLE2\\par \\pard\\plain \\s0 \\adjustright EXPERS1 Léa EX ADJOINT DEF P1 12,50", rtf.Replace("\r", "").Replace("\n", ""));
 
             Sql("DELETE FROM mouvement WHERE idPers = 'EXPERS1'");
