@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -10,8 +11,10 @@ namespace brinofen
     /// it is DataGridView itself. Mono 6.8's grid raises no RowValidating or RowValidated, raises
     /// RowLeave at every change of cell, adds a bound grid's new item twice and loses what is typed
     /// into it, deletes rows without UserDeletingRow, makes a grid bound to a plain list read-only,
-    /// and its combo cells show and take the raw value. Here, under Mono: a change of row raises
-    /// RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated; leaving the grid
+    /// leaves the current row where it was on a click on a row header, and its combo cells show
+    /// and take the raw value. Here, under Mono: a change of row raises RowLeave, RowValidating
+    /// (whose Cancel keeps the row) and RowValidated; a click on a row header makes that row
+    /// current; leaving the grid
     /// raises RowLeave then, as it is validated, RowValidating and RowValidated; an EditOnEnter
     /// grid begins the edit as the new row is entered; the new row's item is added once, when its
     /// first cell is edited, then UserAddedRow is raised; the Delete key raises UserDeletingRow
@@ -132,6 +135,21 @@ namespace brinofen
                 }
                 return null;
             }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // Mono's click on a row header selects the row but leaves the current cell where it
+            // was; .NET makes that row current, from its first column.
+            HitTestInfo clic = HitTest(e.X, e.Y);
+            DataGridViewColumn premiere = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            if (mono && clic.Type == DataGridViewHitTestType.RowHeader && (SelectionMode == DataGridViewSelectionMode.RowHeaderSelect || SelectionMode == DataGridViewSelectionMode.FullRowSelect)
+                && premiere != null && (CurrentCell == null || CurrentCell.RowIndex != clic.RowIndex)
+                && !SetCurrentCellAddressCore(premiere.Index, clic.RowIndex, true, false, true))
+            {
+                return;
+            }
+            base.OnMouseDown(e);
         }
 
         protected override void OnLeave(EventArgs e)

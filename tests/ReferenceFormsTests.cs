@@ -206,7 +206,9 @@ namespace brinofen.Tests
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn2", "75997");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout");
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
-            Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE")));
+            // T7MODIF's row is current; T7VILLE's is picked by its header, then deleted.
+            Ecran.ClicEntete(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE"));
+            Ecran.Touche(grille, Keys.Delete);
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
 
             Assert.Equal(new[] { "3enregistrement(s) effectué(s)" }, messages);
@@ -436,8 +438,23 @@ namespace brinofen.Tests
             grille.ClearSelection();
             grille.Rows[ligne].Selected = true;
             object item = grille.Rows[ligne].DataBoundItem;
-            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", Tout).Invoke(grille, new object[] { new KeyEventArgs(Keys.Delete) });
+            Touche(grille, Keys.Delete);
             return !Gestionnaire(grille).List.Contains(item);
+        }
+
+        // Clicks a row's header, as the user picks a row.
+        public static void ClicEntete(DataGridView grille, int ligne)
+        {
+            System.Drawing.Rectangle r = grille.GetRowDisplayRectangle(ligne, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, grille.RowHeadersWidth / 2, r.Y + r.Height / 2, 0);
+            typeof(DataGridView).GetMethod("OnMouseDown", Tout).Invoke(grille, new object[] { clic });
+            typeof(DataGridView).GetMethod("OnMouseUp", Tout).Invoke(grille, new object[] { clic });
+        }
+
+        // A key pressed in the grid (Delete, Tab...).
+        public static void Touche(DataGridView grille, Keys touche)
+        {
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", Tout).Invoke(grille, new object[] { new KeyEventArgs(touche) });
         }
 
         // The index of the row whose cell in the column holds the value.
