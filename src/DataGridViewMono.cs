@@ -11,10 +11,12 @@ namespace brinofen
     /// it is DataGridView itself. Mono 6.8's grid raises no RowValidating or RowValidated, raises
     /// RowLeave at every change of cell, adds a bound grid's new item twice and loses what is typed
     /// into it, deletes rows without UserDeletingRow, makes a grid bound to a plain list read-only,
-    /// leaves the current row where it was on a click on a row header, and its combo cells show
-    /// and take the raw value. Here, under Mono: a change of row raises RowLeave, RowValidating
-    /// (whose Cancel keeps the row) and RowValidated; a click on a row header makes that row
-    /// current; leaving the grid
+    /// leaves the current row where it was on a click on a row header, moves to a row that a
+    /// RowLeave handler has removed, reloads its rows from a shorter list at the list's old
+    /// position, and its combo cells show and take the raw value. Here, under Mono: a change of
+    /// row raises RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated, and stops
+    /// when they have removed the row aimed at; a click on a row header makes that row current;
+    /// a shorter list brings its position back before the rows are reloaded; leaving the grid
     /// raises RowLeave then, as it is validated, RowValidating and RowValidated; an EditOnEnter
     /// grid begins the edit as the new row is entered; the new row's item is added once, when its
     /// first cell is edited, then UserAddedRow is raised; the Delete key raises UserDeletingRow
@@ -52,8 +54,12 @@ namespace brinofen
                 {
                     return false;
                 }
-                // RowValidated may have reloaded the grid.
-                rowIndex = Math.Min(rowIndex, Rows.Count - 1);
+                // A handler that took the row out of the grid (a reload, the new row removed)
+                // stops the move, as under .NET.
+                if (rowIndex >= Rows.Count)
+                {
+                    return false;
+                }
             }
             deplacementInterne = true;
             try
@@ -75,9 +81,14 @@ namespace brinofen
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
+            CurrencyManager liste = Liste;
+            if (mono && liste != null)
+            {
+                liste.MetaDataChanged -= Liste_MetaDataChanged;
+                liste.MetaDataChanged += Liste_MetaDataChanged;
+            }
             // Mono makes every column of a grid bound to a plain list read-only; .NET edits such
             // a list, but for its read-only properties.
-            CurrencyManager liste = Liste;
             if (mono && liste != null && !(liste.List is IBindingList) && !liste.List.IsReadOnly)
             {
                 PropertyDescriptorCollection proprietes = liste.GetItemProperties();
@@ -91,6 +102,19 @@ namespace brinofen
                 }
             }
             base.OnDataBindingComplete(e);
+        }
+
+        /// <summary>
+        /// A source given a shorter list: Mono's list keeps its position past the end while the
+        /// grid reloads its rows from it (which throws); .NET brings the position back first.
+        /// </summary>
+        private void Liste_MetaDataChanged(object sender, EventArgs e)
+        {
+            var liste = (CurrencyManager)sender;
+            if (liste.Position >= liste.Count)
+            {
+                liste.Refresh();
+            }
         }
 
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)

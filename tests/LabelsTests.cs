@@ -64,7 +64,7 @@ namespace brinofen.Tests
         }
 
         // A school found by its name (a field the form reads from the store metadata) gets a second
-        // label typed into its label grid's new row, then saved.
+        // label typed into its label grid's new row, left by Tab out of its last cell, then saved.
         [Fact]
         public void MarquageEtabCocheUnIntituleEtLeSauve()
         {
@@ -80,20 +80,45 @@ namespace brinofen.Tests
             Assert.Equal("LBECOLE1", ((etab)form.BindingSourceEtab.Current).idEtab);
             Assert.Equal(new[] { "LB LABEL1" }, form.BindingSourceLibreetab.Cast<libreetab>().Select(l => l.intitulelibreetab.Nom));
 
-            messages = Pendant(() =>
+            messages = Pendant(() => Marque(form), DialogResult.OK, null);
+            form.Close();
+
+            Assert.Equal(new[] { "1enregistrement(s) affectué(s)" }, messages);
+            Assert.Equal("LB LABEL2 OUI DELEGUE", Valeur("SELECT CONCAT(i.Nom, ' ', l.OuiNon, ' ', l.Texte) FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE l.idEtab = 'LBECOLE1' AND i.Nom = 'LB LABEL2'"));
+        }
+
+        // After a first school's new mark is saved, a second school's is saved too.
+        [Fact]
+        public void MarquageEtabSauveLaMarqueDUneSecondeEcole()
+        {
+            var form = new frmMarquageEtab();
+            var messages = Pendant(() =>
             {
-                var grille = form.LibreetabDataGridView;
-                int ligne = grille.NewRowIndex;
-                Tape(grille, ligne, "DataGridViewTextBoxColumn4", "LB LABEL2");
-                Tape(grille, ligne, "DataGridViewTextBoxColumn5", "OUI");
-                Quitte(grille, 0);
-                Appel(form, "btSauve_Click", form.btSauve, EventArgs.Empty);
+                form.Show();
+                form.cboFields.Text = "Nom";
+                form.txtCherche.Text = "LBECOLE";
+                Application.DoEvents();
+                Marque(form);
+                form.EtabDataGridView.CurrentCell = form.EtabDataGridView.Rows[Ligne(form.EtabDataGridView, "IdEtabDataGridViewTextBoxColumn", "LBECOLE2")].Cells[2];
+                Marque(form);
             }, DialogResult.OK, null);
             form.Close();
 
-            // (Mono's grid, rebinding the label grid, also throws into the form's "Aucune réponse".)
-            Assert.Equal("1enregistrement(s) affectué(s)", messages.Last());
-            Assert.Equal("LB LABEL2 OUI", Valeur("SELECT CONCAT(i.Nom, ' ', l.OuiNon) FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE l.idEtab = 'LBECOLE1' AND i.Nom = 'LB LABEL2'"));
+            Assert.Equal(new[] { "1enregistrement(s) affectué(s)", "1enregistrement(s) affectué(s)" }, messages);
+            Assert.Equal("LBECOLE1 LBECOLE2", Valeur("SELECT GROUP_CONCAT(l.idEtab ORDER BY l.idEtab SEPARATOR ' ') FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE i.Nom = 'LB LABEL2'"));
+        }
+
+        // Types a new mark LB LABEL2 into the label grid's new row, leaves it by Tab out of its last
+        // cell, then clicks Sauvegarder.
+        private static void Marque(frmMarquageEtab form)
+        {
+            var grille = form.LibreetabDataGridView;
+            int ligne = grille.NewRowIndex;
+            Tape(grille, ligne, "DataGridViewTextBoxColumn4", "LB LABEL2");
+            Tape(grille, ligne, "DataGridViewTextBoxColumn5", "OUI");
+            Tape(grille, ligne, "DataGridViewTextBoxColumn7", "DELEGUE");
+            Touche(grille, Keys.Tab);
+            Appel(form, "btSauve_Click", form.btSauve, EventArgs.Empty);
         }
 
         // Picking a label runs the mailing procedure and writes the .xlsx chosen in the save dialog:
