@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -10,8 +11,12 @@ namespace brinofen
     /// it is DataGridView itself. Mono 6.8's grid raises no RowValidating or RowValidated, raises
     /// RowLeave at every change of cell, adds a bound grid's new item twice and loses what is typed
     /// into it, deletes rows without UserDeletingRow, makes a grid bound to a plain list read-only,
-    /// and its combo cells show and take the raw value. Here, under Mono: a change of row raises
-    /// RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated; leaving the grid
+    /// leaves the current row where it was on a click on a row header, moves to a row that a
+    /// RowLeave handler has removed, reloads its rows from a shorter list at the list's old
+    /// position, and its combo cells show and take the raw value. Here, under Mono: a change of
+    /// row raises RowLeave, RowValidating (whose Cancel keeps the row) and RowValidated, and stops
+    /// when they have removed the row aimed at; a click on a row header makes that row current;
+    /// a shorter list brings its position back before the rows are reloaded; leaving the grid
     /// raises RowLeave then, as it is validated, RowValidating and RowValidated; an EditOnEnter
     /// grid begins the edit as the new row is entered; the new row's item is added once, when its
     /// first cell is edited, then UserAddedRow is raised; the Delete key raises UserDeletingRow
@@ -49,8 +54,12 @@ namespace brinofen
                 {
                     return false;
                 }
-                // RowValidated may have reloaded the grid.
-                rowIndex = Math.Min(rowIndex, Rows.Count - 1);
+                // A handler that took the row out of the grid (a reload, the new row removed)
+                // stops the move, as under .NET.
+                if (rowIndex >= Rows.Count)
+                {
+                    return false;
+                }
             }
             deplacementInterne = true;
             try
@@ -72,9 +81,14 @@ namespace brinofen
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
+            CurrencyManager liste = Liste;
+            if (mono && liste != null)
+            {
+                liste.MetaDataChanged -= Liste_MetaDataChanged;
+                liste.MetaDataChanged += Liste_MetaDataChanged;
+            }
             // Mono makes every column of a grid bound to a plain list read-only; .NET edits such
             // a list, but for its read-only properties.
-            CurrencyManager liste = Liste;
             if (mono && liste != null && !(liste.List is IBindingList) && !liste.List.IsReadOnly)
             {
                 PropertyDescriptorCollection proprietes = liste.GetItemProperties();
@@ -88,6 +102,19 @@ namespace brinofen
                 }
             }
             base.OnDataBindingComplete(e);
+        }
+
+        /// <summary>
+        /// A source given a shorter list: Mono's list keeps its position past the end while the
+        /// grid reloads its rows from it (which throws); .NET brings the position back first.
+        /// </summary>
+        private void Liste_MetaDataChanged(object sender, EventArgs e)
+        {
+            var liste = (CurrencyManager)sender;
+            if (liste.Position >= liste.Count)
+            {
+                liste.Refresh();
+            }
         }
 
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
@@ -132,6 +159,21 @@ namespace brinofen
                 }
                 return null;
             }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // Mono's click on a row header selects the row but leaves the current cell where it
+            // was; .NET makes that row current, from its first column.
+            HitTestInfo clic = HitTest(e.X, e.Y);
+            DataGridViewColumn premiere = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            if (mono && clic.Type == DataGridViewHitTestType.RowHeader && (SelectionMode == DataGridViewSelectionMode.RowHeaderSelect || SelectionMode == DataGridViewSelectionMode.FullRowSelect)
+                && premiere != null && (CurrentCell == null || CurrentCell.RowIndex != clic.RowIndex)
+                && !SetCurrentCellAddressCore(premiere.Index, clic.RowIndex, true, false, true))
+            {
+                return;
+            }
+            base.OnMouseDown(e);
         }
 
         protected override void OnLeave(EventArgs e)

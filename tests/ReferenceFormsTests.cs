@@ -224,13 +224,16 @@ namespace brinofen.Tests
             int ligne = grille.NewRowIndex;
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn2", "75997");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout");
-            Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE")));
+            Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75995");
+            // T7MODIF's row is current; T7VILLE's is picked by its header, then deleted.
+            Ecran.ClicEntete(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE"));
+            Ecran.Touche(grille, Keys.Delete);
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
-            // A row left unchanged by a save is saved when edited after it.
+            // A row edited after a save is saved by the next one.
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
 
-            Assert.Equal(new[] { "2enregistrement(s) effectué(s)", "1enregistrement(s) effectué(s)" }, messages);
+            Assert.Equal(new[] { "3enregistrement(s) effectué(s)", "1enregistrement(s) effectué(s)" }, messages);
             Assert.Equal("75997", Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7AJOUT'"));
             Assert.Equal("75996", Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7MODIF'"));
             Assert.Null(Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7VILLE'"));
@@ -457,8 +460,23 @@ namespace brinofen.Tests
             grille.ClearSelection();
             grille.Rows[ligne].Selected = true;
             object item = grille.Rows[ligne].DataBoundItem;
-            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", Tout).Invoke(grille, new object[] { new KeyEventArgs(Keys.Delete) });
+            Touche(grille, Keys.Delete);
             return !Gestionnaire(grille).List.Contains(item);
+        }
+
+        // Clicks a row's header, as the user picks a row.
+        public static void ClicEntete(DataGridView grille, int ligne)
+        {
+            System.Drawing.Rectangle r = grille.GetRowDisplayRectangle(ligne, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, grille.RowHeadersWidth / 2, r.Y + r.Height / 2, 0);
+            typeof(DataGridView).GetMethod("OnMouseDown", Tout).Invoke(grille, new object[] { clic });
+            typeof(DataGridView).GetMethod("OnMouseUp", Tout).Invoke(grille, new object[] { clic });
+        }
+
+        // A key pressed in the grid (Delete, Tab...).
+        public static void Touche(DataGridView grille, Keys touche)
+        {
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", Tout).Invoke(grille, new object[] { new KeyEventArgs(touche) });
         }
 
         // The index of the row whose cell in the column holds the value.
