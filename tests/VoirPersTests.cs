@@ -10,8 +10,8 @@ namespace brinofen.Tests
         // Voir > Personnels: frmVoirPers, given a member's id as the menu handler gives it, reads the
         // member from MariaDB and shows it on its tabs: identity, the chained sources (dues,
         // responsibilities under them, the schools of the assignment and of the transfer wish).
-        // A failed load reports through a message box: a timer answers it so the test fails
-        // instead of waiting.
+        // Quitter closes it. A failed load reports through a message box: a timer answers it so
+        // the test fails instead of waiting.
         [Fact]
         public void TheViewShowsTheMemberOnItsTabs()
         {
@@ -51,7 +51,8 @@ namespace brinofen.Tests
                         frm.txtTypeNomination.Text, frm.txtNomEtab1.Text, frm.txtVilleEtab1.Text, frm.TextBox6.Text, frm.txtService1.Text });
                 Assert.True(frm.chkCapd.Checked);
                 Assert.False(frm.chkSecretaire.Checked);
-                frm.Close();
+                frm.MenuQuitter.PerformClick();
+                Assert.True(frm.IsDisposed);
             }
         }
     }
