@@ -3934,8 +3934,10 @@ namespace brinofen
 		// Mono's Binding does not follow the PropertyChanged of the entity it shows, nor does a
 		// BindingSource chained on it follow a change of the key it reads: when a property of the
 		// current row changes, the controls bound to it read it again, and the sources chained on
-		// it through that key (idEtab1 for etab1...) read their row again. A list filled again
-		// (postes, corps) gives its combos back the value of the row they show.
+		// it through that key (idEtab1 for etab1...) read their row again; all of them when the row
+		// is reset as a whole (ResetCurrentItem, as after a new responsable, which the entity does
+		// not announce). A list filled again (postes, corps) gives its combos back the value of the
+		// row they show.
 		private bool bSuiviEnCours;
 
 		private void BindingSource_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
@@ -3961,19 +3963,19 @@ namespace brinofen
 						foreach (System.Windows.Forms.Binding binding in combo.DataBindings)
 							binding.ReadValue();
 			}
-			if (bSuiviEnCours || e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged || e.NewIndex != bs.Position || e.PropertyDescriptor == null)
+			if (bSuiviEnCours || e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged || e.NewIndex != bs.Position)
 				return;
 			bSuiviEnCours = true;
 			try
 			{
 				foreach (System.Windows.Forms.Binding binding in bs.CurrencyManager.Bindings)
-					if (binding.BindingMemberInfo.BindingField == e.PropertyDescriptor.Name)
+					if (e.PropertyDescriptor == null || binding.BindingMemberInfo.BindingField == e.PropertyDescriptor.Name)
 						binding.ReadValue();
 				foreach (System.ComponentModel.IComponent composant in components.Components)
 				{
 					System.Windows.Forms.BindingSource chainee = composant as System.Windows.Forms.BindingSource;
 					if (chainee != null && chainee.DataSource == bs && !string.IsNullOrEmpty(chainee.DataMember)
-						&& string.Equals(e.PropertyDescriptor.Name, "id" + chainee.DataMember, System.StringComparison.OrdinalIgnoreCase))
+						&& (e.PropertyDescriptor == null || string.Equals(e.PropertyDescriptor.Name, "id" + chainee.DataMember, System.StringComparison.OrdinalIgnoreCase)))
 					{
 						((System.ComponentModel.ISupportInitialize)chainee).BeginInit();
 						((System.ComponentModel.ISupportInitialize)chainee).EndInit();

@@ -337,6 +337,7 @@ public partial class frmPersonnels : Form
 	private void cmdAjouterResponsabilites_Click(object sender, EventArgs e)
 	{
 		myPers.syndicalisation.responsable = new responsable();
+		BindingSourceSyndicalisation.ResetCurrentItem();
 		SplitContainerResponsabilites.Visible = true;
 		SplitContainerResponsabilites.Panel1Collapsed = true;
 		lockfields(false, true, TabPageResponsabilites, false);

@@ -111,18 +111,19 @@ namespace brinofen.Tests
             Assert.Equal(new[] { "A", "C", "I", "M" }, paiements);
         }
 
-        // Responsibilities of a member: added, saved, then ticked once loaded again.
+        // Responsibilities of a member: added and ticked, saved, then ticked once loaded again.
         [Fact]
         public void ResponsabilitesDUnSyndique()
         {
             Syndiquer("RESPALIX", "RESPONSABLE", "ALIX");
             f.ResponsabilitésToolStripMenuItem.Checked = true;
             Charger("RESPALIX");
+            Onglet(f.TabPageResponsabilites);
             Appel("cmdAjouterResponsabilites_Click");
+            Cocher(f.chkSecretaire);
             Enregistrer();
             Charger("RESPALIX");
             Onglet(f.TabPageResponsabilites);
-            Cocher(f.chkSecretaire);
             Cocher(f.chkCapd);
             Enregistrer();
             string id = Id("RESPALIX");
