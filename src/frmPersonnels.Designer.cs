@@ -3883,6 +3883,16 @@ namespace brinofen
 					base.OnSelected(e);
 				bSelectionSansFocus = false;
 			}
+
+			// As under .NET a change of tab hides every page but the selected one: Mono hides only
+			// the page left, and the pages shown by hand (Enregistrement) stayed drawn over it.
+			protected override void OnSelectedIndexChanged(System.EventArgs e)
+			{
+				foreach (System.Windows.Forms.TabPage page in TabPages)
+					if (page != SelectedTab)
+						page.Hide();
+				base.OnSelectedIndexChanged(e);
+			}
 		}
 
 		private class TabPageFocus : System.Windows.Forms.TabPage

@@ -131,6 +131,18 @@ namespace brinofen.Tests
             Assert.True(resp.Secretaire == true && resp.Capd == true && resp.Tresorier != true);
         }
 
+        // After a save, which shows every page for its validation, a tab brought up shows its page
+        // alone.
+        [Fact]
+        public void UnOngletMontreSaPageApresUnEnregistrement()
+        {
+            Ajouter("PAGEALIX", "PAGE", "ALIX");
+            Charger("PAGEALIX");
+            f.Show();
+            Onglet(f.TabPageCotisation);
+            Assert.Equal(new[] { f.TabPageCotisation }, f.TabControlPers.TabPages.Cast<TabPage>().Where(p => p.Visible));
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved.
         [Fact]
         public void PromotionDUnAdherent()
