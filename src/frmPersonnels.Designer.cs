@@ -2085,6 +2085,8 @@ namespace brinofen
 			this.SplitContainerSynd.Size = new System.Drawing.Size(420, 30);
 			this.SplitContainerSynd.SplitterDistance = 210;
 			this.SplitContainerSynd.TabIndex = 0;
+			this.SplitContainerSynd.Panel1.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
+			this.SplitContainerSynd.Panel2.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
 			// 
 			// lblSynd
 			// 
@@ -2554,6 +2556,8 @@ namespace brinofen
 			this.SplitContainerResponsabilites.Size = new System.Drawing.Size(420, 30);
 			this.SplitContainerResponsabilites.SplitterDistance = 210;
 			this.SplitContainerResponsabilites.TabIndex = 0;
+			this.SplitContainerResponsabilites.Panel1.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
+			this.SplitContainerResponsabilites.Panel2.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
 			// 
 			// chkSecretaire
 			// 
@@ -2835,6 +2839,8 @@ namespace brinofen
 			this.SplitContainerpromo.Size = new System.Drawing.Size(420, 30);
 			this.SplitContainerpromo.SplitterDistance = 210;
 			this.SplitContainerpromo.TabIndex = 0;
+			this.SplitContainerpromo.Panel1.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
+			this.SplitContainerpromo.Panel2.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
 			// 
 			// LblPromu
 			// 
@@ -3018,6 +3024,8 @@ namespace brinofen
 			this.SplitContainerMouvement.Size = new System.Drawing.Size(420, 30);
 			this.SplitContainerMouvement.SplitterDistance = 210;
 			this.SplitContainerMouvement.TabIndex = 0;
+			this.SplitContainerMouvement.Panel1.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
+			this.SplitContainerMouvement.Panel2.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
 			// 
 			// lblRappelNomination
 			// 
@@ -3912,6 +3920,20 @@ namespace brinofen
 				{
 					bEntreeEnCours = false;
 				}
+			}
+		}
+
+		// Under .NET collapsing one panel of a split container shows the other; Mono's
+		// Panel1Collapsed and Panel2Collapsed change only their own panel, so both ended collapsed.
+		private void SplitterPanel_VisibleChanged(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.SplitContainer split = (System.Windows.Forms.SplitContainer)((System.Windows.Forms.Control)sender).Parent;
+			if (split.Panel1Collapsed && split.Panel2Collapsed)
+			{
+				if (sender == split.Panel1)
+					split.Panel2Collapsed = false;
+				else
+					split.Panel1Collapsed = false;
 			}
 		}
 

@@ -143,6 +143,21 @@ namespace brinofen.Tests
             Assert.Equal(new[] { f.TabPageCotisation }, f.TabControlPers.TabPages.Cast<TabPage>().Where(p => p.Visible));
         }
 
+        // The membership's buttons: Ajouter on entering the page of a member without one, Annuler
+        // once it is added, Ajouter again once it is cancelled.
+        [Fact]
+        public void AjouterPuisAnnulerUneSyndicalisation()
+        {
+            Ajouter("BOUTALIX", "BOUTON", "ALIX");
+            Charger("BOUTALIX");
+            Onglet(f.TabPageCotisation);
+            Appel("TabPageCotisation_Enter");
+            Appel("cmdAjouterSyndicalisation_Click");
+            Assert.False(f.SplitContainerSynd.Panel2Collapsed);
+            Appel("cmdAnnulerSyndicalisation_Click");
+            Assert.False(f.SplitContainerSynd.Panel1Collapsed);
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved.
         [Fact]
         public void PromotionDUnAdherent()
