@@ -908,7 +908,10 @@ namespace brinofen
                 Updateform();
                 ErrorProvider.SetError(txtNumrneAffectation, "");
                 ErrorProvider.SetError(txtNumrneNomination, "");
-                txtNom.Focus();
+                // Select, not Focus: Mono's Focus ignores a box that kept the keyboard focus of an
+                // earlier sheet; cboSynd, selected by Updateform, then stayed active, and left once
+                // bLoaded is set, its Validated had the empty names validated (padded to 4 spaces).
+                txtNom.Select();
                 // Set last, so postal code and date handlers only react once the defaults are in
                 // place.
                 bLoaded = true;

@@ -158,6 +158,22 @@ namespace brinofen.Tests
             Assert.False(f.SplitContainerSynd.Panel1Collapsed);
         }
 
+        // Annuler on the Cotisation tab, then Ajouter: the new sheet's names are empty, on the
+        // form shown (the focus moves of the add are what is tried).
+        [Fact]
+        public void UnAjoutApresAnnulerALesNomsVides()
+        {
+            Ajouter("VIDEALIX", "VIDE", "ALIX");
+            f.Show();
+            Charger("VIDEALIX");
+            Onglet(f.TabPageCotisation);
+            Appel("MenuAnnuler_Click");
+            Appel("MenuAjouter_Click");
+            f.txtCle.Text = "VIDEBRUN";
+            Appel("txtCle_KeyPress", f.txtCle, new KeyPressEventArgs('\r'));
+            Assert.Equal(new[] { "", "" }, new[] { f.txtNom.Text, f.txtPrenom.Text });
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved.
         [Fact]
         public void PromotionDUnAdherent()
