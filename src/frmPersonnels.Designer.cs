@@ -2085,6 +2085,8 @@ namespace brinofen
 			this.SplitContainerSynd.Size = new System.Drawing.Size(420, 30);
 			this.SplitContainerSynd.SplitterDistance = 210;
 			this.SplitContainerSynd.TabIndex = 0;
+			this.SplitContainerSynd.Panel1.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
+			this.SplitContainerSynd.Panel2.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
 			// 
 			// lblSynd
 			// 
@@ -2554,6 +2556,8 @@ namespace brinofen
 			this.SplitContainerResponsabilites.Size = new System.Drawing.Size(420, 30);
 			this.SplitContainerResponsabilites.SplitterDistance = 210;
 			this.SplitContainerResponsabilites.TabIndex = 0;
+			this.SplitContainerResponsabilites.Panel1.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
+			this.SplitContainerResponsabilites.Panel2.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
 			// 
 			// chkSecretaire
 			// 
@@ -2835,6 +2839,8 @@ namespace brinofen
 			this.SplitContainerpromo.Size = new System.Drawing.Size(420, 30);
 			this.SplitContainerpromo.SplitterDistance = 210;
 			this.SplitContainerpromo.TabIndex = 0;
+			this.SplitContainerpromo.Panel1.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
+			this.SplitContainerpromo.Panel2.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
 			// 
 			// LblPromu
 			// 
@@ -3018,6 +3024,8 @@ namespace brinofen
 			this.SplitContainerMouvement.Size = new System.Drawing.Size(420, 30);
 			this.SplitContainerMouvement.SplitterDistance = 210;
 			this.SplitContainerMouvement.TabIndex = 0;
+			this.SplitContainerMouvement.Panel1.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
+			this.SplitContainerMouvement.Panel2.VisibleChanged += new System.EventHandler(this.SplitterPanel_VisibleChanged);
 			// 
 			// lblRappelNomination
 			// 
@@ -3883,6 +3891,16 @@ namespace brinofen
 					base.OnSelected(e);
 				bSelectionSansFocus = false;
 			}
+
+			// As under .NET a change of tab hides every page but the selected one: Mono hides only
+			// the page left, and the pages shown by hand (Enregistrement) stayed drawn over it.
+			protected override void OnSelectedIndexChanged(System.EventArgs e)
+			{
+				foreach (System.Windows.Forms.TabPage page in TabPages)
+					if (page != SelectedTab)
+						page.Hide();
+				base.OnSelectedIndexChanged(e);
+			}
 		}
 
 		private class TabPageFocus : System.Windows.Forms.TabPage
@@ -3902,6 +3920,20 @@ namespace brinofen
 				{
 					bEntreeEnCours = false;
 				}
+			}
+		}
+
+		// Under .NET collapsing one panel of a split container shows the other; Mono's
+		// Panel1Collapsed and Panel2Collapsed change only their own panel, so both ended collapsed.
+		private void SplitterPanel_VisibleChanged(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.SplitContainer split = (System.Windows.Forms.SplitContainer)((System.Windows.Forms.Control)sender).Parent;
+			if (split.Panel1Collapsed && split.Panel2Collapsed)
+			{
+				if (sender == split.Panel1)
+					split.Panel2Collapsed = false;
+				else
+					split.Panel1Collapsed = false;
 			}
 		}
 
@@ -3934,8 +3966,10 @@ namespace brinofen
 		// Mono's Binding does not follow the PropertyChanged of the entity it shows, nor does a
 		// BindingSource chained on it follow a change of the key it reads: when a property of the
 		// current row changes, the controls bound to it read it again, and the sources chained on
-		// it through that key (idEtab1 for etab1...) read their row again. A list filled again
-		// (postes, corps) gives its combos back the value of the row they show.
+		// it through that key (idEtab1 for etab1...) read their row again; all of them when the row
+		// is reset as a whole (ResetCurrentItem, as after a new responsable, which the entity does
+		// not announce). A list filled again (postes, corps) gives its combos back the value of the
+		// row they show.
 		private bool bSuiviEnCours;
 
 		private void BindingSource_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
@@ -3961,19 +3995,19 @@ namespace brinofen
 						foreach (System.Windows.Forms.Binding binding in combo.DataBindings)
 							binding.ReadValue();
 			}
-			if (bSuiviEnCours || e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged || e.NewIndex != bs.Position || e.PropertyDescriptor == null)
+			if (bSuiviEnCours || e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged || e.NewIndex != bs.Position)
 				return;
 			bSuiviEnCours = true;
 			try
 			{
 				foreach (System.Windows.Forms.Binding binding in bs.CurrencyManager.Bindings)
-					if (binding.BindingMemberInfo.BindingField == e.PropertyDescriptor.Name)
+					if (e.PropertyDescriptor == null || binding.BindingMemberInfo.BindingField == e.PropertyDescriptor.Name)
 						binding.ReadValue();
 				foreach (System.ComponentModel.IComponent composant in components.Components)
 				{
 					System.Windows.Forms.BindingSource chainee = composant as System.Windows.Forms.BindingSource;
 					if (chainee != null && chainee.DataSource == bs && !string.IsNullOrEmpty(chainee.DataMember)
-						&& string.Equals(e.PropertyDescriptor.Name, "id" + chainee.DataMember, System.StringComparison.OrdinalIgnoreCase))
+						&& (e.PropertyDescriptor == null || string.Equals(e.PropertyDescriptor.Name, "id" + chainee.DataMember, System.StringComparison.OrdinalIgnoreCase)))
 					{
 						((System.ComponentModel.ISupportInitialize)chainee).BeginInit();
 						((System.ComponentModel.ISupportInitialize)chainee).EndInit();

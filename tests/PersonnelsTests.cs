@@ -130,23 +130,67 @@ namespace brinofen.Tests
             Assert.DoesNotContain(messages, m => m.StartsWith("La transmition Gocardless a échoué"));
         }
 
-        // Responsibilities of a member: added, saved, then ticked once loaded again.
+        // Responsibilities of a member: added and ticked, saved, then ticked once loaded again.
         [Fact]
         public void ResponsabilitesDUnSyndique()
         {
             Syndiquer("RESPALIX", "RESPONSABLE", "ALIX");
             f.ResponsabilitésToolStripMenuItem.Checked = true;
             Charger("RESPALIX");
+            Onglet(f.TabPageResponsabilites);
             Appel("cmdAjouterResponsabilites_Click");
+            Cocher(f.chkSecretaire);
             Enregistrer();
             Charger("RESPALIX");
             Onglet(f.TabPageResponsabilites);
-            Cocher(f.chkSecretaire);
             Cocher(f.chkCapd);
             Enregistrer();
             string id = Id("RESPALIX");
             var resp = Lire(c => c.responsable.First(r => r.idPers == id));
             Assert.True(resp.Secretaire == true && resp.Capd == true && resp.Tresorier != true);
+        }
+
+        // After a save, which shows every page for its validation, a tab brought up shows its page
+        // alone.
+        [Fact]
+        public void UnOngletMontreSaPageApresUnEnregistrement()
+        {
+            Ajouter("PAGEALIX", "PAGE", "ALIX");
+            Charger("PAGEALIX");
+            f.Show();
+            Onglet(f.TabPageCotisation);
+            Assert.Equal(new[] { f.TabPageCotisation }, f.TabControlPers.TabPages.Cast<TabPage>().Where(p => p.Visible));
+        }
+
+        // The membership's buttons: Ajouter on entering the page of a member without one, Annuler
+        // once it is added, Ajouter again once it is cancelled.
+        [Fact]
+        public void AjouterPuisAnnulerUneSyndicalisation()
+        {
+            Ajouter("BOUTALIX", "BOUTON", "ALIX");
+            Charger("BOUTALIX");
+            Onglet(f.TabPageCotisation);
+            Appel("TabPageCotisation_Enter");
+            Appel("cmdAjouterSyndicalisation_Click");
+            Assert.False(f.SplitContainerSynd.Panel2Collapsed);
+            Appel("cmdAnnulerSyndicalisation_Click");
+            Assert.False(f.SplitContainerSynd.Panel1Collapsed);
+        }
+
+        // Annuler on the Cotisation tab, then Ajouter: the new sheet's names are empty, on the
+        // form shown (the focus moves of the add are what is tried).
+        [Fact]
+        public void UnAjoutApresAnnulerALesNomsVides()
+        {
+            Ajouter("VIDEALIX", "VIDE", "ALIX");
+            f.Show();
+            Charger("VIDEALIX");
+            Onglet(f.TabPageCotisation);
+            Appel("MenuAnnuler_Click");
+            Appel("MenuAjouter_Click");
+            f.txtCle.Text = "VIDEBRUN";
+            Appel("txtCle_KeyPress", f.txtCle, new KeyPressEventArgs('\r'));
+            Assert.Equal(new[] { "", "" }, new[] { f.txtNom.Text, f.txtPrenom.Text });
         }
 
         // A promotion wish: its tab, a new row, its fields, saved; loaded and saved again, it keeps
