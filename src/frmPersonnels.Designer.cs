@@ -1147,7 +1147,7 @@ namespace brinofen
 			// 
 			this.mtxtDateNaissance.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.mtxtDateNaissance.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DateNaissance", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "d"));
-			this.mtxtDateNaissance.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+			this.mtxtDateNaissance.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(Vide_Parse);
 			this.mtxtDateNaissance.Mask = "00/00/0000";
 			this.mtxtDateNaissance.Name = "mtxtDateNaissance";
 			this.mtxtDateNaissance.Size = new System.Drawing.Size(80, 20);
@@ -1166,7 +1166,7 @@ namespace brinofen
 			// 
 			this.mtxtDateFinIufm.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.mtxtDateFinIufm.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePersonnel, "DateFinIufm", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "d"));
-			this.mtxtDateFinIufm.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+			this.mtxtDateFinIufm.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(Vide_Parse);
 			this.mtxtDateFinIufm.Mask = "00/00/0000";
 			this.mtxtDateFinIufm.Name = "mtxtDateFinIufm";
 			this.mtxtDateFinIufm.Size = new System.Drawing.Size(80, 20);
@@ -2206,7 +2206,7 @@ namespace brinofen
 			// 
 			this.mtxtDateCotise.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.mtxtDateCotise.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceSyndicalisation, "DateCotise", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "d"));
-			this.mtxtDateCotise.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+			this.mtxtDateCotise.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(Vide_Parse);
 			this.mtxtDateCotise.Mask = "00/00/0000";
 			this.mtxtDateCotise.Name = "mtxtDateCotise";
 			this.mtxtDateCotise.Size = new System.Drawing.Size(80, 20);
@@ -2873,7 +2873,7 @@ namespace brinofen
 			// 
 			this.mtxtDatePromo.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.mtxtDatePromo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourcePromotion, "DatePromo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "d"));
-			this.mtxtDatePromo.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+			this.mtxtDatePromo.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(Vide_Parse);
 			this.mtxtDatePromo.Mask = "00/00/0000";
 			this.mtxtDatePromo.Name = "mtxtDatePromo";
 			this.mtxtDatePromo.Size = new System.Drawing.Size(80, 20);
@@ -3104,7 +3104,7 @@ namespace brinofen
 			this.txtidEtab1.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtidEtab1.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtidEtab1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "idEtab1", true));
-			this.txtidEtab1.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+			this.txtidEtab1.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(Vide_Parse);
 			this.txtidEtab1.MaxLength = 9;
 			this.txtidEtab1.Name = "txtidEtab1";
 			this.txtidEtab1.Size = new System.Drawing.Size(90, 20);
@@ -3177,7 +3177,7 @@ namespace brinofen
 			this.txtIdEtab2.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtIdEtab2.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtIdEtab2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "idEtab2", true));
-			this.txtIdEtab2.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+			this.txtIdEtab2.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(Vide_Parse);
 			this.txtIdEtab2.MaxLength = 9;
 			this.txtIdEtab2.Name = "txtIdEtab2";
 			this.txtIdEtab2.Size = new System.Drawing.Size(90, 20);
@@ -3259,7 +3259,7 @@ namespace brinofen
 			this.txtIdEtab3.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtIdEtab3.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtIdEtab3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "idEtab3", true));
-			this.txtIdEtab3.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+			this.txtIdEtab3.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(Vide_Parse);
 			this.txtIdEtab3.MaxLength = 9;
 			this.txtIdEtab3.Name = "txtIdEtab3";
 			this.txtIdEtab3.Size = new System.Drawing.Size(90, 20);
@@ -3341,7 +3341,7 @@ namespace brinofen
 			this.txtIdEtab4.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.txtIdEtab4.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtIdEtab4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BindingSourceMouvement, "idEtab4", true));
-			this.txtIdEtab4.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+			this.txtIdEtab4.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(Vide_Parse);
 			this.txtIdEtab4.MaxLength = 9;
 			this.txtIdEtab4.Name = "txtIdEtab4";
 			this.txtIdEtab4.Size = new System.Drawing.Size(90, 20);
@@ -4028,8 +4028,9 @@ namespace brinofen
 		}
 
 		// An empty box stands for no value, as does an empty masked date ("  /  /"): Mono's Binding
-		// would write the empty text (and fail on the date).
-		private void Vide_Parse(object sender, System.Windows.Forms.ConvertEventArgs e)
+		// would write the empty text (and fail on the date, whose failed validation stops the closing
+		// of the form: frmVoirPers uses it too).
+		internal static void Vide_Parse(object sender, System.Windows.Forms.ConvertEventArgs e)
 		{
 			if (e.Value is string && ((string)e.Value).Replace("/", "").Trim().Length == 0)
 				e.Value = null;

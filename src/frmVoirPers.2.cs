@@ -250,14 +250,6 @@ namespace brinofen
                 cm.Position = 0;
         }
 
-        // An empty masked date ("  /  /") stands for no value, as in frmPersonnels: Mono's Binding
-        // would fail on it, and Mono cancels the closing of a form whose boxes fail their validation.
-        private void Vide_Parse(object sender, ConvertEventArgs e)
-        {
-            if (e.Value is string && ((string)e.Value).Replace("/", "").Trim().Length == 0)
-                e.Value = null;
-        }
-
         private void F5EtiquettePersoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (FastReport.Report report1 = new FastReport.Report())

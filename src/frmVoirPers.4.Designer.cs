@@ -257,7 +257,7 @@ namespace brinofen {
             // 
             this.mtxtDateNaissance.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.mtxtDateNaissance.DataBindings.Add("Text", this.BindingSourcePersonnel, "DateNaissance", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
-            this.mtxtDateNaissance.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+            this.mtxtDateNaissance.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(frmPersonnels.Vide_Parse);
             this.mtxtDateNaissance.Location = new System.Drawing.Point(502, 71);
             this.mtxtDateNaissance.Mask = "00/00/0000";
             this.mtxtDateNaissance.Name = "mtxtDateNaissance";
@@ -325,7 +325,7 @@ namespace brinofen {
             // 
             this.mtxtDateFinIufm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.mtxtDateFinIufm.DataBindings.Add("Text", this.BindingSourcePersonnel, "DateFinIufm", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
-            this.mtxtDateFinIufm.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+            this.mtxtDateFinIufm.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(frmPersonnels.Vide_Parse);
             this.mtxtDateFinIufm.Location = new System.Drawing.Point(502, 104);
             this.mtxtDateFinIufm.Mask = "00/00/0000";
             this.mtxtDateFinIufm.Name = "mtxtDateFinIufm";
@@ -973,7 +973,7 @@ namespace brinofen {
             // 
             this.mtxtDatePromo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.mtxtDatePromo.DataBindings.Add("Text", this.BindingSourcePromotion, "DatePromo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
-            this.mtxtDatePromo.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+            this.mtxtDatePromo.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(frmPersonnels.Vide_Parse);
             this.mtxtDatePromo.Location = new System.Drawing.Point(103, 7);
             this.mtxtDatePromo.Mask = "00/00/0000";
             this.mtxtDatePromo.Name = "mtxtDatePromo";
@@ -1361,7 +1361,7 @@ namespace brinofen {
             // 
             this.mtxtDateCotise.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.mtxtDateCotise.DataBindings.Add("Text", this.BindingSourceSyndicalisation, "DateCotise", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "d");
-            this.mtxtDateCotise.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(this.Vide_Parse);
+            this.mtxtDateCotise.DataBindings["Text"].Parse += new System.Windows.Forms.ConvertEventHandler(frmPersonnels.Vide_Parse);
             this.mtxtDateCotise.Location = new System.Drawing.Point(764, 7);
             this.mtxtDateCotise.Mask = "00/00/0000";
             this.mtxtDateCotise.Name = "mtxtDateCotise";
