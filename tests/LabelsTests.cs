@@ -64,7 +64,8 @@ namespace brinofen.Tests
         }
 
         // A school found by its name (a field the form reads from the store metadata) gets a second
-        // label typed into its label grid's new row, left by Tab out of its last cell, then saved.
+        // label typed into its label grid's new row, left by Tab out of its last cell, then saved;
+        // then a second school's new mark is saved too.
         [Fact]
         public void MarquageEtabCocheUnIntituleEtLeSauve()
         {
@@ -73,31 +74,15 @@ namespace brinofen.Tests
             {
                 form.Show();
                 form.cboFields.Text = "Nom";
-                form.txtCherche.Text = "LBECOLE1";
+                form.txtCherche.Text = "LBECOLE";
                 Application.DoEvents();
             }, DialogResult.OK, null);
             Assert.Empty(messages);
             Assert.Equal("LBECOLE1", ((etab)form.BindingSourceEtab.Current).idEtab);
             Assert.Equal(new[] { "LB LABEL1" }, form.BindingSourceLibreetab.Cast<libreetab>().Select(l => l.intitulelibreetab.Nom));
 
-            messages = Pendant(() => Marque(form), DialogResult.OK, null);
-            form.Close();
-
-            Assert.Equal(new[] { "1enregistrement(s) affectué(s)" }, messages);
-            Assert.Equal("LB LABEL2 OUI DELEGUE", Valeur("SELECT CONCAT(i.Nom, ' ', l.OuiNon, ' ', l.Texte) FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE l.idEtab = 'LBECOLE1' AND i.Nom = 'LB LABEL2'"));
-        }
-
-        // After a first school's new mark is saved, a second school's is saved too.
-        [Fact]
-        public void MarquageEtabSauveLaMarqueDUneSecondeEcole()
-        {
-            var form = new frmMarquageEtab();
-            var messages = Pendant(() =>
+            messages = Pendant(() =>
             {
-                form.Show();
-                form.cboFields.Text = "Nom";
-                form.txtCherche.Text = "LBECOLE";
-                Application.DoEvents();
                 Marque(form);
                 form.EtabDataGridView.CurrentCell = form.EtabDataGridView.Rows[Ligne(form.EtabDataGridView, "IdEtabDataGridViewTextBoxColumn", "LBECOLE2")].Cells[2];
                 Marque(form);
@@ -105,6 +90,7 @@ namespace brinofen.Tests
             form.Close();
 
             Assert.Equal(new[] { "1enregistrement(s) affectué(s)", "1enregistrement(s) affectué(s)" }, messages);
+            Assert.Equal("LB LABEL2 OUI DELEGUE", Valeur("SELECT CONCAT(i.Nom, ' ', l.OuiNon, ' ', l.Texte) FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE l.idEtab = 'LBECOLE1' AND i.Nom = 'LB LABEL2'"));
             Assert.Equal("LBECOLE1 LBECOLE2", Valeur("SELECT GROUP_CONCAT(l.idEtab ORDER BY l.idEtab SEPARATOR ' ') FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE i.Nom = 'LB LABEL2'"));
         }
 
