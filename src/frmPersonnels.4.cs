@@ -147,11 +147,11 @@ namespace brinofen
 							this.MenuQuitter.Enabled = false;
 							// Selecting tab 0, then the contribution tab, then the remembered tab
 							// forces each page to be shown once before the user lands on
-							// iCurentTab. The bound check only runs that last step when the index
-							// is no greater than TabCount.
+							// iCurentTab. The bound check only runs that last step when that tab
+							// is still there (an optional tab may not be shown for this record).
 							this.TabControlPers.SelectTab(0);
 							this.TabControlPers.SelectTab(this.TabPageCotisation);
-							if (this.TabControlPers.TabCount >= this.iCurentTab)
+							if (this.TabControlPers.TabCount > this.iCurentTab)
 							{
 								this.TabControlPers.SelectTab(this.iCurentTab);
 							}

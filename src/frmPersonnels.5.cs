@@ -54,6 +54,7 @@ namespace brinofen
                     RazForm();
                     txtNum_Carte.Text = cle;
                     ChargePers(cle);
+                    bLoaded = true;
 
                     // The mode saved at entry is put back after the reload, since loading a record
                     // passes the form through other states.

@@ -19,6 +19,7 @@ namespace brinofen.Tests
         private readonly Timer repondeur = new Timer { Interval = 200 };
         private readonly List<string> messages = new List<string>();
         private string clePicked;
+        private DialogResult reponse = DialogResult.OK;
 
         public PersonnelsTests()
         {
@@ -246,8 +247,12 @@ namespace brinofen.Tests
         public void UnVoeuSurUneEcoleInconnueEstSignale()
         {
             Ajouter("VOEUHUGO", "VOEU", "HUGO");
-            f.MouvementToolStripMenuItem.Checked = true;
             Charger("VOEUHUGO");
+            // Affichage > Mouvement (ticked, then its click), Yes to save first.
+            f.MouvementToolStripMenuItem.Checked = true;
+            reponse = DialogResult.Yes;
+            Appel("Affichages_Click", f.MouvementToolStripMenuItem);
+            reponse = DialogResult.OK;
             Onglet(f.TabPageMouvement);
             Appel("cmdAjouterMouvement_Click");
             foreach (var voeu in new[] { f.txtidEtab1, f.txtIdEtab2, f.txtIdEtab3, f.txtIdEtab4 })
@@ -382,7 +387,7 @@ namespace brinofen.Tests
                         .Invoke(recherche, new object[] { grille, EventArgs.Empty });
                 }
                 else
-                    dialogue.DialogResult = DialogResult.OK;
+                    dialogue.DialogResult = reponse;
             }
         }
 
