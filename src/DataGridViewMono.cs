@@ -86,18 +86,18 @@ namespace brinofen
             {
                 liste.MetaDataChanged -= Liste_MetaDataChanged;
                 liste.MetaDataChanged += Liste_MetaDataChanged;
-            }
-            // Mono makes every column of a grid bound to a plain list read-only; .NET edits such
-            // a list, but for its read-only properties.
-            if (mono && liste != null && !(liste.List is IBindingList) && !liste.List.IsReadOnly)
-            {
-                PropertyDescriptorCollection proprietes = liste.GetItemProperties();
-                foreach (DataGridViewColumn colonne in Columns)
+                // Mono makes every column of a grid bound to a plain list read-only; .NET edits
+                // such a list, but for its read-only properties.
+                if (!(liste.List is IBindingList) && !liste.List.IsReadOnly)
                 {
-                    PropertyDescriptor propriete = string.IsNullOrEmpty(colonne.DataPropertyName) ? null : proprietes.Find(colonne.DataPropertyName, true);
-                    if (propriete != null)
+                    PropertyDescriptorCollection proprietes = liste.GetItemProperties();
+                    foreach (DataGridViewColumn colonne in Columns)
                     {
-                        colonne.ReadOnly = propriete.IsReadOnly;
+                        PropertyDescriptor propriete = string.IsNullOrEmpty(colonne.DataPropertyName) ? null : proprietes.Find(colonne.DataPropertyName, true);
+                        if (propriete != null)
+                        {
+                            colonne.ReadOnly = propriete.IsReadOnly;
+                        }
                     }
                 }
             }
@@ -165,13 +165,15 @@ namespace brinofen
         {
             // Mono's click on a row header selects the row but leaves the current cell where it
             // was; .NET makes that row current, from its first column.
-            HitTestInfo clic = HitTest(e.X, e.Y);
-            DataGridViewColumn premiere = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
-            if (mono && clic.Type == DataGridViewHitTestType.RowHeader && (SelectionMode == DataGridViewSelectionMode.RowHeaderSelect || SelectionMode == DataGridViewSelectionMode.FullRowSelect)
-                && premiere != null && (CurrentCell == null || CurrentCell.RowIndex != clic.RowIndex)
-                && !SetCurrentCellAddressCore(premiere.Index, clic.RowIndex, true, false, true))
+            HitTestInfo clic = mono ? HitTest(e.X, e.Y) : HitTestInfo.Nowhere;
+            if (clic.Type == DataGridViewHitTestType.RowHeader && (SelectionMode == DataGridViewSelectionMode.RowHeaderSelect || SelectionMode == DataGridViewSelectionMode.FullRowSelect)
+                && (CurrentCell == null || CurrentCell.RowIndex != clic.RowIndex))
             {
-                return;
+                DataGridViewColumn premiere = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                if (premiere != null && !SetCurrentCellAddressCore(premiere.Index, clic.RowIndex, true, false, true))
+                {
+                    return;
+                }
             }
             base.OnMouseDown(e);
         }
