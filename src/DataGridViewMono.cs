@@ -231,13 +231,22 @@ namespace brinofen
                 {
                     continue;
                 }
-                if (Liste != null)
+                // The grid moves its current cell off the row it removes: no row is left then.
+                deplacementInterne = true;
+                try
                 {
-                    Liste.RemoveAt(ligne.Index);
+                    if (Liste != null)
+                    {
+                        Liste.RemoveAt(ligne.Index);
+                    }
+                    else
+                    {
+                        Rows.Remove(ligne);
+                    }
                 }
-                else
+                finally
                 {
-                    Rows.Remove(ligne);
+                    deplacementInterne = false;
                 }
                 OnUserDeletedRow(new DataGridViewRowEventArgs(ligne));
             }

@@ -402,9 +402,7 @@ namespace brinofen
             // V 2.1.0
             try
             {
-                // The current item of the currency manager is taken as the row being deleted, so
-                // this relies on the deleted row being the current one.
-                poste p = (poste)BindingSourcePostes.CurrencyManager.Current;
+                poste p = (poste)e.Row.DataBoundItem;
                 // A post linked to any person or movement through one of these six collections is
                 // never deleted here; the dialog opens instead and the row removal is cancelled.
                 if (p.pers.Count > 0 || p.pers1.Count > 0 || p.mouvement.Count > 0 || p.mouvement1.Count > 0 || p.mouvement2.Count > 0 || p.mouvement3.Count > 0)

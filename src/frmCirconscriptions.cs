@@ -184,7 +184,7 @@ namespace brinofen
                     e.Cancel = true;
                     return;
                 }
-                var lign = (ien)BindingSourceIen.CurrencyManager.Current;
+                var lign = (ien)e.Row.DataBoundItem;
 
                 // A district that still has schools is never deleted here; the separate dialog
                 // handles it and the grid row stays.

@@ -149,7 +149,7 @@ namespace brinofen
         {
             try
             {
-                soussection oSousSection = (soussection)BindingSourceSoussection.CurrencyManager.Current;
+                soussection oSousSection = (soussection)e.Row.DataBoundItem;
                 // A sub-section still linked to establishments is not deleted here: the row
                 // removal is cancelled and the dedicated dialog takes over.
                 if (oSousSection.etab.Count > 0)

@@ -80,9 +80,7 @@ namespace brinofen
 
         private void VilleDataGridView_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
-            // This deletes the current item rather than e.Row. The two are the same only when the
-            // row being deleted is the selected one.
-            ville delville = (ville)BindingSourceVille.CurrencyManager.Current;
+            ville delville = (ville)e.Row.DataBoundItem;
             ctxVille.DeleteObject(delville);
         }
 

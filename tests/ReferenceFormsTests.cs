@@ -177,10 +177,10 @@ namespace brinofen.Tests
             {
                 int ligne = grille.NewRowIndex;
                 Ecran.Tape(grille, ligne, "IdCirconscription", "T703");
-                Ecran.Tape(grille, ligne, "Ien1", "T7 EST.");
+                Ecran.Tape(grille, ligne, "Ien1", "T7 ZONE.");
                 Ecran.Quitte(grille, 0);
             });
-            Assert.Equal("T7 EST", Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
+            Assert.Equal("T7 ZONE", Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
 
             messages.AddRange(Ecran.Pendant(() =>
             {
@@ -196,8 +196,10 @@ namespace brinofen.Tests
                 Assert.False(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "IdCirconscription", "T701")));
                 Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "IdCirconscription", "T703")));
             }, Ecran.Sur<frmCirconscriptionDelete>(d => { refus = d.Label1.Text; d.Close(); })));
+            // T703, deleted, was the last row: the others are unchanged.
             Assert.StartsWith("Vous ne pouvez pas supprimer cette circonscription", refus);
             Assert.Null(Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
+            Assert.Equal("T7 OUEST", Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T702'"));
             Assert.Equal(new[] { "enregistrement affectué", "enregistrement affectué", "enregistrement effectué" }, messages);
 
             // A code that is not four characters long is refused: the row stays current, unsaved.
@@ -217,7 +219,7 @@ namespace brinofen.Tests
         public void TownsScreenAddsEditsAndDeletesTowns()
         {
             Base.Jeu();
-            Base.Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'T7MODIF')");
+            Base.Sql("INSERT INTO ville (Cp, Ville) VALUES ('75998', 'T7MODIF'), ('75990', 'T7AUTRE')");
             var ecran = new frmVilles();
             Ecran.Ouvre(ecran);
             var grille = ecran.VilleDataGridView;
@@ -225,18 +227,20 @@ namespace brinofen.Tests
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn2", "75997");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout");
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75995");
-            // T7MODIF's row is current; T7VILLE's is picked by its header, then deleted.
+            // T7MODIF's row is current; T7VILLE's is picked by its header, T7AUTRE's too (as a
+            // shift+click adds it), then both are deleted.
             Ecran.ClicEntete(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE"));
+            grille.Rows[Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7AUTRE")].Selected = true;
             Ecran.Touche(grille, Keys.Delete);
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
             // A row edited after a save is saved by the next one.
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
 
-            Assert.Equal(new[] { "3enregistrement(s) effectué(s)", "1enregistrement(s) effectué(s)" }, messages);
+            Assert.Equal(new[] { "4enregistrement(s) effectué(s)", "1enregistrement(s) effectué(s)" }, messages);
             Assert.Equal("75997", Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7AJOUT'"));
             Assert.Equal("75996", Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7MODIF'"));
-            Assert.Null(Base.Valeur("SELECT Cp FROM ville WHERE Ville = 'T7VILLE'"));
+            Assert.Null(Base.Valeur("SELECT Cp FROM ville WHERE Ville IN ('T7VILLE', 'T7AUTRE')"));
         }
 
         // The town lookup lists the towns of a postcode pattern; a double-click returns one.
