@@ -147,7 +147,7 @@ namespace brinofen
 		{
 			try
 			{
-				var current = (etab)BindingSourceEtab.CurrencyManager.Current;
+				var current = (etab)e.Row.DataBoundItem;
 				// A school that is still referenced by people or movements is never deleted here.
 				// The dialog is shown instead and the grid deletion is cancelled.
 				if (current.pers.Count > 0 || current.pers1.Count > 0 || current.mouvement.Count > 0 || current.mouvement1.Count > 0 || current.mouvement2.Count > 0 || current.mouvement3.Count > 0)

@@ -301,7 +301,7 @@ namespace brinofen
         {
             try
             {
-                var intituleEtabBes = (intitulelibreetab)BindingSourceIntitulelibreetab.CurrencyManager.Current;
+                var intituleEtabBes = (intitulelibreetab)e.Row.DataBoundItem;
                 // Deletion is saved at once rather than waiting for RowValidated. Cancel leaves
                 // the row in the grid.
                 if (MessageBox.Show("Voulez vous détruire cet intitulé et les fiches marquées correspondantes", "", MessageBoxButtons.OKCancel) == DialogResult.OK)

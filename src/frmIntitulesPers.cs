@@ -300,7 +300,7 @@ namespace brinofen
         {
             try
             {
-                var intituleLibreBes = (intitulelibrepers)BindingSourceIntitulelibre.CurrencyManager.Current;
+                var intituleLibreBes = (intitulelibrepers)e.Row.DataBoundItem;
                 // Delete is saved immediately. Cancel aborts the grid's own row removal.
                 if (MessageBox.Show("Voulez vous détruire cet intitulé et les fiches marquées correspondantes", "", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {

@@ -51,9 +51,8 @@ namespace brinofen
 		private void LibreDataGridView_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
 		{
 			try {
-				// The row taken is the binding source's current item, not e.Row. The context marks
-				// it deleted and the removal reaches the database only on save.
-				var lLibre = (librepers)BindingSourceChampsLibres.CurrencyManager.Current;
+				// The context marks the row deleted; the removal reaches the database only on save.
+				var lLibre = (librepers)e.Row.DataBoundItem;
 				ctxFrmPers.DeleteObject(lLibre);
 
 			} catch (Exception ex) {
