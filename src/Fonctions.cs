@@ -1782,9 +1782,7 @@ namespace brinofen
                         string myurlbasculeann = VariablesGlobales.tstGoCardless.gocardless_bascule_synd_url;
                         BasculeAnnuelle bascule1 = new BasculeAnnuelle();
                         bascule1.department_id = VariablesGlobales.tstGoCardless.department_id;
-                        // SendToApi returns a non-null validation even when the transmission
-                        // fails, so this test passes whenever the method returns.
-                        if (SendToApi(myurlbasculeann, bascule1) != null)
+                        if (SendToApi(myurlbasculeann, bascule1).uuid != null)
                         {
                             MessageBox.Show("La transmition au siège de la bascule annuelle a réussie");
                         }
@@ -1869,7 +1867,7 @@ namespace brinofen
                         }
                         string myurlRadiation = VariablesGlobales.tstGoCardless.gocardless_radiation_url;
 
-                        if (SendToApi(myurlRadiation, lstradiation)!=null)
+                        if (SendToApi(myurlRadiation, lstradiation).uuid != null)
                         {
                             System.Windows.Forms.MessageBox.Show("Transmition au siège des radiation réussie");
                         }

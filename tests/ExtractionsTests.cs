@@ -174,14 +174,22 @@ namespace brinofen.Tests
         }
 
         // Faire les radiations: the members not renewed ('N', a GoCardless mandate or not) are struck
-        // off by the procedure and sent to headquarters (the GoCardless stand-in).
+        // off by the procedure and sent to headquarters (the GoCardless stand-in); a sending refused
+        // (no uuid: here the unpaid account's events) is told as failed, not as done.
         [Fact]
         public void RadiationsStrikeOffTheMembersNotRenewedAndTellHeadquarters()
         {
-            Sql("UPDATE synd SET Synd = 'N', refGoCardLess = 'CUEXPERS1' WHERE idPers = 'EXPERS1'");
+            Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS2', 'N', 'A', NOW(), 0, 0, 1, 'C', 0)");
             Http("/_test/reset");
             VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
+            VariablesGlobales.tstGoCardless.gocardless_radiation_url = VariablesGlobales.tstGoCardless.gocardless_events_url;
             var messages = Pendant(Menu("ExtractionRadiationsToolStripMenuItem"), DialogResult.Yes);
+            Assert.StartsWith("La transmition Gocardless a échoué", messages[messages.Count - 2]);
+            Assert.Equal("Voulez vous réessayer ?", messages.Last());
+
+            Sql("UPDATE synd SET Synd = 'N', refGoCardLess = 'CUEXPERS1' WHERE idPers = 'EXPERS1'");
+            VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
+            messages = Pendant(Menu("ExtractionRadiationsToolStripMenuItem"), DialogResult.Yes);
             Assert.Equal("Transmition au siège des radiation réussie", messages.Last());
             Assert.Null(Valeur("SELECT idPers FROM synd WHERE idPers = 'EXPERS1'"));
             Assert.Equal("0", Valeur("SELECT Radiation FROM impotdestructionradiation WHERE idPers = 'EXPERS1'"));
@@ -396,8 +404,8 @@ namespace brinofen.Tests
                     {
                         string texte = (string)f.GetType().GetField("msgbox_text", tout).GetValue(f);
                         messages.Add(texte);
-                        // AfficheErreur's last question: Yes would end the runner.
-                        f.DialogResult = texte == "Voulez vous abondonner" ? DialogResult.No : reponse;
+                        // AfficheErreur's last question: Yes would end the runner; SendToApi's would send again.
+                        f.DialogResult = texte == "Voulez vous abondonner" || texte == "Voulez vous réessayer ?" ? DialogResult.No : reponse;
                     }
                     else if (reaction != null) reaction(f);
                 }
