@@ -845,9 +845,8 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
 
         public static string getEmail(string cdep)
         {
-            // Leading zeros are stripped before matching, so "099" never reaches the "099" test
-            // below after trimming; it becomes "99" and takes the two-character branch.
-            cdep = cdep.TrimStart(new char[] { '0' });
+            // Leading zeros are stripped before matching, but for "099", which has its own address.
+            if (cdep != "099") cdep = cdep.TrimStart(new char[] { '0' });
             string cEmail = "";
 
             try

@@ -271,6 +271,14 @@ namespace brinofen.Tests
             Assert.Equal("SECTION T7", ecran.txtNom.Text);
             Assert.Equal("T7VILLE", ecran.txtVille.Text);
             Assert.Equal("dep75@siege.example", ecran.txtEmail.Text);
+            // The department 099 has an address of its own.
+            Base.Sql("UPDATE configuration SET valeur = '099' WHERE nom = 'dep'");
+            try
+            {
+                Ecran.Ouvre(ecran = new frmSection());
+                Assert.Equal("hdf@siege.example", ecran.txtEmail.Text);
+            }
+            finally { Base.Sql("UPDATE configuration SET valeur = '075' WHERE nom = 'dep'"); }
         }
 
         // The post of the chosen members (affectation, nomination, mouvement wish) is replaced.
