@@ -524,6 +524,7 @@ namespace brinofen
                 return outNumCarte;
             }
 
+            iCurrentState = oldiCurrentState;
             return outNumCarte;
         }
 

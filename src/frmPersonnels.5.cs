@@ -116,7 +116,7 @@ namespace brinofen
 
 
             // A null or empty key from the save routine means nothing was stored; in that case the
-            // form stays in saving mode and the key prompt is not reopened.
+            // routine has put the state back and the key prompt is not reopened.
             if (!string.IsNullOrEmpty(Enregistrement(true, iCurrentStatebak)))
             {
                 // The form passes through the key-entry state first so the form update lays the
@@ -327,14 +327,7 @@ namespace brinofen
 
                 dtPaiement.Rows.Add("A", "Aucun");
                 dtPaiement.Rows.Add("C", "Comptant");
-                // When both conditions hold, the direct debit rows "P" and "E" are added twice,
-                // giving duplicate entries in the list.
-                if(VariablesGlobales.isEnLigne == false)
-                {
-                    dtPaiement.Rows.Add("P", "Prélèvement");
-                    dtPaiement.Rows.Add("E", "Reconductible");
-                }
-                if (VariablesGlobales.tstGoCardless.gestcot)
+                if (VariablesGlobales.isEnLigne == false || VariablesGlobales.tstGoCardless.gestcot)
                 {
                     dtPaiement.Rows.Add("P", "Prélèvement");
                     dtPaiement.Rows.Add("E", "Reconductible");

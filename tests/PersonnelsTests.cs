@@ -102,14 +102,48 @@ namespace brinofen.Tests
         }
 
         // Unpaid GoCardless account (the stand-in's answer): the direct debits stay out of the
-        // payment list, online or not.
+        // payment list; read only (FTP refused past its limit) with gestcot, they are listed once.
         [Fact]
-        public void SansAbonnementGoCardLessLesPrelevementsRestentFermes()
+        public void LesPrelevementsSuiventLAbonnementGoCardLess()
         {
             Assert.False(VariablesGlobales.tstGoCardless.gocardless);
-            var paiements = ((System.Data.DataView)((BindingSource)f.cboPaiement.DataSource).List).Cast<System.Data.DataRowView>()
-                .Select(r => (string)r["valeur"]).ToList();
-            Assert.Equal(new[] { "A", "C", "I", "M" }, paiements);
+            Assert.Equal(new[] { "A", "C", "I", "M" }, Paiements(f));
+            VariablesGlobales.isEnLigne = false;
+            VariablesGlobales.tstGoCardless.gestcot = true;
+            try
+            {
+                using (var g = new frmPersonnels())
+                {
+                    g.Show();
+                    Assert.Equal(new[] { "A", "C", "P", "E", "I", "M" }, Paiements(g));
+                }
+            }
+            finally { VariablesGlobales.isEnLigne = true; VariablesGlobales.tstGoCardless.gestcot = false; }
+        }
+
+        private static IEnumerable<string> Paiements(frmPersonnels fiche) =>
+            ((System.Data.DataView)((BindingSource)fiche.cboPaiement.DataSource).List).Cast<System.Data.DataRowView>().Select(r => (string)r["valeur"]);
+
+        // A save refused for a mistake leaves the sheet in edition: paid by card, then cash, the
+        // payment's handler closes the bank details, and the next save goes through.
+        [Fact]
+        public void UnEnregistrementRefuseLaisseLaFicheEnModification()
+        {
+            Syndiquer("REFUALIX", "REFUSE", "ALIX");
+            Charger("REFUALIX");
+            f.Show();
+            Onglet(f.TabPageCotisation);
+            Choisir(f.cboPaiement, "I");
+            Saisir(f.txtEmail, "ALIX@");
+            Enregistrer();
+            Assert.Contains(messages, m => m.StartsWith("txtEmail "));
+            Saisir(f.txtEmail, "");
+            Choisir(f.cboPaiement, "C");
+            Assert.False(f.TableLayoutPanelRib.Enabled);
+            Choisir(f.cboMensualites, "1");
+            Enregistrer();
+            string id = Id("REFUALIX");
+            Assert.Equal("C", Lire(c => c.synd.First(s => s.idPers == id).Paiement));
         }
 
         // A member with a GoCardless mandate struck off: the delete that the unpaid account refuses
