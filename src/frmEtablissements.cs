@@ -55,13 +55,13 @@ namespace brinofen
 				var lr = ctxEtab.etab;
 				// These entities are tracked by ctxEtab, so the display formatting below marks
 				// them as modified. For example, "01 23 45 67 89" is stripped to "0123456789" and
-				// then regrouped into pairs. Only the first ten characters are kept, and values
-				// shorter than ten stay unspaced.
+				// then regrouped into pairs. Only values of ten characters are regrouped, as the
+				// save turns them back; others, like a 099 "(033)123456789", stay unspaced.
 				foreach (var ress in lr)
 				{
 					if (!string.IsNullOrEmpty(ress.Telephone))
 						ress.Telephone = ress.Telephone.Replace(" ", "");
-					if (!string.IsNullOrEmpty(ress.Telephone) && ress.Telephone.Length >= 10)
+					if (!string.IsNullOrEmpty(ress.Telephone) && ress.Telephone.Length == 10)
 						ress.Telephone = ress.Telephone.Substring(0, 2) + " " + ress.Telephone.Substring(2, 2) + " " + ress.Telephone.Substring(4, 2) + " " + ress.Telephone.Substring(6, 2) + " " + ress.Telephone.Substring(8, 2);
 				}
 

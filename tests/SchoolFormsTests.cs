@@ -15,10 +15,12 @@ namespace brinofen.Tests
             Base.Jeu();
         }
 
-        // An edited row is saved when the user leaves it (RowValidating).
+        // An edited row is saved when the user leaves it (RowValidating); a 099 school's phone,
+        // of the 099 mask, is kept whole.
         [Fact]
         public void SchoolsTableSavesAnEditedRow()
         {
+            Base.Sql("UPDATE etab SET Telephone = '(033)123456789' WHERE idEtab = 'T7ECOLE1'");
             var ecran = new frmEtablissements();
             Ecran.Ouvre(ecran);
             var grille = ecran.EtabDataGridView;
@@ -28,6 +30,7 @@ namespace brinofen.Tests
             ecran.Close();
 
             Assert.Equal("ECOLE MODIFIEE", Base.Valeur("SELECT Nom FROM etab WHERE idEtab = 'T7ECOLE2'"));
+            Assert.Equal("(033)123456789", Base.Valeur("SELECT Telephone FROM etab WHERE idEtab = 'T7ECOLE1'"));
         }
 
         // A school without members is deleted; one with members is kept and frmEtablissementDelete
