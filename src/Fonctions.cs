@@ -1271,12 +1271,13 @@ namespace brinofen
                     {
                         DateTime myDate = Convert.ToDateTime(oDateEchecMaj.valeur);
                         int monresult = DateTime.Now.Subtract(myDate).Days;
-                        // The first failure date is kept, not replaced, on later failures. Once
-                        // more than 5 days have passed since it, the method returns false. For
-                        // example, a first failure 6 days ago returns false.
+                        // The first failure date is kept, not replaced, on later failures (a
+                        // success within 5 days clears it). Once more than 5 days have passed since
+                        // it, the method returns false. For example, a first failure 6 days ago
+                        // returns false.
                         if (monresult > 5)
                         { dtRetour = false; }
-                        else
+                        else if (success)
                             oDateEchecMaj.valeur = dtEchec;
                     }
                     myCnxWs.SaveChanges();

@@ -42,5 +42,20 @@ namespace brinofen.Tests
             using (var ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
                 Assert.False(string.IsNullOrEmpty(ctx.configuration.Where(c => c.nom == "dateLastSuccesMaj").Select(c => c.valeur).FirstOrDefault()));
         }
+
+        // A failure keeps the date of the first one (here 3 days ago), from which the sixth day
+        // turns the start read only; a success clears it.
+        [Fact]
+        public void FtpFailuresKeepTheFirstFailureDate()
+        {
+            Base.Connecte();
+            Assert.True(Fonctions.testConnectionFtp());
+            string premier = System.DateTime.Today.AddDays(-3).ToShortDateString();
+            Base.Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'dateLastEchecMaj'", premier);
+            Assert.True(Fonctions.enregistreDateAccesFtp(false));
+            Assert.Equal(premier, Base.Valeur("SELECT valeur FROM configuration WHERE nom = 'dateLastEchecMaj'"));
+            Fonctions.enregistreDateAccesFtp(true);
+            Assert.Null(Base.Valeur("SELECT valeur FROM configuration WHERE nom = 'dateLastEchecMaj'"));
+        }
     }
 }
