@@ -158,7 +158,7 @@ namespace brinofen
                     // A new tag line is always linked to the school selected at the moment the row
                     // is left.
                     libre.idEtab = ((etab)(this.BindingSourceEtab.CurrencyManager.Current)).idEtab;
-                    if (!((libre.idIntitule.ToString() != null)))
+                    if (!libre.idIntitule.HasValue)
                     {
                         libre.idIntitule = ((intitulelibreetab)(this.BindingSourceIntituleLibreetab.CurrencyManager.Current)).idIntitule;
                     }

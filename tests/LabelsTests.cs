@@ -65,7 +65,7 @@ namespace brinofen.Tests
 
         // A school found by its name (a field the form reads from the store metadata) gets a second
         // label typed into its label grid's new row, left by Tab out of its last cell, then saved;
-        // then a second school's new mark is saved too.
+        // then a second school's new mark, left without a label, is saved with the one selected.
         [Fact]
         public void MarquageEtabCocheUnIntituleEtLeSauve()
         {
@@ -83,9 +83,10 @@ namespace brinofen.Tests
 
             messages = Pendant(() =>
             {
-                Marque(form);
+                Marque(form, "LB LABEL2");
                 form.EtabDataGridView.CurrentCell = form.EtabDataGridView.Rows[Ligne(form.EtabDataGridView, "IdEtabDataGridViewTextBoxColumn", "LBECOLE2")].Cells[2];
-                Marque(form);
+                form.BindingSourceIntituleLibreetab.Position = Array.IndexOf(Noms(form.BindingSourceIntituleLibreetab), "LB LABEL2");
+                Marque(form, null);
             }, DialogResult.OK, null);
             form.Close();
 
@@ -94,13 +95,13 @@ namespace brinofen.Tests
             Assert.Equal("LBECOLE1 LBECOLE2", Valeur("SELECT GROUP_CONCAT(l.idEtab ORDER BY l.idEtab SEPARATOR ' ') FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE i.Nom = 'LB LABEL2'"));
         }
 
-        // Types a new mark LB LABEL2 into the label grid's new row, leaves it by Tab out of its last
-        // cell, then clicks Sauvegarder.
-        private static void Marque(frmMarquageEtab form)
+        // Types a new mark (its label, if given) into the label grid's new row, leaves it by Tab out
+        // of its last cell, then clicks Sauvegarder.
+        private static void Marque(frmMarquageEtab form, string intitule)
         {
             var grille = form.LibreetabDataGridView;
             int ligne = grille.NewRowIndex;
-            Tape(grille, ligne, "DataGridViewTextBoxColumn4", "LB LABEL2");
+            if (intitule != null) Tape(grille, ligne, "DataGridViewTextBoxColumn4", intitule);
             Tape(grille, ligne, "DataGridViewTextBoxColumn5", "OUI");
             Tape(grille, ligne, "DataGridViewTextBoxColumn7", "DELEGUE");
             Touche(grille, Keys.Tab);
