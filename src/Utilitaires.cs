@@ -933,7 +933,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                     int stl = dt.ToString("yyyy/MM/dd HH:mm:ss").Length;
 
                     // sauvergarde des anciens fichiers
-                    Fonctions.archivesfiles(Application.StartupPath + "\\extractions\\", "comp*.*", Application.StartupPath + "\\extractions\\archives\\");
+                    Fonctions.archivesfiles(Application.StartupPath + "\\extractions\\", "COMP*.*", Application.StartupPath + "\\extractions\\archives\\");
 
                     // SOURCES EXTRACT
 

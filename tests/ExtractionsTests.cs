@@ -124,7 +124,7 @@ namespace brinofen.Tests
         }
 
         // Extraction comparaison: the members and the configuration, with their structures, in
-        // extractions/COMP<dep><MMdd>.zip, mailed to headquarters.
+        // extractions/COMP<dep><MMdd>.zip, mailed to headquarters; a previous one is archived first.
         [Fact]
         public void ExtractionComparaisonZipsTheMembersAndMailsThem()
         {
@@ -132,10 +132,14 @@ namespace brinofen.Tests
             // that TINYINT(1) as an SByte).
             Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS2', 'O', 'A', NOW(), 0, 0, 1, 'C', 0)");
             Sql("INSERT INTO responsable (idPers, Capd) VALUES ('EXPERS2', 1)");
+            string zip = "COMP075" + DateTime.Now.ToString("MMdd") + ".zip";
+            Directory.CreateDirectory(Depart + "extractions");
+            string precedente = "précédente " + DateTime.Now.Ticks;
+            File.WriteAllText(Depart + "extractions/" + zip, precedente);
             DateTime debut = DateTime.Now.AddSeconds(-1);
             var messages = Pendant(Menu("ExtractionComparaisonToolStripMenuItem"));
             Assert.Equal(new[] { "L'extraction de comparaison a été transmise au siège" }, messages);
-            string zip = "COMP075" + DateTime.Now.ToString("MMdd") + ".zip";
+            Assert.Contains(Directory.GetFiles(Depart + "extractions/archives", "COMP075*.zip"), f => File.ReadAllText(f) == precedente);
             var contenu = Zip(Depart + "extractions/" + zip);
             Assert.Equal(new[] { "COMP.sch", "COMP.csv", "CONFIG.sch", "CONFIG.csv" }, contenu.Keys);
             Assert.Contains("\"075\";\"EXPERS1\";\"EXECOLE1\";\"EXCN\";\"EXC\";", contenu["COMP.csv"]);
