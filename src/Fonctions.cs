@@ -1271,12 +1271,13 @@ namespace brinofen
                     {
                         DateTime myDate = Convert.ToDateTime(oDateEchecMaj.valeur);
                         int monresult = DateTime.Now.Subtract(myDate).Days;
-                        // The first failure date is kept, not replaced, on later failures. Once
-                        // more than 5 days have passed since it, the method returns false. For
-                        // example, a first failure 6 days ago returns false.
+                        // The first failure date is kept, not replaced, on later failures (a
+                        // success within 5 days clears it). Once more than 5 days have passed since
+                        // it, the method returns false. For example, a first failure 6 days ago
+                        // returns false.
                         if (monresult > 5)
                         { dtRetour = false; }
-                        else
+                        else if (success)
                             oDateEchecMaj.valeur = dtEchec;
                     }
                     myCnxWs.SaveChanges();
@@ -1782,9 +1783,7 @@ namespace brinofen
                         string myurlbasculeann = VariablesGlobales.tstGoCardless.gocardless_bascule_synd_url;
                         BasculeAnnuelle bascule1 = new BasculeAnnuelle();
                         bascule1.department_id = VariablesGlobales.tstGoCardless.department_id;
-                        // SendToApi returns a non-null validation even when the transmission
-                        // fails, so this test passes whenever the method returns.
-                        if (SendToApi(myurlbasculeann, bascule1) != null)
+                        if (SendToApi(myurlbasculeann, bascule1).uuid != null)
                         {
                             MessageBox.Show("La transmition au siège de la bascule annuelle a réussie");
                         }
@@ -1869,7 +1868,7 @@ namespace brinofen
                         }
                         string myurlRadiation = VariablesGlobales.tstGoCardless.gocardless_radiation_url;
 
-                        if (SendToApi(myurlRadiation, lstradiation)!=null)
+                        if (SendToApi(myurlRadiation, lstradiation).uuid != null)
                         {
                             System.Windows.Forms.MessageBox.Show("Transmition au siège des radiation réussie");
                         }

@@ -124,7 +124,7 @@ namespace brinofen.Tests
         }
 
         // Extraction comparaison: the members and the configuration, with their structures, in
-        // extractions/COMP<dep><MMdd>.zip, mailed to headquarters.
+        // extractions/COMP<dep><MMdd>.zip, mailed to headquarters; a previous one is archived first.
         [Fact]
         public void ExtractionComparaisonZipsTheMembersAndMailsThem()
         {
@@ -132,10 +132,14 @@ namespace brinofen.Tests
             // that TINYINT(1) as an SByte).
             Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS2', 'O', 'A', NOW(), 0, 0, 1, 'C', 0)");
             Sql("INSERT INTO responsable (idPers, Capd) VALUES ('EXPERS2', 1)");
+            string zip = "COMP075" + DateTime.Now.ToString("MMdd") + ".zip";
+            Directory.CreateDirectory(Depart + "extractions");
+            string precedente = "précédente " + DateTime.Now.Ticks;
+            File.WriteAllText(Depart + "extractions/" + zip, precedente);
             DateTime debut = DateTime.Now.AddSeconds(-1);
             var messages = Pendant(Menu("ExtractionComparaisonToolStripMenuItem"));
             Assert.Equal(new[] { "L'extraction de comparaison a été transmise au siège" }, messages);
-            string zip = "COMP075" + DateTime.Now.ToString("MMdd") + ".zip";
+            Assert.Contains(Directory.GetFiles(Depart + "extractions/archives", "COMP075*.zip"), f => File.ReadAllText(f) == precedente);
             var contenu = Zip(Depart + "extractions/" + zip);
             Assert.Equal(new[] { "COMP.sch", "COMP.csv", "CONFIG.sch", "CONFIG.csv" }, contenu.Keys);
             Assert.Contains("\"075\";\"EXPERS1\";\"EXECOLE1\";\"EXCN\";\"EXC\";", contenu["COMP.csv"]);
@@ -174,14 +178,22 @@ namespace brinofen.Tests
         }
 
         // Faire les radiations: the members not renewed ('N', a GoCardless mandate or not) are struck
-        // off by the procedure and sent to headquarters (the GoCardless stand-in).
+        // off by the procedure and sent to headquarters (the GoCardless stand-in); a sending refused
+        // (no uuid: here the unpaid account's events) is told as failed, not as done.
         [Fact]
         public void RadiationsStrikeOffTheMembersNotRenewedAndTellHeadquarters()
         {
-            Sql("UPDATE synd SET Synd = 'N', refGoCardLess = 'CUEXPERS1' WHERE idPers = 'EXPERS1'");
+            Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS2', 'N', 'A', NOW(), 0, 0, 1, 'C', 0)");
             Http("/_test/reset");
             VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
+            VariablesGlobales.tstGoCardless.gocardless_radiation_url = VariablesGlobales.tstGoCardless.gocardless_events_url;
             var messages = Pendant(Menu("ExtractionRadiationsToolStripMenuItem"), DialogResult.Yes);
+            Assert.StartsWith("La transmition Gocardless a échoué", messages[messages.Count - 2]);
+            Assert.Equal("Voulez vous réessayer ?", messages.Last());
+
+            Sql("UPDATE synd SET Synd = 'N', refGoCardLess = 'CUEXPERS1' WHERE idPers = 'EXPERS1'");
+            VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
+            messages = Pendant(Menu("ExtractionRadiationsToolStripMenuItem"), DialogResult.Yes);
             Assert.Equal("Transmition au siège des radiation réussie", messages.Last());
             Assert.Null(Valeur("SELECT idPers FROM synd WHERE idPers = 'EXPERS1'"));
             Assert.Equal("0", Valeur("SELECT Radiation FROM impotdestructionradiation WHERE idPers = 'EXPERS1'"));
@@ -396,8 +408,8 @@ namespace brinofen.Tests
                     {
                         string texte = (string)f.GetType().GetField("msgbox_text", tout).GetValue(f);
                         messages.Add(texte);
-                        // AfficheErreur's last question: Yes would end the runner.
-                        f.DialogResult = texte == "Voulez vous abondonner" ? DialogResult.No : reponse;
+                        // AfficheErreur's last question: Yes would end the runner; SendToApi's would send again.
+                        f.DialogResult = texte == "Voulez vous abondonner" || texte == "Voulez vous réessayer ?" ? DialogResult.No : reponse;
                     }
                     else if (reaction != null) reaction(f);
                 }
