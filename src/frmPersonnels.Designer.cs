@@ -452,6 +452,7 @@ namespace brinofen
 			this.BindingSourceSyndicalisation.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			this.BindingSourceSyndicalisation.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.BindingSource_AddingNew);
 			this.BindingSourceSyndicalisation.CurrencyManager.CurrentChanged += new System.EventHandler(this.CurrencyManager_CurrentChanged);
+			this.BindingSourceSyndicalisation.CurrencyManager.PositionChanged += new System.EventHandler(this.CurrencyManager_PositionChanged);
 			// 
 			// BindingSourceResponsabilites
 			// 
@@ -3961,6 +3962,18 @@ namespace brinofen
 		private void CurrencyManager_CurrentChanged(object sender, System.EventArgs e)
 		{
 			cmCurrentChanged = (System.Windows.Forms.CurrencyManager)sender;
+		}
+
+		// A new membership is passed on as it takes its position, before its bound controls show
+		// it: cboPaiement, still on an earlier row's payment, would otherwise raise its
+		// SelectedIndexChanged for a row not yet attached to the member.
+		private void CurrencyManager_PositionChanged(object sender, System.EventArgs e)
+		{
+			if (bAddingSynd && cmCurrentChanged == null)
+			{
+				cmCurrentChanged = (System.Windows.Forms.CurrencyManager)sender;
+				BindingSourceSyndicalisation_CurrentChanged(BindingSourceSyndicalisation, e);
+			}
 		}
 
 		// Mono's Binding does not follow the PropertyChanged of the entity it shows, nor does a

@@ -669,6 +669,8 @@ public partial class frmPersonnels : Form
 		// part is false because it is null.
 		if (myPers.syndicalisation != null && !myPers.syndicalisation.aParis | myPers.syndicalisation.Synd1 == "X" | myPers.syndicalisation.Synd1 == "S")
 		{
+			BindingSourceSyndicalisation.CancelEdit();
+			BindingSourceSyndicalisation.List.Clear();
 			ctxFrmPers.DeleteObject(myPers.syndicalisation);
 			SplitContainerSynd.Panel2Collapsed = true;
 			TabControlPers.SelectedTab = TabPageAffectation;

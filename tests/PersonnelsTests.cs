@@ -194,6 +194,17 @@ namespace brinofen.Tests
             Assert.Equal(new[] { "", "" }, new[] { f.txtNom.Text, f.txtPrenom.Text });
         }
 
+        // A membership added, cancelled and added again on one member: the second is saved, with
+        // no error on the way.
+        [Fact]
+        public void UneSyndicalisationAnnuleePuisRajouteeEstEnregistree()
+        {
+            Syndiquer("RESYLEON", "RESYNDIQUE", "LEON", annulerDAbord: true);
+            string id = Id("RESYLEON");
+            Assert.Equal("O", Lire(c => c.synd.First(s => s.idPers == id).Synd1));
+            Assert.DoesNotContain("L'erreur a été enregistrée", messages);
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved; loaded and saved again, it keeps
         // its Nature.
         [Fact]
@@ -305,7 +316,7 @@ namespace brinofen.Tests
             Appel("MenuAnnuler_Click");
         }
 
-        private void Syndiquer(string cle, string nom, string prenom)
+        private void Syndiquer(string cle, string nom, string prenom, bool annulerDAbord = false)
         {
             Ajouter(cle, nom, prenom);
             Charger(cle);
@@ -313,6 +324,12 @@ namespace brinofen.Tests
             foreach (var adresse in new[] { f.txtAdresse1, f.txtAdresse2, f.txtAdresse3, f.txtAdresse4 })
                 Saisir(adresse, "RUE");
             Onglet(f.TabPageCotisation);
+            if (annulerDAbord)
+            {
+                Appel("cmdAjouterSyndicalisation_Click");
+                Appel("cmdAnnulerSyndicalisation_Click");
+                Onglet(f.TabPageCotisation);
+            }
             Appel("cmdAjouterSyndicalisation_Click");
             Saisir(f.txtCotise, "150");
             foreach (var (zone, valeur) in new (Control, string)[] { (f.txtCodeEtab, "30006"), (f.txtCodeGuichet, "00001"),
