@@ -113,7 +113,8 @@ public partial class frmPersonnels : Form
 	{
 		try
 		{
-			BindingSourceMouvement.EndEdit();
+			BindingSourceMouvement.CancelEdit();
+			BindingSourceMouvement.List.Clear();
 			myPers.mouvement = null;
 			lockfields(true, true, TabPageMouvement, true);
 		}

@@ -205,6 +205,24 @@ namespace brinofen.Tests
             Assert.DoesNotContain("L'erreur a été enregistrée", messages);
         }
 
+        // A wish added, removed and added again: the second is saved.
+        [Fact]
+        public void UnVoeuSupprimePuisRajouteEstEnregistre()
+        {
+            Ajouter("REVOEMMA", "REVOEU", "EMMA");
+            f.MouvementToolStripMenuItem.Checked = true;
+            Charger("REVOEMMA");
+            Onglet(f.TabPageMouvement);
+            Appel("cmdAjouterMouvement_Click");
+            Appel("cmdSupprimerMouvement_Click");
+            Appel("cmdAjouterMouvement_Click");
+            Saisir(f.txtidEtab1, "0751234A");
+            Choisir(f.cboPoste1, "DIR");
+            Enregistrer();
+            string id = Id("REVOEMMA");
+            Assert.Equal("DIR", Lire(c => c.mouvement.First(m => m.idPers == id).idPoste1));
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved; loaded and saved again, it keeps
         // its Nature.
         [Fact]
