@@ -537,7 +537,8 @@ namespace brinofen
 
                 // Efface les erreurs 
                 this.ErrorProvider.Clear();
-                TabControlPers.TabPages[iCurentTab].Show();
+                if (TabControlPers.TabCount > iCurentTab)
+                    TabControlPers.TabPages[iCurentTab].Show();
                 //Alimentation de la combo nature promo
                 cboNaturePromo.DataSource = null;
                 List<naturepromo> naturepromolist = new List<naturepromo>();

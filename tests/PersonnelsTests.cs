@@ -223,6 +223,23 @@ namespace brinofen.Tests
             Assert.Equal("DIR", Lire(c => c.mouvement.First(m => m.idPers == id).idPoste1));
         }
 
+        // A member saved on the Responsabilités tab, then a non-member (without that tab) loaded by
+        // key: no error.
+        [Fact]
+        public void UnNonAdherentSeChargeApresUnEnregistrementSurResponsabilites()
+        {
+            Syndiquer("ONGLALIX", "ONGLET", "ALIX");
+            Ajouter("ONGLBRUN", "ONGLET", "BRUNO");
+            f.ResponsabilitésToolStripMenuItem.Checked = true;
+            Charger("ONGLALIX");
+            Onglet(f.TabPageResponsabilites);
+            Enregistrer();
+            messages.Clear();
+            f.txtCle.Text = "ONGLBRUN";
+            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            Assert.Empty(messages);
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved; loaded and saved again, it keeps
         // its Nature.
         [Fact]
