@@ -3951,7 +3951,10 @@ namespace brinofen
 		// Under Mono a CurrencyManager that goes from position -1 to a row (the first row of an
 		// empty list, as after AddNew) raises PositionChanged but not CurrentChanged, and the adding
 		// steps of this form wait for CurrentChanged: when the row added by AddNew came without
-		// it, it is passed on once the controls show the new row.
+		// it, it is passed on once the controls show the new row. Mono's AddNew also leaves a
+		// list that had rows on its current row, where .NET moves to the new one: it is moved there
+		// with the bindings suspended (Mono raises CurrentChanged before the controls show the new
+		// row, and a box left meanwhile wrote the previous member's name into it), then shown.
 		private System.Windows.Forms.CurrencyManager cmCurrentChanged;
 
 		private void BindingSource_AddingNew(object sender, System.ComponentModel.AddingNewEventArgs e)
@@ -3988,6 +3991,13 @@ namespace brinofen
 		private void BindingSource_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
 		{
 			System.Windows.Forms.BindingSource bs = (System.Windows.Forms.BindingSource)sender;
+			if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && cmCurrentChanged == null && e.NewIndex != bs.Position)
+			{
+				bs.SuspendBinding();
+				bs.Position = e.NewIndex;
+				bs.ResumeBinding();
+				bs.ResetCurrentItem();
+			}
 			if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && e.NewIndex == bs.Position
 				&& cmCurrentChanged != bs.CurrencyManager)
 			{

@@ -240,6 +240,18 @@ namespace brinofen.Tests
             Assert.Empty(messages);
         }
 
+        // Ajouter while a member is loaded (no Annuler): the new sheet's names are empty.
+        [Fact]
+        public void UnAjoutSurUnAdherentChargeALesNomsVides()
+        {
+            Ajouter("CHARALIX", "CHARGE", "ALIX");
+            Charger("CHARALIX");
+            Appel("MenuAjouter_Click");
+            f.txtCle.Text = "CHARBRUN";
+            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            Assert.Equal(new[] { "", "" }, new[] { f.txtNom.Text, f.txtPrenom.Text });
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved; loaded and saved again, it keeps
         // its Nature.
         [Fact]
