@@ -396,10 +396,9 @@ public partial class frmPersonnels : Form
 				cboMensualites.Enabled = false;
 				TableLayoutPanelRib.Enabled = false;
 			}
-			// Paiement is converted with ToString(), so a null Paiement throws here rather than
-			// reaching the switch; the "?? """ only guards a null result. Codes not listed leave
-			// the bank-detail panel as it was.
-			string text = myPers.syndicalisation.Paiement.ToString() ?? "";
+			// A null Paiement (a row just added, before its defaults) and the codes not listed
+			// leave the bank-detail panel as it was.
+			string text = myPers.syndicalisation.Paiement ?? "";
 			switch (text)
 			{
 			case "A":

@@ -252,6 +252,20 @@ namespace brinofen.Tests
             Assert.Equal(new[] { "", "" }, new[] { f.txtNom.Text, f.txtPrenom.Text });
         }
 
+        // Ajouter une syndicalisation while Mono moves the focus into the Cotisation page before the
+        // defaults are written (played by the page's Enter as the new row takes its position): no
+        // error, and the defaults are written.
+        [Fact]
+        public void UneSyndicalisationSAjouteQuandLaPageEstEntreeAvantSesValeurs()
+        {
+            Ajouter("ENTRALIX", "ENTREE", "ALIX");
+            Charger("ENTRALIX");
+            Onglet(f.TabPageCotisation);
+            f.BindingSourceSyndicalisation.CurrencyManager.PositionChanged += (s, e) => Appel("TabPageCotisation_Enter");
+            Appel("cmdAjouterSyndicalisation_Click");
+            Assert.Equal("C", f.myPers.syndicalisation.Paiement);
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved; loaded and saved again, it keeps
         // its Nature.
         [Fact]
