@@ -452,6 +452,7 @@ namespace brinofen
 			this.BindingSourceSyndicalisation.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
 			this.BindingSourceSyndicalisation.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.BindingSource_AddingNew);
 			this.BindingSourceSyndicalisation.CurrencyManager.CurrentChanged += new System.EventHandler(this.CurrencyManager_CurrentChanged);
+			this.BindingSourceSyndicalisation.CurrencyManager.PositionChanged += new System.EventHandler(this.CurrencyManager_PositionChanged);
 			// 
 			// BindingSourceResponsabilites
 			// 
@@ -3950,7 +3951,10 @@ namespace brinofen
 		// Under Mono a CurrencyManager that goes from position -1 to a row (the first row of an
 		// empty list, as after AddNew) raises PositionChanged but not CurrentChanged, and the adding
 		// steps of this form wait for CurrentChanged: when the row added by AddNew came without
-		// it, it is passed on once the controls show the new row.
+		// it, it is passed on once the controls show the new row. Mono's AddNew also leaves a
+		// list that had rows on its current row, where .NET moves to the new one: it is moved there
+		// with the bindings suspended (Mono raises CurrentChanged before the controls show the new
+		// row, and a box left meanwhile wrote the previous member's name into it), then shown.
 		private System.Windows.Forms.CurrencyManager cmCurrentChanged;
 
 		private void BindingSource_AddingNew(object sender, System.ComponentModel.AddingNewEventArgs e)
@@ -3961,6 +3965,18 @@ namespace brinofen
 		private void CurrencyManager_CurrentChanged(object sender, System.EventArgs e)
 		{
 			cmCurrentChanged = (System.Windows.Forms.CurrencyManager)sender;
+		}
+
+		// A new membership is passed on as it takes its position, before its bound controls show
+		// it: cboPaiement, still on an earlier row's payment, would otherwise raise its
+		// SelectedIndexChanged for a row not yet attached to the member.
+		private void CurrencyManager_PositionChanged(object sender, System.EventArgs e)
+		{
+			if (bAddingSynd && cmCurrentChanged == null)
+			{
+				cmCurrentChanged = (System.Windows.Forms.CurrencyManager)sender;
+				BindingSourceSyndicalisation_CurrentChanged(BindingSourceSyndicalisation, e);
+			}
 		}
 
 		// Mono's Binding does not follow the PropertyChanged of the entity it shows, nor does a
@@ -3975,6 +3991,13 @@ namespace brinofen
 		private void BindingSource_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
 		{
 			System.Windows.Forms.BindingSource bs = (System.Windows.Forms.BindingSource)sender;
+			if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && cmCurrentChanged == null && e.NewIndex != bs.Position)
+			{
+				bs.SuspendBinding();
+				bs.Position = e.NewIndex;
+				bs.ResumeBinding();
+				bs.ResetCurrentItem();
+			}
 			if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && e.NewIndex == bs.Position
 				&& cmCurrentChanged != bs.CurrencyManager)
 			{

@@ -113,7 +113,8 @@ public partial class frmPersonnels : Form
 	{
 		try
 		{
-			BindingSourceMouvement.EndEdit();
+			BindingSourceMouvement.CancelEdit();
+			BindingSourceMouvement.List.Clear();
 			myPers.mouvement = null;
 			lockfields(true, true, TabPageMouvement, true);
 		}
@@ -395,10 +396,9 @@ public partial class frmPersonnels : Form
 				cboMensualites.Enabled = false;
 				TableLayoutPanelRib.Enabled = false;
 			}
-			// Paiement is converted with ToString(), so a null Paiement throws here rather than
-			// reaching the switch; the "?? """ only guards a null result. Codes not listed leave
-			// the bank-detail panel as it was.
-			string text = myPers.syndicalisation.Paiement.ToString() ?? "";
+			// A null Paiement (a row just added, before its defaults) and the codes not listed
+			// leave the bank-detail panel as it was.
+			string text = myPers.syndicalisation.Paiement ?? "";
 			switch (text)
 			{
 			case "A":
@@ -669,6 +669,8 @@ public partial class frmPersonnels : Form
 		// part is false because it is null.
 		if (myPers.syndicalisation != null && !myPers.syndicalisation.aParis | myPers.syndicalisation.Synd1 == "X" | myPers.syndicalisation.Synd1 == "S")
 		{
+			BindingSourceSyndicalisation.CancelEdit();
+			BindingSourceSyndicalisation.List.Clear();
 			ctxFrmPers.DeleteObject(myPers.syndicalisation);
 			SplitContainerSynd.Panel2Collapsed = true;
 			TabControlPers.SelectedTab = TabPageAffectation;

@@ -228,6 +228,78 @@ namespace brinofen.Tests
             Assert.Equal(new[] { "", "" }, new[] { f.txtNom.Text, f.txtPrenom.Text });
         }
 
+        // A membership added, cancelled and added again on one member: the second is saved, with
+        // no error on the way.
+        [Fact]
+        public void UneSyndicalisationAnnuleePuisRajouteeEstEnregistree()
+        {
+            Syndiquer("RESYLEON", "RESYNDIQUE", "LEON", annulerDAbord: true);
+            string id = Id("RESYLEON");
+            Assert.Equal("O", Lire(c => c.synd.First(s => s.idPers == id).Synd1));
+            Assert.DoesNotContain("L'erreur a été enregistrée", messages);
+        }
+
+        // A wish added, removed and added again: the second is saved.
+        [Fact]
+        public void UnVoeuSupprimePuisRajouteEstEnregistre()
+        {
+            Ajouter("REVOEMMA", "REVOEU", "EMMA");
+            f.MouvementToolStripMenuItem.Checked = true;
+            Charger("REVOEMMA");
+            Onglet(f.TabPageMouvement);
+            Appel("cmdAjouterMouvement_Click");
+            Appel("cmdSupprimerMouvement_Click");
+            Appel("cmdAjouterMouvement_Click");
+            Saisir(f.txtidEtab1, "0751234A");
+            Choisir(f.cboPoste1, "DIR");
+            Enregistrer();
+            string id = Id("REVOEMMA");
+            Assert.Equal("DIR", Lire(c => c.mouvement.First(m => m.idPers == id).idPoste1));
+        }
+
+        // A member saved on the Responsabilités tab, then a non-member (without that tab) loaded by
+        // key: no error.
+        [Fact]
+        public void UnNonAdherentSeChargeApresUnEnregistrementSurResponsabilites()
+        {
+            Syndiquer("ONGLALIX", "ONGLET", "ALIX");
+            Ajouter("ONGLBRUN", "ONGLET", "BRUNO");
+            f.ResponsabilitésToolStripMenuItem.Checked = true;
+            Charger("ONGLALIX");
+            Onglet(f.TabPageResponsabilites);
+            Enregistrer();
+            messages.Clear();
+            f.txtCle.Text = "ONGLBRUN";
+            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            Assert.Empty(messages);
+        }
+
+        // Ajouter while a member is loaded (no Annuler): the new sheet's names are empty.
+        [Fact]
+        public void UnAjoutSurUnAdherentChargeALesNomsVides()
+        {
+            Ajouter("CHARALIX", "CHARGE", "ALIX");
+            Charger("CHARALIX");
+            Appel("MenuAjouter_Click");
+            f.txtCle.Text = "CHARBRUN";
+            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            Assert.Equal(new[] { "", "" }, new[] { f.txtNom.Text, f.txtPrenom.Text });
+        }
+
+        // Ajouter une syndicalisation while Mono moves the focus into the Cotisation page before the
+        // defaults are written (played by the page's Enter as the new row takes its position): no
+        // error, and the defaults are written.
+        [Fact]
+        public void UneSyndicalisationSAjouteQuandLaPageEstEntreeAvantSesValeurs()
+        {
+            Ajouter("ENTRALIX", "ENTREE", "ALIX");
+            Charger("ENTRALIX");
+            Onglet(f.TabPageCotisation);
+            f.BindingSourceSyndicalisation.CurrencyManager.PositionChanged += (s, e) => Appel("TabPageCotisation_Enter");
+            Appel("cmdAjouterSyndicalisation_Click");
+            Assert.Equal("C", f.myPers.syndicalisation.Paiement);
+        }
+
         // A promotion wish: its tab, a new row, its fields, saved; loaded and saved again, it keeps
         // its Nature.
         [Fact]
@@ -339,7 +411,7 @@ namespace brinofen.Tests
             Appel("MenuAnnuler_Click");
         }
 
-        private void Syndiquer(string cle, string nom, string prenom)
+        private void Syndiquer(string cle, string nom, string prenom, bool annulerDAbord = false)
         {
             Ajouter(cle, nom, prenom);
             Charger(cle);
@@ -347,6 +419,12 @@ namespace brinofen.Tests
             foreach (var adresse in new[] { f.txtAdresse1, f.txtAdresse2, f.txtAdresse3, f.txtAdresse4 })
                 Saisir(adresse, "RUE");
             Onglet(f.TabPageCotisation);
+            if (annulerDAbord)
+            {
+                Appel("cmdAjouterSyndicalisation_Click");
+                Appel("cmdAnnulerSyndicalisation_Click");
+                Onglet(f.TabPageCotisation);
+            }
             Appel("cmdAjouterSyndicalisation_Click");
             Saisir(f.txtCotise, "150");
             foreach (var (zone, valeur) in new (Control, string)[] { (f.txtCodeEtab, "30006"), (f.txtCodeGuichet, "00001"),
