@@ -3985,7 +3985,9 @@ namespace brinofen
 		// it through that key (idEtab1 for etab1...) read their row again; all of them when the row
 		// is reset as a whole (ResetCurrentItem, as after a new responsable, which the entity does
 		// not announce). A list filled again (postes, corps) gives its combos back the value of the
-		// row they show.
+		// row they show. A list left empty (a member without responsabilités) unticks its boxes, as
+		// .NET's Binding sets a control to null when its list has no row; Mono's left the previous
+		// member's ticks.
 		private bool bSuiviEnCours;
 
 		private void BindingSource_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
@@ -4013,6 +4015,10 @@ namespace brinofen
 			}
 			if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset)
 			{
+				if (bs.Count == 0)
+					foreach (System.Windows.Forms.Binding binding in bs.CurrencyManager.Bindings)
+						if (binding.Control is System.Windows.Forms.CheckBox)
+							((System.Windows.Forms.CheckBox)binding.Control).Checked = false;
 				foreach (System.Windows.Forms.ComboBox combo in new System.Windows.Forms.ComboBox[] { cboCorps, cboPosteAffectation, cboPosteAffectationId, cboPosteNomination, cboPosteNominationId, cboPoste1, cboposte2, cboposte3, cboposte4 })
 					if (combo.DataSource == bs)
 						foreach (System.Windows.Forms.Binding binding in combo.DataBindings)

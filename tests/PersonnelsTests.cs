@@ -185,6 +185,23 @@ namespace brinofen.Tests
             Assert.True(resp.Secretaire == true && resp.Capd == true && resp.Tresorier != true);
         }
 
+        // A member without responsibilities loaded by key after one with: no tick is left shown.
+        [Fact]
+        public void LesResponsabilitesDuMembrePrecedentNeRestentPasCochees()
+        {
+            Syndiquer("COCHBRUN", "COCHE", "BRUNO");
+            Syndiquer("COCHALIX", "COCHE", "ALIX");
+            f.ResponsabilitésToolStripMenuItem.Checked = true;
+            Charger("COCHALIX");
+            Onglet(f.TabPageResponsabilites);
+            Appel("cmdAjouterResponsabilites_Click");
+            Cocher(f.chkSecretaire);
+            Enregistrer();
+            f.txtCle.Text = "COCHBRUN";
+            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            Assert.False(f.chkSecretaire.Checked);
+        }
+
         // After a save, which shows every page for its validation, a tab brought up shows its page
         // alone.
         [Fact]
