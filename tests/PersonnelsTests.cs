@@ -197,8 +197,7 @@ namespace brinofen.Tests
             Appel("cmdAjouterResponsabilites_Click");
             Cocher(f.chkSecretaire);
             Enregistrer();
-            f.txtCle.Text = "COCHBRUN";
-            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            TaperCle("COCHBRUN");
             Assert.False(f.chkSecretaire.Checked);
         }
 
@@ -286,8 +285,7 @@ namespace brinofen.Tests
             Onglet(f.TabPageResponsabilites);
             Enregistrer();
             messages.Clear();
-            f.txtCle.Text = "ONGLBRUN";
-            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            TaperCle("ONGLBRUN");
             Assert.Empty(messages);
         }
 
@@ -298,8 +296,7 @@ namespace brinofen.Tests
             Ajouter("CHARALIX", "CHARGE", "ALIX");
             Charger("CHARALIX");
             Appel("MenuAjouter_Click");
-            f.txtCle.Text = "CHARBRUN";
-            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            TaperCle("CHARBRUN");
             Assert.Equal(new[] { "", "" }, new[] { f.txtNom.Text, f.txtPrenom.Text });
         }
 
@@ -411,8 +408,7 @@ namespace brinofen.Tests
         {
             Ajouter("SUPPZOE ", "SUPPRIME", "ZOE");
             Appel("MenuSupprimer_Click");
-            f.txtCle.Text = "SUPPZOE ";
-            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            TaperCle("SUPPZOE ");
             Assert.False(Lire(c => c.pers.Any(p => p.Cle == "SUPPZOE ")));
             Assert.Contains(messages, m => m.StartsWith("Il y a eu 1 Suppression"));
         }
@@ -420,8 +416,7 @@ namespace brinofen.Tests
         private void Ajouter(string cle, string nom, string prenom)
         {
             Appel("MenuAjouter_Click");
-            f.txtCle.Text = cle;
-            Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
+            TaperCle(cle);
             Saisir(f.txtNom, nom);
             Saisir(f.txtPrenom, prenom);
             Enregistrer();
@@ -454,9 +449,15 @@ namespace brinofen.Tests
         {
             Appel("MenuAnnuler_Click");
             Appel("MenuModifier_Click");
+            TaperCle(cle);
+            Assert.NotNull(f.myPers);
+        }
+
+        // A key typed, then left: its Validating loads (or, when adding, takes) the member.
+        private void TaperCle(string cle)
+        {
             f.txtCle.Text = cle;
             Appel("txtCle_Validating", f.txtCle, new CancelEventArgs());
-            Assert.NotNull(f.myPers);
         }
 
         // The tab brought up as the user would, its controls created.
