@@ -854,9 +854,11 @@ namespace brinofen
                 try
                 {
                     oWaitWindow.Show();
-                    // .Result blocks the UI thread until the POST finishes. The body is read
-                    // whatever the status code is, because error replies are shown to the user.
-                    HttpResponseMessage response = httpClient.PostAsync(myUrl, content).Result;
+                    // GetResult blocks the UI thread until the POST finishes and throws the
+                    // HttpRequestException itself (.Result wraps it in an AggregateException, which
+                    // the catch below would not take). The body is read whatever the status code
+                    // is, because error replies are shown to the user.
+                    HttpResponseMessage response = httpClient.PostAsync(myUrl, content).GetAwaiter().GetResult();
                     //fenetre d'attente
                     oWaitWindow.Visible = false;
                     if (response.StatusCode == HttpStatusCode.OK)
@@ -1262,8 +1264,8 @@ namespace brinofen
                     // success, and with null on failure.
                     oDateSuccesMaj.valeur = dtSucces;
 
-                    //si c'est le premier echec 
-                    if (oDateEchecMaj.valeur == null)
+                    //si c'est le premier echec, ou un succes (qui efface la date quel que soit son age)
+                    if (oDateEchecMaj.valeur == null || success)
                     {
                         oDateEchecMaj.valeur = dtEchec;// stock de la date de la premiere erreur
                     }
@@ -1272,13 +1274,11 @@ namespace brinofen
                         DateTime myDate = Convert.ToDateTime(oDateEchecMaj.valeur);
                         int monresult = DateTime.Now.Subtract(myDate).Days;
                         // The first failure date is kept, not replaced, on later failures (a
-                        // success within 5 days clears it). Once more than 5 days have passed since
-                        // it, the method returns false. For example, a first failure 6 days ago
-                        // returns false.
+                        // success clears it, whatever its age). Once more than 5 days have passed
+                        // since it, a failure returns false. For example, a first failure 6 days
+                        // ago returns false.
                         if (monresult > 5)
                         { dtRetour = false; }
-                        else if (success)
-                            oDateEchecMaj.valeur = dtEchec;
                     }
                     myCnxWs.SaveChanges();
                     return dtRetour;

@@ -202,6 +202,19 @@ namespace brinofen.Tests
             Assert.Contains("CUEXPERS1", recu);
         }
 
+        // Faire les radiations with headquarters unreachable (a closed port): the refused connection
+        // is told, the sending offered again and the wait window closed.
+        [Fact]
+        public void RadiationsToUnreachableHeadquartersOfferToSendAgain()
+        {
+            Sql("INSERT INTO synd (idPers, Synd, Statut, DateStatut, aParis, Cotise, Mensualite, Paiement, IbanPapier) VALUES ('EXPERS2', 'N', 'A', NOW(), 0, 0, 1, 'C', 0)");
+            VariablesGlobales.tstGoCardless = Fonctions.testApiGocardless();
+            VariablesGlobales.tstGoCardless.gocardless_radiation_url = "http://127.0.0.1:1/radiation";
+            var messages = Pendant(Menu("ExtractionRadiationsToolStripMenuItem"), DialogResult.Yes);
+            Assert.Equal("Voulez vous réessayer ?", messages.Last());
+            Assert.Empty(Application.OpenForms.OfType<frmAttenteApiRetool>());
+        }
+
         // Bascule mouvement: the members and the mouvement sheets archived in archives/, then the procedure
         // appoints EXPERS1 to the school and post of his first wish and empties the sheets.
         [Fact]

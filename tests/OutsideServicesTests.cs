@@ -57,5 +57,17 @@ namespace brinofen.Tests
             Fonctions.enregistreDateAccesFtp(true);
             Assert.Null(Base.Valeur("SELECT valeur FROM configuration WHERE nom = 'dateLastEchecMaj'"));
         }
+
+        // A success clears the failure date whatever its age (here 7 days): the next failure is
+        // a first one, not read only.
+        [Fact]
+        public void AFtpSuccessAfterFiveDaysClearsTheFailureDate()
+        {
+            Base.Connecte();
+            Base.Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'dateLastEchecMaj'", System.DateTime.Today.AddDays(-7).ToShortDateString());
+            Assert.True(Fonctions.testConnectionFtp());
+            Assert.True(Fonctions.enregistreDateAccesFtp(false));
+            Assert.Equal(System.DateTime.Today.ToShortDateString(), Base.Valeur("SELECT valeur FROM configuration WHERE nom = 'dateLastEchecMaj'"));
+        }
     }
 }
