@@ -3865,32 +3865,36 @@ namespace brinofen
 			this.PerformLayout();
 		}
 
-		// Mono's TabControl takes the focus when a page is selected, and enters the page, even when
-		// the focus was elsewhere; and it enters a page again while another one is being entered.
-		// The pages of this form move the focus on Enter, which then goes round for ever. As under
-		// .NET, a page selected while the focus is outside the tab control is not entered, nor is
-		// a page while another one is being entered.
+		// Mono's TabControl takes the focus when a page is selected, before the selection; it raises
+		// its Enter, which enters its page, when the focus moves from one of its controls to
+		// another; it enters a page again while another one is being entered; and it leaves the
+		// focus on a control of a page that it hides. As under .NET, a selection, by code or by a
+		// click, enters the page selected once (Selected), the focus leaves the page hidden, the
+		// tab control is entered only from outside it, and a page is not entered while another one
+		// is being entered.
 		private class TabControlFocus : System.Windows.Forms.TabControl
 		{
-			private bool bSelectionSansFocus;
+			private bool bSelectionEnCours;
 
 			protected override void OnDeselecting(System.Windows.Forms.TabControlCancelEventArgs e)
 			{
-				bSelectionSansFocus = !ContainsFocus;
+				bSelectionEnCours = true;
 				base.OnDeselecting(e);
 			}
 
+			private bool bEntre;
+
 			protected override void OnEnter(System.EventArgs e)
 			{
-				if (!bSelectionSansFocus)
+				if (!bSelectionEnCours && !bEntre)
 					base.OnEnter(e);
+				bEntre = true;
 			}
 
-			protected override void OnSelected(System.Windows.Forms.TabControlEventArgs e)
+			protected override void OnLeave(System.EventArgs e)
 			{
-				if (!bSelectionSansFocus)
-					base.OnSelected(e);
-				bSelectionSansFocus = false;
+				bEntre = false;
+				base.OnLeave(e);
 			}
 
 			// As under .NET a change of tab hides every page but the selected one: Mono hides only
@@ -3900,6 +3904,9 @@ namespace brinofen
 				foreach (System.Windows.Forms.TabPage page in TabPages)
 					if (page != SelectedTab)
 						page.Hide();
+				if (ContainsFocus && SelectedTab?.ContainsFocus == false)
+					Focus();
+				bSelectionEnCours = false;
 				base.OnSelectedIndexChanged(e);
 			}
 		}

@@ -201,6 +201,42 @@ namespace brinofen.Tests
             Assert.False(f.chkSecretaire.Checked);
         }
 
+        // A member with responsabilités loaded by typing his key, the Responsabilités tab remembered,
+        // on the form shown: the focus ends in Nom, not on the page's "Supprimer les
+        // responsabilités", which the Return that ends the key would press.
+        [Fact]
+        public void UnChargementSurResponsabilitesLaisseLeFocusDansLaFiche()
+        {
+            Syndiquer("FOCUALIX", "FOCUS", "ALIX");
+            f.ResponsabilitésToolStripMenuItem.Checked = true;
+            Charger("FOCUALIX");
+            Onglet(f.TabPageResponsabilites);
+            Appel("cmdAjouterResponsabilites_Click");
+            Cocher(f.chkSecretaire);
+            Enregistrer();
+            f.Show();
+            Appel("MenuModifier_Click");
+            f.txtCle.Text = "FOCUALIX";
+            Assert.True(f.txtNom.Focused);
+        }
+
+        // A member without responsabilités loaded after one with, on another tab: the Responsabilités
+        // tab brought up offers to add them, not the previous member's panel.
+        [Fact]
+        public void UnOngletChoisiEntreSaPage()
+        {
+            Syndiquer("PANNALIX", "PANNEAU", "ALIX");
+            Syndiquer("PANNBRUN", "PANNEAU", "BRUNO");
+            f.ResponsabilitésToolStripMenuItem.Checked = true;
+            Charger("PANNALIX");
+            Onglet(f.TabPageResponsabilites);
+            Appel("cmdAjouterResponsabilites_Click");
+            Onglet(f.TabPageAffectation);
+            Charger("PANNBRUN");
+            Onglet(f.TabPageResponsabilites);
+            Assert.True(f.SplitContainerResponsabilites.Panel2Collapsed);
+        }
+
         // After a save, which shows every page for its validation, a tab brought up shows its page
         // alone.
         [Fact]
