@@ -170,9 +170,21 @@ namespace brinofen
                 && (CurrentCell == null || CurrentCell.RowIndex != clic.RowIndex))
             {
                 DataGridViewColumn premiere = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                // Mono's grid then picks that row alone; a ctrl+click gives back the rows picked
+                // before (those that a reload by the row's validation has left in the grid), to
+                // which Mono's own ctrl+click then adds the row.
+                DataGridViewRow[] choisies = MultiSelect && (ModifierKeys & Keys.Control) != 0 ? SelectedRows.Cast<DataGridViewRow>().ToArray() : null;
                 if (premiere != null && !SetCurrentCellAddressCore(premiere.Index, clic.RowIndex, true, false, true))
                 {
                     return;
+                }
+                if (choisies != null)
+                {
+                    Rows[clic.RowIndex].Selected = false;
+                    foreach (DataGridViewRow ligne in choisies.Where(l => l.DataGridView == this))
+                    {
+                        ligne.Selected = true;
+                    }
                 }
             }
             base.OnMouseDown(e);

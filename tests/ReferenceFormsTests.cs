@@ -227,10 +227,10 @@ namespace brinofen.Tests
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn2", "75997");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout");
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75995");
-            // T7MODIF's row is current; T7VILLE's is picked by its header, T7AUTRE's too (as a
-            // shift+click adds it), then both are deleted.
+            // T7MODIF's row is current; T7VILLE's is picked by its header, T7AUTRE's added by a
+            // ctrl+click on its header, then both are deleted.
             Ecran.ClicEntete(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE"));
-            grille.Rows[Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7AUTRE")].Selected = true;
+            Ecran.ClicEntete(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7AUTRE"), Keys.ControlKey);
             Ecran.Touche(grille, Keys.Delete);
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
             // A row edited after a save is saved by the next one.
@@ -476,13 +476,21 @@ namespace brinofen.Tests
             return !Gestionnaire(grille).List.Contains(item);
         }
 
-        // Clicks a row's header, as the user picks a row.
-        public static void ClicEntete(DataGridView grille, int ligne)
+        // Clicks a row's header, as the user picks a row; with a key held (ShiftKey, ControlKey),
+        // which Mono reads from its X11 keyboard's table of the keys down.
+        public static void ClicEntete(DataGridView grille, int ligne, Keys tenue = Keys.None)
         {
-            System.Drawing.Rectangle r = grille.GetRowDisplayRectangle(ligne, false);
-            var clic = new MouseEventArgs(MouseButtons.Left, 1, grille.RowHeadersWidth / 2, r.Y + r.Height / 2, 0);
-            typeof(DataGridView).GetMethod("OnMouseDown", Tout).Invoke(grille, new object[] { clic });
-            typeof(DataGridView).GetMethod("OnMouseUp", Tout).Invoke(grille, new object[] { clic });
+            object clavier = Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var touches = (byte[])clavier.GetType().GetField("key_state_table", Tout).GetValue(clavier);
+            touches[(int)tenue] = 0x80;
+            try
+            {
+                System.Drawing.Rectangle r = grille.GetRowDisplayRectangle(ligne, false);
+                var clic = new MouseEventArgs(MouseButtons.Left, 1, grille.RowHeadersWidth / 2, r.Y + r.Height / 2, 0);
+                typeof(DataGridView).GetMethod("OnMouseDown", Tout).Invoke(grille, new object[] { clic });
+                typeof(DataGridView).GetMethod("OnMouseUp", Tout).Invoke(grille, new object[] { clic });
+            }
+            finally { touches[(int)tenue] = 0; }
         }
 
         // A key pressed in the grid (Delete, Tab...).
