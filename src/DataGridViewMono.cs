@@ -232,13 +232,13 @@ namespace brinofen
             SelectedRows.CopyTo(lignes, 0);
             foreach (DataGridViewRow ligne in lignes)
             {
-                if (ligne.IsNewRow)
+                // A handler's reload, for this row or one before, has left the row out of the grid.
+                if (ligne.IsNewRow || ligne.DataGridView != this || ligne.Index < 0)
                 {
                     continue;
                 }
                 var suppression = new DataGridViewRowCancelEventArgs(ligne);
                 OnUserDeletingRow(suppression);
-                // A handler that reloaded the grid has left the row out of it.
                 if (suppression.Cancel || ligne.DataGridView != this || ligne.Index < 0)
                 {
                     continue;

@@ -54,6 +54,24 @@ namespace brinofen.Tests
             Assert.NotNull(Base.Valeur("SELECT idEtab FROM etab WHERE idEtab = 'T7ECOLE1'"));
         }
 
+        // Two schools picked by their headers, then Delete: the first (the last picked) leaves the
+        // base, and the table's reload leaves the other out of the grid, without an error; it stays.
+        [Fact]
+        public void SchoolsTableDeletesTheFirstOfTwoSchoolsPicked()
+        {
+            var ecran = new frmEtablissements();
+            Ecran.Ouvre(ecran);
+            var grille = ecran.EtabDataGridView;
+            Ecran.ClicEntete(grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE2"));
+            Ecran.ClicEntete(grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE3"), Keys.ControlKey);
+            var messages = Ecran.Pendant(() => Ecran.Touche(grille, Keys.Delete));
+            ecran.Close();
+
+            Assert.Empty(messages);
+            Assert.Null(Base.Valeur("SELECT idEtab FROM etab WHERE idEtab = 'T7ECOLE3'"));
+            Assert.NotNull(Base.Valeur("SELECT idEtab FROM etab WHERE idEtab = 'T7ECOLE2'"));
+        }
+
         // The table's Ajout opens frmAjoutEtab; its town comes from the town lookup.
         [Fact]
         public void AddSchoolSavesTheNewSchoolWithItsTown()
