@@ -186,7 +186,7 @@ namespace brinofen
         }
         private void LibreetabDataGridView_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
-            libreetab reLibre = (libreetab)this.BindingSourceLibreetab.CurrencyManager.Current;
+            libreetab reLibre = (libreetab)e.Row.DataBoundItem;
             // The deletion only marks the entity; it is written by the next save.
             ctxEtab.DeleteObject(reLibre);
         }

@@ -95,6 +95,35 @@ namespace brinofen.Tests
             Assert.Equal("LBECOLE1 LBECOLE2", Valeur("SELECT GROUP_CONCAT(l.idEtab ORDER BY l.idEtab SEPARATOR ' ') FROM libreetab l JOIN intitulelibreetab i ON i.idIntitule = l.idIntitule WHERE i.Nom = 'LB LABEL2'"));
         }
 
+        // Two of a school's four marks picked by their headers (a shift+click adds the second),
+        // then Delete and Sauvegarder: those two leave libreetab.
+        [Fact]
+        public void MarquageEtabSupprimeLesMarquesChoisies()
+        {
+            foreach (string texte in new[] { "A", "B", "C" })
+                Sql("INSERT INTO libreetab (idIntitule, OuiNon, idEtab, Texte) SELECT idIntitule, 'OUI', 'LBECOLE1', @p0 FROM intitulelibreetab WHERE Nom = 'LB LABEL2'", texte);
+            var form = new frmMarquageEtab();
+            Pendant(() =>
+            {
+                form.Show();
+                form.cboFields.Text = "Nom";
+                form.txtCherche.Text = "LBECOLE";
+                Application.DoEvents();
+            }, DialogResult.OK, null);
+            var grille = form.LibreetabDataGridView;
+            var messages = Pendant(() =>
+            {
+                ClicEntete(grille, Ligne(grille, "DataGridViewTextBoxColumn7", "A"));
+                ClicEntete(grille, Ligne(grille, "DataGridViewTextBoxColumn7", "B"), Keys.ShiftKey);
+                Touche(grille, Keys.Delete);
+                Appel(form, "btSauve_Click", form.btSauve, EventArgs.Empty);
+            }, DialogResult.OK, null);
+            form.Close();
+
+            Assert.Equal(new[] { "2enregistrement(s) affectué(s)" }, messages);
+            Assert.Equal("- C", Valeur("SELECT GROUP_CONCAT(IFNULL(Texte, '-') ORDER BY idLibre SEPARATOR ' ') FROM libreetab WHERE idEtab = 'LBECOLE1'"));
+        }
+
         // Types a new mark (its label, if given) into the label grid's new row, leaves it by Tab out
         // of its last cell, then clicks Sauvegarder.
         private static void Marque(frmMarquageEtab form, string intitule)
