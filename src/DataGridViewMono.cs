@@ -170,9 +170,21 @@ namespace brinofen
                 && (CurrentCell == null || CurrentCell.RowIndex != clic.RowIndex))
             {
                 DataGridViewColumn premiere = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                // Mono's grid then picks that row alone; a ctrl+click gives back the rows picked
+                // before (those that a reload by the row's validation has left in the grid), to
+                // which Mono's own ctrl+click then adds the row.
+                DataGridViewRow[] choisies = MultiSelect && (ModifierKeys & Keys.Control) != 0 ? SelectedRows.Cast<DataGridViewRow>().ToArray() : null;
                 if (premiere != null && !SetCurrentCellAddressCore(premiere.Index, clic.RowIndex, true, false, true))
                 {
                     return;
+                }
+                if (choisies != null)
+                {
+                    Rows[clic.RowIndex].Selected = false;
+                    foreach (DataGridViewRow ligne in choisies.Where(l => l.DataGridView == this))
+                    {
+                        ligne.Selected = true;
+                    }
                 }
             }
             base.OnMouseDown(e);
@@ -220,13 +232,13 @@ namespace brinofen
             SelectedRows.CopyTo(lignes, 0);
             foreach (DataGridViewRow ligne in lignes)
             {
-                if (ligne.IsNewRow)
+                // A handler's reload, for this row or one before, has left the row out of the grid.
+                if (ligne.IsNewRow || ligne.DataGridView != this || ligne.Index < 0)
                 {
                     continue;
                 }
                 var suppression = new DataGridViewRowCancelEventArgs(ligne);
                 OnUserDeletingRow(suppression);
-                // A handler that reloaded the grid has left the row out of it.
                 if (suppression.Cancel || ligne.DataGridView != this || ligne.Index < 0)
                 {
                     continue;
