@@ -3875,14 +3875,13 @@ namespace brinofen
 		private class TabControlFocus : System.Windows.Forms.TabControl
 		{
 			private bool bSelectionEnCours;
+			private bool bEntre;
 
 			protected override void OnDeselecting(System.Windows.Forms.TabControlCancelEventArgs e)
 			{
 				bSelectionEnCours = true;
 				base.OnDeselecting(e);
 			}
-
-			private bool bEntre;
 
 			protected override void OnEnter(System.EventArgs e)
 			{

@@ -170,12 +170,7 @@ namespace brinofen.Tests
         public void ResponsabilitesDUnSyndique()
         {
             Syndiquer("RESPALIX", "RESPONSABLE", "ALIX");
-            f.ResponsabilitésToolStripMenuItem.Checked = true;
-            Charger("RESPALIX");
-            Onglet(f.TabPageResponsabilites);
-            Appel("cmdAjouterResponsabilites_Click");
-            Cocher(f.chkSecretaire);
-            Enregistrer();
+            Responsable("RESPALIX");
             Charger("RESPALIX");
             Onglet(f.TabPageResponsabilites);
             Cocher(f.chkCapd);
@@ -191,12 +186,7 @@ namespace brinofen.Tests
         {
             Syndiquer("COCHBRUN", "COCHE", "BRUNO");
             Syndiquer("COCHALIX", "COCHE", "ALIX");
-            f.ResponsabilitésToolStripMenuItem.Checked = true;
-            Charger("COCHALIX");
-            Onglet(f.TabPageResponsabilites);
-            Appel("cmdAjouterResponsabilites_Click");
-            Cocher(f.chkSecretaire);
-            Enregistrer();
+            Responsable("COCHALIX");
             TaperCle("COCHBRUN");
             Assert.False(f.chkSecretaire.Checked);
         }
@@ -208,12 +198,7 @@ namespace brinofen.Tests
         public void UnChargementSurResponsabilitesLaisseLeFocusDansLaFiche()
         {
             Syndiquer("FOCUALIX", "FOCUS", "ALIX");
-            f.ResponsabilitésToolStripMenuItem.Checked = true;
-            Charger("FOCUALIX");
-            Onglet(f.TabPageResponsabilites);
-            Appel("cmdAjouterResponsabilites_Click");
-            Cocher(f.chkSecretaire);
-            Enregistrer();
+            Responsable("FOCUALIX");
             f.Show();
             Appel("MenuModifier_Click");
             f.txtCle.Text = "FOCUALIX";
@@ -478,6 +463,17 @@ namespace brinofen.Tests
             foreach (var (zone, valeur) in new (Control, string)[] { (f.txtCodeEtab, "30006"), (f.txtCodeGuichet, "00001"),
                 (f.txtCompte, "12345678901"), (f.txtCleRib, "89"), (f.txtTitulaire, nom + " " + prenom) })
                 Saisir(zone, valeur);
+            Enregistrer();
+        }
+
+        // The member loaded on the Responsabilités tab, given the responsabilité Secrétaire, saved.
+        private void Responsable(string cle)
+        {
+            f.ResponsabilitésToolStripMenuItem.Checked = true;
+            Charger(cle);
+            Onglet(f.TabPageResponsabilites);
+            Appel("cmdAjouterResponsabilites_Click");
+            Cocher(f.chkSecretaire);
             Enregistrer();
         }
 
