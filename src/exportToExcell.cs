@@ -492,6 +492,8 @@ namespace brinofen
                         r.Append(c_1sbyte);
                     break;
 
+                case "System.Double":
+                case "System.Single":
                 case "System.Decimal":
                     DocumentFormat.OpenXml.Spreadsheet.Cell c_1decimal =
                         CreateNumberCell(getColumnName(colIndex + 1), (UInt32)rowindex, myValue);
@@ -526,6 +528,7 @@ namespace brinofen
                         r.Append(c_1string);
                     break;
 
+                case "System.TimeSpan":
                 case "System.Char":
                     DocumentFormat.OpenXml.Spreadsheet.Cell c_1char =
                         CreateTextCell(getColumnName(colIndex + 1), (UInt32)rowindex, myValue.ToString());
