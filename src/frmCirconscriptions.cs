@@ -34,6 +34,7 @@ namespace brinofen
             if (isLoaded)
             {
                 isModif = true;
+                isEsc = false;
             }
         }
 
@@ -58,10 +59,15 @@ namespace brinofen
                 {
                     isModif = false;
                     isEsc = true;
-                    // The current row is removed from the context before the binding edit is
-                    // cancelled, so an unsaved new row is not later inserted.
+                    // An unsaved new row is removed from the context before the binding edit is
+                    // cancelled, so it is not later inserted.
                     var ien = (ien)BindingSourceIen.CurrencyManager.Current;
-                    ctxien.DeleteObject(ien);
+                    System.Data.Objects.ObjectStateEntry entree;
+                    if (ien != null && ctxien.ObjectStateManager.TryGetObjectStateEntry(ien, out entree)
+                        && entree.State == System.Data.EntityState.Added)
+                    {
+                        ctxien.DeleteObject(ien);
+                    }
                     BindingSourceIen.CancelEdit();
                 }
             }
