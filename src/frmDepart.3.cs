@@ -59,7 +59,6 @@ namespace brinofen
         {
             var newForm = new frmEtablissements();
             newForm.Show();
-            newForm.Dispose();
         }
 
         private void ConnectionÀLaBaseToolStripMenuItem_Click(object sender, EventArgs e)
@@ -146,13 +145,20 @@ namespace brinofen
                     reqFTP.Credentials = networkCredential;
                 }
 
-                string ficsDesc = new StreamReader(reqFTP.GetResponse().GetResponseStream(), System.Text.Encoding.Default).ReadToEnd();
+                string ficsDesc;
+                using (var reponseFtp = reqFTP.GetResponse())
+                using (var lecteurFtp = new StreamReader(reponseFtp.GetResponseStream(), System.Text.Encoding.Default))
+                {
+                    ficsDesc = lecteurFtp.ReadToEnd();
+                }
                 string[] ficsDetails = ficsDesc.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
 
                 var files = new List<string>();
                 foreach (string fichier in ficsDetails)
                 {
-                    string nomFichier = fichier.Substring(fichier.LastIndexOf(":") + 3).Trim();
+                    string nomFichier = fichier.LastIndexOf(":") >= 0
+                        ? fichier.Substring(fichier.LastIndexOf(":") + 3).Trim()
+                        : System.Text.RegularExpressions.Regex.Match(fichier, @"^(?:\S+\s+){8}(.*)$").Groups[1].Value.Trim();
                     if (!fichier.StartsWith("d") & !fichier.EndsWith("."))
                     {
                         if (!string.IsNullOrEmpty(dir))
@@ -456,7 +462,11 @@ namespace brinofen
                     }
                 }
 
-                if (string.Compare(versionDispo, System.Windows.Forms.Application.ProductVersion) > 0)
+                Version vDispo, vActuelle;
+                bool plusRecente = Version.TryParse(versionDispo, out vDispo) && Version.TryParse(System.Windows.Forms.Application.ProductVersion, out vActuelle)
+                    ? vDispo > vActuelle
+                    : string.Compare(versionDispo, System.Windows.Forms.Application.ProductVersion) > 0;
+                if (plusRecente)
                 {
                     MessageBox.Show("Une nouvelle version est disponible");
                     if (Directory.Exists(System.Windows.Forms.Application.StartupPath + @"\maj\"))
@@ -478,9 +488,11 @@ namespace brinofen
                     if (fichiers.Count == 0)
                     {
                         MessageBox.Show("Il y a eu une erreur de téléchargement de la mise à jour");
+                        return false;
                     }
 
                     string dossierMaj = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + @"\maj\");
+                    bool majComplete = true;
                     foreach (var fichier in fichiers)
                     {
                         string cheminLocal = System.Windows.Forms.Application.StartupPath + @"\maj\" + fichier;
@@ -488,10 +500,13 @@ namespace brinofen
                         {
                             continue;
                         }
-                        downloadFichier(SERVER1 + "/" + versionDispo + "/BrinoFen/" + fichier, cheminLocal, FtpUtilisateur, ftpPassword);
+                        if (!downloadFichier(SERVER1 + "/" + versionDispo + "/BrinoFen/" + fichier, cheminLocal, FtpUtilisateur, ftpPassword))
+                        {
+                            majComplete = false;
+                        }
                     }
 
-                    return true;
+                    return majComplete;
                 }
                 MessageBox.Show("Aucune nouvelle version n'est disponible");
                 return false;
