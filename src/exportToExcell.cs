@@ -913,7 +913,7 @@ namespace brinofen
         /// </summary>
         /// 
 
-        public void BuildWorkbook_entity(string fileName)
+        public bool BuildWorkbook_entity(string fileName)
         {
 
             mimerelEntities ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
@@ -1035,14 +1035,15 @@ namespace brinofen
 
                     document.Close();
                 }
-
+                return true;
             }
 
             catch (Exception ex)
             {
-                // Errors are shown and not thrown, so the caller cannot tell from the call whether
-                // the file was written.
+                // Errors are shown and not thrown; false tells the caller that the file was not
+                // written.
                 Fonctions.AfficheErreur(ex);
+                return false;
             }
             finally
             {

@@ -154,20 +154,19 @@ namespace brinofen
                             return false;
                         }
 
+                        trans.Commit();
                         // permet de masqué si plusieurs import successifs
                         tblRetourRoutage.Visible = false;
                         cleanRetourRoutage();
                         chkbtestExtractRoutage.Text = "Ok";
                         chkbtestExtractRoutage.BackColor = Color.GreenYellow;
                         lblTestRoutageErr.Text = "";
+                        return true;
                     }
                 }
 
-                // Also reached when testFichierRetourRoutage returns false. Then trans is still
-                // null, the Commit throws, the catch sees a null trans and the method falls
-                // through to return false.
-                trans.Commit();
-                return true;
+                // Reached only when testFichierRetourRoutage returns false.
+                return false;
             }
             catch (Exception)
             {
@@ -622,16 +621,20 @@ namespace brinofen
                         // The selection is an Entity SQL query over the mailingpromo set, and it
                         // is exported before the switchover empties the promotion table.
                         ex.mySelection = "select value c from mimerelEntities.mailingpromo as c";
-                        ex.BuildWorkbook_entity(Application.StartupPath + "\\extractions\\" + myFile);
+                        if (!ex.BuildWorkbook_entity(Application.StartupPath + "\\extractions\\" + myFile))
+                        {
+                            return;
+                        }
                     }
                 }
                 catch (Exception ex)
                 {
                     Fonctions.AfficheErreur(ex);
+                    return;
                 }
 
-                // The switchover runs even if the export above failed. The catch only displays the
-                // error and does not leave the method.
+                // The switchover runs only if the export above wrote its file; a failed export has
+                // shown its error and left the method.
                 using (mimerelEntities context = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
                 {
                     context.faireBasculePromotion();
