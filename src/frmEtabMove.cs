@@ -94,7 +94,7 @@ namespace brinofen
 			ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
 			// SelectedValue is the idCirconscription of the chosen ien, set by ValueMember in the
 			// designer.
-			if (!string.IsNullOrEmpty(ComboBoxIen.SelectedValue.ToString()))
+			if (ComboBoxIen.SelectedValue != null && !string.IsNullOrEmpty(ComboBoxIen.SelectedValue.ToString()))
 				{
 				foreach (etab unEtab in ctxFrmEtab.etab.Where(c => etabsel.Contains(c.idEtab)).ToList())
 					{
