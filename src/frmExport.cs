@@ -1368,6 +1368,7 @@ namespace brinofen
                 }
                 else
                 {
+                    ctxExport.ExecuteStoreCommand("delete  From selectedSynds");
                     MessageBox.Show("Vous n'avez pas sélectionné de syndiqués !!!");
                 }
 
