@@ -37,6 +37,10 @@ namespace brinofen
                 {
                     MessageBox.Show(ex.Message.ToString() + Environment.NewLine + ((FtpWebResponse)ex.Response).StatusCode.ToString() + Environment.NewLine + ((FtpWebResponse)ex.Response).StatusDescription.ToString());
                 }
+                else
+                {
+                    MessageBox.Show(ex.Message);
+                }
 
                 return false;
             }
