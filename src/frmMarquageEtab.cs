@@ -111,13 +111,24 @@ namespace brinofen
                 // only accepts a name already listed in cboFields. The value goes in as a
                 // parameter with "%" appended, so typing "PAR" matches every value starting with
                 // "PAR" (the box forces upper case).
-                myEtab = ctxEtab.etab.Where(strCherche, new ObjectParameter("valeur", txtCherche.Text + "%"));
-                mydata = new SortableBindingList<etab>(myEtab.ToList());
-                BindingSourceEtab.DataSource = mydata;
+                try
+                {
+                    myEtab = ctxEtab.etab.Where(strCherche, new ObjectParameter("valeur", txtCherche.Text + "%"));
+                    mydata = new SortableBindingList<etab>(myEtab.ToList());
+                    BindingSourceEtab.DataSource = mydata;
+                }
+                catch (Exception ex)
+                {
+                    Fonctions.AfficheErreur(ex);
+                }
             }
             else
             {
                 BindingSourceEtab.Filter = string.Empty;
+                myEtab = ctxEtab.CreateObjectSet<etab>().OrderBy("it.Ville");
+                myEtab.MergeOption = MergeOption.NoTracking;
+                mydata = new SortableBindingList<etab>(myEtab.ToList());
+                BindingSourceEtab.DataSource = mydata;
             }
         }
         #endregion
@@ -166,6 +177,7 @@ namespace brinofen
                     // A new line enters the context only here. Adding rows stays off until a save
                     // writes something, so there is one new line per save.
                     ctxEtab.AddObject("libreetab", libre);
+                    bAddingLibre = false;
                     LibreetabDataGridView.AllowUserToAddRows = false;
                 }
                 catch (Exception ex)
@@ -243,10 +255,12 @@ namespace brinofen
                 MessageBox.Show("La fiche a été modifiée par quelqu'un d'autre" + Environment.NewLine + "les modifications apportées sont abandonnées" + Environment.NewLine + "il faut recommencer");
                 // Reloading builds a new context, which discards every pending change.
                 charge();
+                EtabDataGridView.DataSource = BindingSourceEtab;
             }
             catch (Exception ex)
             {
                 Fonctions.AfficheErreur(ex);
+                EtabDataGridView.DataSource = BindingSourceEtab;
             }
         }
     }
