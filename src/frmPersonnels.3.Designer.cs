@@ -300,7 +300,7 @@ namespace brinofen
                                     if (Fonctions.SendToApi<ApiRetool.Modification>("gocardless_events_url", GC_Modif).uuid != null)
                                     {
                                         tstOk = true;
-                                        if (!mygocardlessOldValues.iban.Equals(myPers.syndicalisation.Iban))
+                                        if (!string.Equals(mygocardlessOldValues.iban, myPers.syndicalisation.Iban))
                                             myPers.syndicalisation.IbanPapier = true;   // M.A.J. iban sur papier pour gocardless
 
                                         // M.A.J.
