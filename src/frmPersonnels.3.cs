@@ -278,22 +278,21 @@ namespace brinofen
                 }
                 if (MouvementToolStripMenuItem.Checked) //test si onglet mouvement est cochée
                 {
-                    // Movement data is fetched and bound only when the tab is being added; if the
-                    // tab is already shown, the binding from an earlier load is kept as it is.
+                    // Movement data is fetched and bound on every load; the tab is added only
+                    // when it is not already shown.
+                    if (myPers.mouvement == null)
+                    {
+                        myPers = q(ctxFrmPers, _idpers).Include("mouvement").FirstOrDefault();
+                    }
                     if (!TabControlPers.TabPages.Contains(TabPageMouvement))
                     {
-                        if (myPers.mouvement == null)
-                        {
-                            myPers = q(ctxFrmPers, _idpers).Include("mouvement").FirstOrDefault();
-                        }
                         TabControlPers.TabPages.Add(tabMouvement);
-                        if (myPers.mouvement != null)
-                        {
-                            BindingSourceMouvement.DataSource = myPers.mouvement;
-                            // DateSaisie is read with Value, so a movement row with no entry date
-                            // throws here and the whole load falls into the catch below.
-                            currentDateSaisieMouvement = myPers.mouvement.DateSaisie.Value;
-                        }
+                    }
+                    if (myPers.mouvement != null)
+                    {
+                        BindingSourceMouvement.DataSource = myPers.mouvement;
+                        // A movement row with no entry date gives the default date value.
+                        currentDateSaisieMouvement = myPers.mouvement.DateSaisie.GetValueOrDefault();
                     }
                 }
 
@@ -326,24 +325,24 @@ namespace brinofen
 
                 if (ChampsLibresToolStripMenuItem.Checked) //test si menu champs libres est coché
                 {
-                    if (!TabControlPers.TabPages.Contains(TabPageChampsLibres))//test si onglet est affiché
+                    if (ctxFrmPers.librepers == null) { myPers.librepers.Load(); }
+                    try
                     {
-                        if (ctxFrmPers.librepers == null) { myPers.librepers.Load(); }
-                        try
-                        {
-                            BindingSourceIntituleLibre.DataSource = null;
-                            BindingSourceChampsLibres.DataSource = null;
-                            SortableBindingList<intitulelibrepers> mylist = new SortableBindingList<intitulelibrepers>(ctxFrmPers.intitulelibrepers.OrderBy(p => p.idIntitule).ToList());
-                            BindingSourceIntituleLibre.DataSource = mylist;
-                            SortableBindingList<librepers> librepList = new SortableBindingList<librepers>(myPers.librepers.ToList());
-                            BindingSourceChampsLibres.DataSource = librepList;
+                        BindingSourceIntituleLibre.DataSource = null;
+                        BindingSourceChampsLibres.DataSource = null;
+                        SortableBindingList<intitulelibrepers> mylist = new SortableBindingList<intitulelibrepers>(ctxFrmPers.intitulelibrepers.OrderBy(p => p.idIntitule).ToList());
+                        BindingSourceIntituleLibre.DataSource = mylist;
+                        SortableBindingList<librepers> librepList = new SortableBindingList<librepers>(myPers.librepers.ToList());
+                        BindingSourceChampsLibres.DataSource = librepList;
 
+                        if (!TabControlPers.TabPages.Contains(TabPageChampsLibres))//test si onglet est affiché
+                        {
                             TabControlPers.TabPages.Add(TabPageChampsLibres);
                         }
-                        catch (Exception ex)
-                        {
-                            Fonctions.AfficheErreur(ex);
-                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Fonctions.AfficheErreur(ex);
                     }
                 }
                 else
