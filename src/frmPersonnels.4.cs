@@ -720,8 +720,8 @@ namespace brinofen
 							else if (num > 1)
 							{
 								// When several records match, the picker chooses the one to
-								// delete. This branch runs the same checks as the single-match
-								// branch but does not update impotdestructionradiation.
+								// delete. This branch runs the same checks and updates as the
+								// single-match branch.
 								frmRecherchePers frmRecherchePers3 = new frmRecherchePers();
 								frmRecherchePers3.btAjout.Visible = false;
 								frmRecherchePers3.returnCle = this.txtCle.Text;
@@ -790,6 +790,23 @@ namespace brinofen
 									{
 										try
 										{
+											using (mimerelEntities mimerelEntities2 = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
+											{
+												if (Queryable.Count<impotdestructionradiation>(from i in mimerelEntities2.impotdestructionradiation
+												where (i.idPers ?? "") == (this.myPers.idPers ?? "")
+												select i) > 0)
+												{
+													impotdestructionradiation impotdestructionradiation2 = Queryable.FirstOrDefault<impotdestructionradiation>(from i in mimerelEntities2.impotdestructionradiation
+													where (i.idPers ?? "") == (this.myPers.idPers ?? "")
+													select i);
+													if (Operators.CompareString(impotdestructionradiation2.Destruction, "N", false) == 0)
+													{
+														impotdestructionradiation2.Destruction = "0";
+														impotdestructionradiation2.DateDestruction = new DateTime?(DateAndTime.Now);
+													}
+												}
+												mimerelEntities2.SaveChanges();
+											}
 											for (int index = this.myPers.librepers.Count - 1; index >= 0; index--)
 											{
 												this.ctxFrmPers.DeleteObject(this.myPers.librepers.ElementAtOrDefault(index));
