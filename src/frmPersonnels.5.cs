@@ -358,9 +358,9 @@ namespace brinofen
                 dtMensualites.Rows.Add("1");
                 dtMensualites.Rows.Add("2");
                 dtMensualites.Rows.Add("3");
-                // The display member "intitule" does not exist in this table, which has only
-                // "valeur", so the combo shows the values themselves.
-                cboMensualites.DisplayMember = "intitule";
+                // This table has only "valeur", so it is also the display member and the combo
+                // shows the values themselves.
+                cboMensualites.DisplayMember = "valeur";
                 cboMensualites.ValueMember = "valeur";
 
                 // The empty first entry allows a record with no promotion type.
@@ -1024,9 +1024,10 @@ namespace brinofen
 
         private void mtxtDateCotise_Enter(object sender, EventArgs e)
         {
-            // SelectedValue is null when nothing is selected, so ToString would throw; the date is
-            // filled only for a member marked "O" whose date is still incomplete.
-            if (cboSynd.SelectedValue.ToString() == "O" && !mtxtDateCotise.MaskCompleted)
+            // SelectedValue is null when nothing is selected, so it is converted without calling
+            // ToString on it; the date is filled only for a member marked "O" whose date is still
+            // incomplete.
+            if (Convert.ToString(cboSynd.SelectedValue) == "O" && !mtxtDateCotise.MaskCompleted)
             {
                 mtxtDateCotise.Text = DateTime.Now.ToString();
             }
