@@ -557,7 +557,6 @@ namespace brinofen
 		
 		private void cboMensualites_DropDown(object sender, EventArgs e)
 		{
-			MessageBox.Show("Typical installation is strongly recommended.", "Install information", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 		
 		private void cboMensualites_Validating(object sender, CancelEventArgs e)
