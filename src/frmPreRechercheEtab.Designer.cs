@@ -394,7 +394,7 @@ public class frmPreRechercheEtab : Form
 		{
 			list.Add(row.Cells[1].Value.ToString());
 		}
-		if (!string.IsNullOrEmpty(ComboBoxVille.SelectedItem.ToString()) && !list.Contains(ComboBoxVille.SelectedItem.ToString()))
+		if (ComboBoxVille.SelectedItem != null && !string.IsNullOrEmpty(ComboBoxVille.SelectedItem.ToString()) && !list.Contains(ComboBoxVille.SelectedItem.ToString()))
 		{
 			DataGridViewVille.Rows.Add(new object[2] { "X", ComboBoxVille.SelectedItem });
 		}
@@ -463,7 +463,7 @@ public class frmPreRechercheEtab : Form
 		{
 			list.Add(row.Cells[1].Value.ToString());
 		}
-		if (!string.IsNullOrEmpty(ComboBoxTypeEtab.SelectedItem.ToString()) && !list.Contains(ComboBoxTypeEtab.SelectedItem.ToString()))
+		if (ComboBoxTypeEtab.SelectedItem != null && !string.IsNullOrEmpty(ComboBoxTypeEtab.SelectedItem.ToString()) && !list.Contains(ComboBoxTypeEtab.SelectedItem.ToString()))
 		{
 			DataGridViewTypeEtab.Rows.Add(new object[2] { "X", ComboBoxTypeEtab.SelectedItem });
 		}
