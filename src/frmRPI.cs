@@ -239,6 +239,11 @@ namespace brinofen
             int id = (int)e.Row.Cells[0].Value;
 
             RpiRecord suppr = ctxRPI.rpi.Where(rpi => rpi.id == id).FirstOrDefault();
+            if (suppr == null)
+            {
+                e.Cancel = true;
+                return;
+            }
             // Members are deleted before the grouping itself. ToList takes a copy because
             // DeleteObject changes the membres_rpi collection being looped over.
             foreach(membres_rpi m in suppr.membres_rpi.ToList())
