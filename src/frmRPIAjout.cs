@@ -406,10 +406,9 @@ namespace brinofen
                 }
                 ctxRPI.SaveChanges();
 
-                // The id is read back by matching the IA name and section name, with nulls treated
-                // as empty. The first matching row is used. For a new grouping this is how RpiId
-                // gets its value.
-                RpiId = ctxRPI.rpi.Where(r => (r.nom_ia ?? "") == (rpi.nom_ia ?? "") & (r.nom_section ?? "") == (rpi.nom_section ?? "")).FirstOrDefault().id;
+                // For a new grouping, RpiId takes the id generated for the saved record.
+                if (RpiId == 0)
+                    RpiId = rpi.id;
 
                 // Members are replaced as a whole: every stored row for this grouping is deleted,
                 // then one row is added per entry in rpimembres.
@@ -432,9 +431,10 @@ namespace brinofen
                 {
                     ctxRPI.SaveChanges();
                 }
-                catch (System.InvalidOperationException)
+                catch (System.InvalidOperationException ex)
                 {
-
+                    Fonctions.AfficheErreur(ex);
+                    e.Cancel = true;
                 }
             }
         }
@@ -452,6 +452,7 @@ namespace brinofen
                 rpimembres.Remove(suppr);
 
                 DataGridViewEtab.DataSource = rpimembres.Select(rpim => new NameValuePair<string, string>(rpim.rne, rpim.etab.Nom)).ToList();
+                e.Handled = true;
             }
         }
 
