@@ -565,7 +565,10 @@ namespace brinofen
 			if (RowIndex != -1) {
 				// CurrentCell is set first so the grid moves to the found row before it is marked
 				// selected.
-				dtgPersRecherche.CurrentCell = dtgPersRecherche.Rows[RowIndex].Cells[0];
+				DataGridViewColumn premiereColonneVisible = dtgPersRecherche.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				if (premiereColonneVisible != null) {
+					dtgPersRecherche.CurrentCell = dtgPersRecherche.Rows[RowIndex].Cells[premiereColonneVisible.Index];
+				}
 				dtgPersRecherche.Rows[RowIndex].Selected = true;
 			}
 		}
