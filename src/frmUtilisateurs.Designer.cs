@@ -41,6 +41,7 @@ namespace brinofen
             this._btSauve.Click += new System.EventHandler(this.btSauve_Click);
             this._UtilisateursDataGridView = new DataGridViewMono();
             this._UtilisateursDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.UtilisateursDataGridView_CellEndEdit);
+            this._UtilisateursDataGridView.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.UtilisateursDataGridView_EditingControlShowing);
             this.Nom = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Password = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Role = new System.Windows.Forms.DataGridViewComboBoxColumn();

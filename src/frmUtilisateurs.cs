@@ -12,6 +12,7 @@ namespace brinofen
 
         private mimerelEntities ctxUtilisateurs;
         private bool isAdmin;
+        private object valeurAvantEdition;
         public frmUtilisateurs()
         {
             InitializeComponent();
@@ -21,7 +22,7 @@ namespace brinofen
 
         private void frmUtilisateurs_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            if (ctxUtilisateurs.ObjectStateManager.GetObjectStateEntries(EntityState.Added).Count() > 0)
+            if (ctxUtilisateurs.ObjectStateManager.GetObjectStateEntries(EntityState.Added | EntityState.Modified | EntityState.Deleted).Count() > 0)
             {
                 if (MessageBox.Show("Voulez vous enregistrer les modifcations", "Fermeture", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
@@ -132,12 +133,18 @@ namespace brinofen
 
         private void UtilisateursDataGridView_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            valeurAvantEdition = UtilisateursDataGridView.CurrentCell != null ? UtilisateursDataGridView.CurrentCell.Value : null;
         }
 
         private void UtilisateursDataGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
+                // mot de passe inchangé : ne pas le crypter de nouveau
+                if (UtilisateursDataGridView.Columns[e.ColumnIndex].DataPropertyName == "password" && Equals(UtilisateursDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, valeurAvantEdition))
+                {
+                    return;
+                }
                 // convertir en majuscule le nom
                 if (UtilisateursDataGridView.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn)
                 {
