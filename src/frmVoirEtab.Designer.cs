@@ -632,7 +632,7 @@ namespace brinofen
             // 
             DateCreationTextBox.Anchor = AnchorStyles.Left;
             TableLayoutPanel1.SetColumnSpan(DateCreationTextBox, 3);
-            DateCreationTextBox.DataBindings.Add(new Binding("Text", BindingSourceIen, "DateCreation", true, DataSourceUpdateMode.OnValidation, null, "d"));
+            DateCreationTextBox.DataBindings.Add(new Binding("Text", BindingSourceEtab, "DateCreation", true, DataSourceUpdateMode.OnValidation, null, "d"));
             DateCreationTextBox.Location = new Point(231, 17);
             DateCreationTextBox.Name = "DateCreationTextBox";
             DateCreationTextBox.ReadOnly = true;
