@@ -118,6 +118,7 @@ namespace brinofen
                 BindingSourceTn.DataSource = myTn;
                 BindingSourceIen.DataSource = myien;
                 BindingSourceEtab.DataSource = myEtab;
+                sTypeEtab = myEtab != null ? myEtab.idTn : null;
 
                 // A "099" type allows a 9-character id and keeps address lines 3 and 4 visible.
                 // Other types allow 8 characters and hide them.
