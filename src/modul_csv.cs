@@ -210,10 +210,10 @@ namespace brinofen
                 }
 
                 // Completion of a write, whether it succeeds or fails, is reported through
-                // EndRead; EndWrite is never raised here.
-                if (EndRead != null)
+                // EndWrite.
+                if (EndWrite != null)
                 {
-                    EndRead(this, new CSVEventArgs());
+                    EndWrite(this, new CSVEventArgs());
                 }
 
                 return true;
@@ -222,9 +222,9 @@ namespace brinofen
             catch (Exception ex)
             {
                 var Args = new CSVEventArgs() { Error = ex };
-                if (EndRead != null)
+                if (EndWrite != null)
                 {
-                    EndRead(this, Args);
+                    EndWrite(this, Args);
                 }
 
                 return false;
