@@ -35,11 +35,15 @@ namespace brinofen {
         /// </summary>
         private void IntitulelibreDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             creerTableMarquage();
         }
 
         private void IntitulelibreDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             creerTableMarquage();
         }
 
