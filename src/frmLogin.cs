@@ -75,7 +75,7 @@ namespace brinofen
                                     + "Cet utilisateur sera le seul autorisé à créer des utilisateurs");
                         if (retour.ReturnCode == DialogResult.OK)
                         {
-                            string strpassword = retour.Text;
+                            string strpassword = retour.Text.ToUpper();
                             nouveau.password = EncryptDataType.EncryptData("CHANGE_ME_ENCRYPTION_KEY", strpassword);
                             ctx.AddObject("utilisateurs", nouveau);
                             ctx.SaveChanges();
