@@ -411,9 +411,13 @@ namespace brinofen
 			}
 			if (index != -1)
 			{
-				// Making the first cell current scrolls the grid to the match. The row is then
+				// Making the first visible cell current scrolls the grid to the match. The row is then
 				// selected so the Enter key returns it.
-				dtgRechercheEtab.CurrentCell = dtgRechercheEtab.Rows[index].Cells[0];
+				DataGridViewColumn premiereColonneVisible = dtgRechercheEtab.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				if (premiereColonneVisible != null)
+				{
+					dtgRechercheEtab.CurrentCell = dtgRechercheEtab.Rows[index].Cells[premiereColonneVisible.Index];
+				}
 				dtgRechercheEtab.Rows[index].Selected = true;
 			}
 		}
