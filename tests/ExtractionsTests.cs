@@ -290,12 +290,18 @@ namespace brinofen.Tests
 
         // Bascule promotion: the promotions (mailingpromo) archived in
         // extractions/bascule_promotions_00_00_<year>.xlsx, then the procedure gives EXPERS1 the
-        // step of his promotion and empties the table.
+        // step of his promotion and empties the table; an archive that can't be written (a folder
+        // stands in its place) leaves the table as it is.
         [Fact]
         public void BasculePromotionArchivesThePromotionsAndSetsTheSteps()
         {
             string fichier = Depart + "extractions/bascule_promotions_00_00_" + DateTime.Today.Year + ".xlsx";
             File.Delete(fichier);
+            Directory.CreateDirectory(fichier);
+            Pendant(Menu("BasculePromotionToolStripMenuItem"), DialogResult.Yes);
+            Directory.Delete(fichier);
+            Assert.Equal(1L, Valeur("SELECT COUNT(*) FROM promotion WHERE idPers = 'EXPERS1'"));
+
             Pendant(Menu("BasculePromotionToolStripMenuItem"), DialogResult.Yes);
             Assert.Contains("O|EXPERS1|EXPERS1||Léa|", Feuille(fichier).Single(l => l.Contains("|EXPERS1|")));
             Assert.Equal("7 " + DateTime.Today.ToString("yyyy-MM-dd"), Valeur("SELECT CONCAT_WS(' ', Echelon, DATE(DateEchelon)) FROM pers WHERE idPers = 'EXPERS1'"));

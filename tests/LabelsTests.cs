@@ -96,20 +96,27 @@ namespace brinofen.Tests
         }
 
         // Two of a school's four marks picked by their headers (a shift+click adds the second),
-        // then Delete and Sauvegarder: those two leave libreetab.
+        // then Delete and Sauvegarder: those two leave libreetab. Before, a search on a column of
+        // dates is refused with a message, and a search erased lists every school again.
         [Fact]
         public void MarquageEtabSupprimeLesMarquesChoisies()
         {
             foreach (string texte in new[] { "A", "B", "C" })
                 Sql("INSERT INTO libreetab (idIntitule, OuiNon, idEtab, Texte) SELECT idIntitule, 'OUI', 'LBECOLE1', @p0 FROM intitulelibreetab WHERE Nom = 'LB LABEL2'", texte);
             var form = new frmMarquageEtab();
-            Pendant(() =>
+            var refus = Pendant(() =>
             {
                 form.Show();
+                form.cboFields.Text = "DateCreation";
+                form.txtCherche.Text = "2";
                 form.cboFields.Text = "Nom";
+                form.txtCherche.Text = "LBECOLE";
+                form.txtCherche.Text = "";
+                Assert.Equal(Valeur("SELECT COUNT(*) FROM etab"), (long)form.EtabDataGridView.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 form.txtCherche.Text = "LBECOLE";
                 Application.DoEvents();
             }, DialogResult.OK, null);
+            Assert.Contains("L'erreur a été enregistrée", refus);
             var grille = form.LibreetabDataGridView;
             var messages = Pendant(() =>
             {
@@ -153,6 +160,9 @@ namespace brinofen.Tests
             var grille = form.Controls.OfType<DataGridView>().Single();
             var source = (BindingSource)grille.DataSource;
             source.Position = Noms(source).ToList().IndexOf("LB LABEL1");
+            // A click on a column header (row -1) exports nothing.
+            Pendant(() => Appel(form, "IntitulelibreDataGridView_CellClick", grille, new DataGridViewCellEventArgs(2, -1)), DialogResult.OK, fichier);
+            Assert.False(form.IsDisposed);
             var messages = Pendant(() => Appel(form, "IntitulelibreDataGridView_CellClick", grille, new DataGridViewCellEventArgs(2, source.Position)), DialogResult.OK, fichier);
 
             Assert.Equal(new[] { "Sauvegarde du document en cours", "Sauvegarde du document terminée" }, messages);

@@ -383,6 +383,21 @@ namespace brinofen.Tests
                 new object[] { mouv.idEtab1, mouv.idPoste1, mouv.Service1, mouv.Nomination, mouv.DateSaisie });
         }
 
+        // The Mouvement tab shown, a member loaded by key after another was saved: his own wish is
+        // shown, also when it has no date of entry.
+        [Fact]
+        public void LeVoeuDuMembreChargeApresUnAutreEstMontre()
+        {
+            Ajouter("VOEUANNA", "VOEU", "ANNA");
+            Ajouter("VOEUBERT", "VOEU", "BERT");
+            Lire(c => c.ExecuteStoreCommand("INSERT INTO mouvement (idPers, DateSaisie, idEtab1, idPoste1, Nomination) VALUES ({0}, NOW(), '0751234A', 'DIR', 'TD'), ({1}, NULL, '0755678B', 'DIR', 'TD')", Id("VOEUANNA"), Id("VOEUBERT")));
+            f.MouvementToolStripMenuItem.Checked = true;
+            Charger("VOEUANNA");
+            Enregistrer();
+            TaperCle("VOEUBERT");
+            Assert.Equal("0755678B", f.txtidEtab1.Text);
+        }
+
         // A wish naming a school that does not exist: each of the four says so, and nothing is written.
         [Fact]
         public void UnVoeuSurUneEcoleInconnueEstSignale()

@@ -28,15 +28,16 @@ namespace brinofen.Tests
             return EncryptDataType.DecryptData("CHANGE_ME_ENCRYPTION_KEY", (string)Base.Valeur("SELECT password FROM utilisateurs WHERE nom = @p0", nom));
         }
 
-        // First start on an empty table: the Admin password is asked, then the users screen is
-        // offered until there are two users; a user is added there through its grid.
+        // First start on an empty table: the Admin password is asked (and stored in capitals, as
+        // the login box gives it), then the users screen is offered until there are two users; a
+        // user is added there through its grid.
         [Fact]
         public void LoginFirstStartCreatesAdminAndOffersTheUsersScreen()
         {
             Base.Sql("DELETE FROM utilisateurs");
             var login = new frmLogin();
             var messages = Ecran.Pendant(() => Ecran.Ouvre(login), DialogResult.OK,
-                Ecran.Sur<InputBox>(b => { Ecran.Lit<TextBox>(b, "txtSaisie").Text = "SECRET"; b.DialogResult = DialogResult.OK; }),
+                Ecran.Sur<InputBox>(b => { Ecran.Lit<TextBox>(b, "txtSaisie").Text = "Secret"; b.DialogResult = DialogResult.OK; }),
                 Ecran.Sur<frmUtilisateurs>(u => AjouteUtilisateur(u, "GESTIONNAIRE", "MDP", "Gestion")));
             login.Close();
 
@@ -75,15 +76,19 @@ namespace brinofen.Tests
             Assert.True(Thread.CurrentPrincipal.IsInRole("Gestion"));
             Assert.Equal("GESTIONNAIRE", Thread.CurrentPrincipal.Identity.Name);
         }
+        // A password typed is stored encrypted; one only entered and left stays as it was.
         [Fact]
         public void UsersScreenEditsAndDeletesUsers()
         {
             Base.Sql("DELETE FROM utilisateurs");
             foreach (var u in new[] { new[] { "Admin", "Admin" }, new[] { "G1", "Gestion" }, new[] { "L1", "Lecture" } })
-                Base.Sql("INSERT INTO utilisateurs (nom, idRole, password) VALUES (@p0, @p1, 'x')", u[0], u[1]);
+                Base.Sql("INSERT INTO utilisateurs (nom, idRole, password) VALUES (@p0, @p1, @p2)", u[0], u[1], EncryptDataType.EncryptData("CHANGE_ME_ENCRYPTION_KEY", "MDP"));
             var ecran = new frmUtilisateurs();
             Ecran.Ouvre(ecran);
             var grille = ecran.UtilisateursDataGridView;
+            grille.CurrentCell = grille.Rows[Ecran.Ligne(grille, "Nom", "Admin")].Cells["Password"];
+            grille.BeginEdit(true);
+            grille.EndEdit();
             Ecran.Tape(grille, Ecran.Ligne(grille, "Nom", "L1"), "Role", "Gestion");
             Ecran.Tape(grille, Ecran.Ligne(grille, "Nom", "L1"), "Password", "NEUF");
             Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "Nom", "G1"));
@@ -91,6 +96,7 @@ namespace brinofen.Tests
 
             Assert.Equal("Gestion", Base.Valeur("SELECT idRole FROM utilisateurs WHERE nom = 'L1'"));
             Assert.Equal("NEUF", MotDePasse("L1"));
+            Assert.Equal("MDP", MotDePasse("Admin"));
             Assert.Null(Base.Valeur("SELECT nom FROM utilisateurs WHERE nom = 'G1'"));
         }
 
@@ -164,8 +170,9 @@ namespace brinofen.Tests
             Assert.Equal(new[] { "1 enregistrement(s) effectué(s)", "1 enregistrement(s) effectué(s)", "enregistrement effectué" }, messages);
         }
 
-        // Each row is saved when the user leaves it (RowValidated); a circonscription that still
-        // has schools is not deleted: frmCirconscriptionDelete says so instead.
+        // Each row is saved when the user leaves it (RowValidated), and Escape on a saved row does
+        // not delete it; a circonscription that still has schools is not deleted:
+        // frmCirconscriptionDelete says so instead.
         [Fact]
         public void CirconscriptionsScreenAddsEditsAndDeletes()
         {
@@ -182,6 +189,8 @@ namespace brinofen.Tests
             });
             Assert.Equal("T7 ZONE", Base.Valeur("SELECT Ien FROM ien WHERE idCirconscription = 'T703'"));
 
+            grille.CurrentCell = grille.Rows[Ecran.Ligne(grille, "IdCirconscription", "T703")].Cells["Ien1"];
+            Ecran.Appel(ecran, "IenDataGridView_KeyDown", grille, new KeyEventArgs(Keys.Escape));
             messages.AddRange(Ecran.Pendant(() =>
             {
                 int ligne = Ecran.Ligne(grille, "IdCirconscription", "T702");
@@ -330,12 +339,14 @@ namespace brinofen.Tests
         }
 
         // A new RPI group with one school picked through the school search, then deleted from
-        // the list of groups with its members.
+        // the list of groups with its members; another group of the same names keeps its own.
         [Fact]
         public void RpiScreensCreateAGroupWithItsSchoolsAndDeleteIt()
         {
             Base.Jeu();
             Base.Sql("DELETE FROM rpi WHERE nom_section = 'T7 RPI'");
+            Base.Sql("INSERT INTO rpi (nom_section, nom_ia) VALUES ('T7 RPI', 'T7 RPI IA')");
+            Base.Sql("INSERT INTO membres_rpi (rpi_id, rne) SELECT id, 'T7ECOLE1' FROM rpi WHERE nom_section = 'T7 RPI'");
             var ajout = new frmRPIAjout();
             Ecran.Ouvre(ajout);
             ajout.TextBoxNomSection.Text = "T7 RPI";
@@ -352,6 +363,7 @@ namespace brinofen.Tests
             Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "id", id));
             Assert.Null(Base.Valeur("SELECT id FROM rpi WHERE id = @p0", id));
             Assert.Null(Base.Valeur("SELECT rne FROM membres_rpi WHERE rpi_id = @p0", id));
+            Assert.Equal("T7ECOLE1", Base.Valeur("SELECT rne FROM membres_rpi WHERE rpi_id <> @p0 AND rne LIKE 'T7%'", id));
         }
     }
 

@@ -131,9 +131,11 @@ namespace brinofen.Tests
                 Ecran.Clic(recherche, "dtgRechercheEtab_DoubleClick");
                 Assert.Equal("T7ECOLE2", recherche.idEtab);
 
+                Base.Sql("UPDATE etab SET DateCreation = '2001-02-03' WHERE idEtab = 'T7ECOLE2'");
                 var lecture = new frmVoirEtab { idEtab = recherche.idEtab };
                 Ecran.Ouvre(lecture);
                 Assert.Equal("T7ECOLE2", lecture.NomTextBox.Text);
+                Assert.Equal(new System.DateTime(2001, 2, 3).ToString("d"), lecture.DateCreationTextBox.Text);
                 Assert.True(lecture.NomTextBox.ReadOnly);
                 Assert.False(lecture.cmdEnregistrer.Visible);
                 lecture.Close();
