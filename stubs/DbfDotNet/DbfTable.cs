@@ -1,5 +1,5 @@
 // Stand-in for the DbfDotNet library, which no registry serves: a small read-only dBase reader
-// with the members that src/frmDepart.4.cs calls (majCp, majEcole, majPers, majVille).
+// with the members that src/frmDepart.RetourRoutage.cs calls (majCp, majEcole, majPers, majVille).
 // A .dbf file is a 32-byte header (record count at 4, header length at 8, record length at 10),
 // 32-byte field descriptors (name, type at 11, length at 16) ended by 0x0D, then fixed-length
 // records, each starting with its deletion-flag byte (' ' or '*').
