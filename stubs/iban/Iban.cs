@@ -1,4 +1,4 @@
-// Stand-in for the "iban" library that src/frmPersonnels.6.cs calls (iban.Iban.IsValidIBAN and
+// Stand-in for the "iban" library that src/frmPersonnels.Validations.cs calls (iban.Iban.IsValidIBAN and
 // iban.Iban.MkRib2IBAN). That library is not served; the checks and the building of the IBAN are
 // handed on to the IbanNet package.
 using IbanNet;
