@@ -34,23 +34,23 @@ public class frmAfficheLogRoutage : Form
 	private void InitializeComponent()
 	{
 		txtLogRoutage = new System.Windows.Forms.TextBox();
-		((System.Windows.Forms.Control)this).SuspendLayout();
-		((System.Windows.Forms.Control)txtLogRoutage).Dock = System.Windows.Forms.DockStyle.Fill;
-		((System.Windows.Forms.Control)txtLogRoutage).Location = new System.Drawing.Point(0, 0);
-		((System.Windows.Forms.TextBoxBase)txtLogRoutage).Multiline = true;
-		((System.Windows.Forms.Control)txtLogRoutage).Name = "txtLogRoutage";
+		this.SuspendLayout();
+		txtLogRoutage.Dock = System.Windows.Forms.DockStyle.Fill;
+		txtLogRoutage.Location = new System.Drawing.Point(0, 0);
+		txtLogRoutage.Multiline = true;
+		txtLogRoutage.Name = "txtLogRoutage";
 		txtLogRoutage.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-		((System.Windows.Forms.Control)txtLogRoutage).Size = new System.Drawing.Size(750, 740);
-		((System.Windows.Forms.Control)txtLogRoutage).TabIndex = 0;
-		((System.Windows.Forms.ContainerControl)this).AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-		((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
-		((Form)this).ClientSize = new System.Drawing.Size(750, 740);
-		((Control)this).Controls.Add((Control)(object)txtLogRoutage);
-		((Control)this).Name = "frmAfficheLogRoutage";
-		((Control)this).Text = "Log Routage";
-		((Form)this).Load += new System.EventHandler(frmAfficheLogRoutage_Load);
-		((System.Windows.Forms.Control)this).ResumeLayout(false);
-		((System.Windows.Forms.Control)this).PerformLayout();
+		txtLogRoutage.Size = new System.Drawing.Size(750, 740);
+		txtLogRoutage.TabIndex = 0;
+		this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+		this.AutoScaleMode = AutoScaleMode.Font;
+		this.ClientSize = new System.Drawing.Size(750, 740);
+		this.Controls.Add(txtLogRoutage);
+		this.Name = "frmAfficheLogRoutage";
+		this.Text = "Log Routage";
+		this.Load += new System.EventHandler(frmAfficheLogRoutage_Load);
+		this.ResumeLayout(false);
+		this.PerformLayout();
 	}
 
 	public frmAfficheLogRoutage()

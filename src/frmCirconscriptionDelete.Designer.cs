@@ -33,13 +33,13 @@ public class frmCirconscriptionDelete : Form
 			Button val = _ButtonVoirEtab;
 			if (val != null)
 			{
-				((Control)val).Click -= value2;
+				val.Click -= value2;
 			}
 			_ButtonVoirEtab = value;
 			val = _ButtonVoirEtab;
 			if (val != null)
 			{
-				((Control)val).Click += value2;
+				val.Click += value2;
 			}
 		}
 	}
@@ -65,33 +65,33 @@ public class frmCirconscriptionDelete : Form
 	{
 		Label1 = new System.Windows.Forms.Label();
 		ButtonVoirEtab = new System.Windows.Forms.Button();
-		((Control)this).SuspendLayout();
-		((Control)Label1).Location = new System.Drawing.Point(12, 9);
-		((Control)Label1).Name = "Label1";
-		((Control)Label1).Size = new System.Drawing.Size(327, 65);
-		((Control)Label1).TabIndex = 0;
-		((Control)Label1).Text = "Vous ne pouvez pas supprimer cette circonscription car des établissements y sont encore rattachés";
-		((Control)ButtonVoirEtab).Location = new System.Drawing.Point(12, 77);
-		((Control)ButtonVoirEtab).Name = "_ButtonVoirEtab";
-		((Control)ButtonVoirEtab).Size = new System.Drawing.Size(327, 23);
-		((Control)ButtonVoirEtab).TabIndex = 1;
-		((Control)ButtonVoirEtab).Text = "Voir les établissements attachés à cette circonscription";
-		((ButtonBase)ButtonVoirEtab).UseVisualStyleBackColor = true;
-		((ContainerControl)this).AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-		((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
-		((Form)this).ClientSize = new System.Drawing.Size(351, 110);
-		((Control)this).Controls.Add((Control)(object)ButtonVoirEtab);
-		((Control)this).Controls.Add((Control)(object)Label1);
-		((Control)this).Name = "frmCirconscriptionDelete";
-		((Control)this).Text = "Suppression Circonscription";
-		((Control)this).ResumeLayout(false);
+		this.SuspendLayout();
+		Label1.Location = new System.Drawing.Point(12, 9);
+		Label1.Name = "Label1";
+		Label1.Size = new System.Drawing.Size(327, 65);
+		Label1.TabIndex = 0;
+		Label1.Text = "Vous ne pouvez pas supprimer cette circonscription car des établissements y sont encore rattachés";
+		ButtonVoirEtab.Location = new System.Drawing.Point(12, 77);
+		ButtonVoirEtab.Name = "_ButtonVoirEtab";
+		ButtonVoirEtab.Size = new System.Drawing.Size(327, 23);
+		ButtonVoirEtab.TabIndex = 1;
+		ButtonVoirEtab.Text = "Voir les établissements attachés à cette circonscription";
+		ButtonVoirEtab.UseVisualStyleBackColor = true;
+		this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+		this.AutoScaleMode = AutoScaleMode.Font;
+		this.ClientSize = new System.Drawing.Size(351, 110);
+		this.Controls.Add(ButtonVoirEtab);
+		this.Controls.Add(Label1);
+		this.Name = "frmCirconscriptionDelete";
+		this.Text = "Suppression Circonscription";
+		this.ResumeLayout(false);
 	}
 
 	public frmCirconscriptionDelete(ien myien)
 	{
 		InitializeComponent();
 		this.myien = myien;
-		((Control)ButtonVoirEtab).Name = "ButtonVoirEtab";
+		ButtonVoirEtab.Name = "ButtonVoirEtab";
 	}
 
 	private void ButtonVoirEtab_Click(object sender, EventArgs e)

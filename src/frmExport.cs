@@ -1358,7 +1358,7 @@ namespace brinofen
                         // are added.
                         ctxExport.ExecuteStoreCommand("delete  From selectedSynds");
                         ctxExport.Refresh(RefreshMode.StoreWins, ctxExport.selectedsynds);
-                        foreach (string ss in (IEnumerable)alstSynd)
+                        foreach (string ss in alstSynd)
                         {
                             selectedsynds xref = new selectedsynds() { Synd = ss.ToString() };
                             ctxExport.selectedsynds.AddObject(xref);
@@ -1383,7 +1383,7 @@ namespace brinofen
                 {
                     ctxExport.ExecuteStoreCommand("delete  From selectedCorps");
                     ctxExport.Refresh(RefreshMode.StoreWins, ctxExport.selectedcorps);
-                    foreach (string cc in (IEnumerable)alstCorps)
+                    foreach (string cc in alstCorps)
                     {
                         selectedcorps dd = new selectedcorps() { idCorps = cc.ToString() };
                         ctxExport.selectedcorps.AddObject(dd);
@@ -1404,7 +1404,7 @@ namespace brinofen
                         alstPostes.Add(lstPostes.CheckedItems[i].SubItems[1].Text);
                     ctxExport.ExecuteStoreCommand("delete  From selectedPostes");
                     ctxExport.Refresh(RefreshMode.StoreWins, ctxExport.selectedpostes);
-                    foreach (string xx in (IEnumerable)alstPostes)
+                    foreach (string xx in alstPostes)
                     {
                         selectedpostes dd = new selectedpostes() { idPoste = xx.ToString() };
                         ctxExport.selectedpostes.AddObject(dd);
@@ -1418,7 +1418,7 @@ namespace brinofen
                     alstPostes.Clear();
                     for (int i = 0, loopTo3 = lstPostes.Items.Count - 1; i <= loopTo3; i++)
                         alstPostes.Add(lstPostes.Items[i].SubItems[1].Text);
-                    foreach (string xx in (IEnumerable)alstPostes)
+                    foreach (string xx in alstPostes)
                     {
                         selectedpostes dd = new selectedpostes() { idPoste = xx.ToString() };
                         ctxExport.selectedpostes.AddObject(dd);
@@ -1431,7 +1431,7 @@ namespace brinofen
                         alstDebutCarriere.Add(lstDebutCarriere.CheckedItems[i].SubItems[1].Text);
                     ctxExport.ExecuteStoreCommand("delete  From selectedDebutCarriere");
                     ctxExport.Refresh(RefreshMode.StoreWins, ctxExport.selecteddebutcarriere);
-                    foreach (string xx in (IEnumerable)alstDebutCarriere)
+                    foreach (string xx in alstDebutCarriere)
                     {
                         selecteddebutcarriere dd = new selecteddebutcarriere() { Code = xx.ToString() };
                         ctxExport.selecteddebutcarriere.AddObject(dd);
@@ -1470,7 +1470,7 @@ namespace brinofen
 
                     ctxExport.ExecuteStoreCommand("delete  From selectedmouvement");
                     ctxExport.Refresh(RefreshMode.StoreWins, ctxExport.selectedmouvement);
-                    foreach (string xx in (IEnumerable)alstMouvement)
+                    foreach (string xx in alstMouvement)
                     {
                         selectedmouvement dd = new selectedmouvement() { idetabmouvement = xx.ToString() };
                         ctxExport.selectedmouvement.AddObject(dd);
@@ -1491,7 +1491,7 @@ namespace brinofen
                         alstCirconscription.Add(lstCirconscription.CheckedItems[i].Text);
                     ctxExport.ExecuteStoreCommand("delete  From selectedien");
                     ctxExport.Refresh(RefreshMode.StoreWins, ctxExport.selectedien);
-                    foreach (string xx in (IEnumerable)alstCirconscription)
+                    foreach (string xx in alstCirconscription)
                     {
                         selectedien dd = new selectedien() { idCirconscription = xx.ToString() };
                         ctxExport.selectedien.AddObject(dd);
@@ -1503,7 +1503,7 @@ namespace brinofen
                     alstCirconscription.Clear();
                     for (int i = 0, loopTo7 = lstCirconscription.Items.Count - 1; i <= loopTo7; i++)
                         alstCirconscription.Add(lstCirconscription.Items[i].Text);
-                    foreach (string xx in (IEnumerable)alstCirconscription)
+                    foreach (string xx in alstCirconscription)
                     {
                         selectedien dd = new selectedien() { idCirconscription = xx.ToString() };
                         ctxExport.selectedien.AddObject(dd);
@@ -1522,7 +1522,7 @@ namespace brinofen
                 {
                     ctxExport.ExecuteStoreCommand("delete  From selectedsoussections");
                     ctxExport.Refresh(RefreshMode.StoreWins, ctxExport.selectedsoussections);
-                    foreach (string xx in (IEnumerable)alstSousSections)
+                    foreach (string xx in alstSousSections)
                     {
                         selectedsoussections dd = new selectedsoussections() { idSousSection = xx.ToString() };
                         ctxExport.selectedsoussections.AddObject(dd);
@@ -1534,7 +1534,7 @@ namespace brinofen
                     alstSousSections.Clear();
                     for (int i = 0, loopTo9 = lstSousSections.Items.Count - 1; i <= loopTo9; i++)
                         alstSousSections.Add(lstSousSections.Items[i].Text);
-                    foreach (string xx in (IEnumerable)alstSousSections)
+                    foreach (string xx in alstSousSections)
                     {
                         selectedsoussections dd = new selectedsoussections() { idSousSection = xx.ToString() };
                         ctxExport.selectedsoussections.AddObject(dd);
@@ -1559,7 +1559,7 @@ namespace brinofen
                     {
                         mytypeeff += " and Etab.idTn in (select idType from selectedTypes)";
                     }
-                    foreach (string xx in (IEnumerable)alstType)
+                    foreach (string xx in alstType)
                     {
                         selectedtypes dd = new selectedtypes() { idType = xx.ToString() };
                         ctxExport.selectedtypes.AddObject(dd);
@@ -1571,7 +1571,7 @@ namespace brinofen
                     alstType.Clear();
                     for (int i = 0, loopTo11 = lstTypeEtab.Items.Count - 1; i <= loopTo11; i++)
                         alstType.Add(lstTypeEtab.Items[i].Text);
-                    foreach (string xx in (IEnumerable)alstType)
+                    foreach (string xx in alstType)
                     {
                         selectedtypes dd = new selectedtypes() { idType = xx.ToString() };
                         ctxExport.selectedtypes.AddObject(dd);

@@ -102,7 +102,7 @@ namespace brinofen
                     }
 
                     // Focus moves to the next control once validation passes, whatever the status.
-                    SelectNextControl((Control)cboSynd, true, true, true, true);
+                    SelectNextControl(cboSynd, true, true, true, true);
                 }
             }
             catch (Exception ex)

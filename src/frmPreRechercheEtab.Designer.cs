@@ -207,47 +207,47 @@ public class frmPreRechercheEtab : Form
 		ColumTypeEtab = new System.Windows.Forms.DataGridViewTextBoxColumn();
 		((System.ComponentModel.ISupportInitialize)DataGridViewVille).BeginInit();
 		((System.ComponentModel.ISupportInitialize)DataGridViewTypeEtab).BeginInit();
-		((Control)this).SuspendLayout();
-		((System.Windows.Forms.ComboBox)ComboBoxVille).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-		((System.Windows.Forms.ComboBox)ComboBoxVille).AutoCompleteSource = AutoCompleteSource.ListItems;
-		((System.Windows.Forms.ComboBox)ComboBoxVille).FormattingEnabled = true;
-		((Control)ComboBoxVille).Location = new System.Drawing.Point(124, 21);
-		((Control)ComboBoxVille).Name = "_ComboBoxVille";
-		((Control)ComboBoxVille).Size = new System.Drawing.Size(259, 21);
-		((Control)ComboBoxVille).TabIndex = 0;
-		((System.Windows.Forms.ComboBox)ComboBoxTypeEtab).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-		((System.Windows.Forms.ComboBox)ComboBoxTypeEtab).AutoCompleteSource = AutoCompleteSource.ListItems;
-		((System.Windows.Forms.ComboBox)ComboBoxTypeEtab).FormattingEnabled = true;
-		((Control)ComboBoxTypeEtab).Location = new System.Drawing.Point(124, 173);
-		((Control)ComboBoxTypeEtab).Name = "_ComboBoxTypeEtab";
-		((Control)ComboBoxTypeEtab).Size = new System.Drawing.Size(259, 21);
-		((Control)ComboBoxTypeEtab).TabIndex = 1;
-		((Control)LabelVille).AutoSize = true;
-		((Control)LabelVille).Location = new System.Drawing.Point(12, 24);
-		((Control)LabelVille).Name = "LabelVille";
-		((Control)LabelVille).Size = new System.Drawing.Size(26, 13);
-		((Control)LabelVille).TabIndex = 2;
-		((Control)LabelVille).Text = "Ville";
-		((Control)LabelTypeEtab).AutoSize = true;
-		((Control)LabelTypeEtab).Location = new System.Drawing.Point(12, 176);
-		((Control)LabelTypeEtab).Name = "LabelTypeEtab";
-		((Control)LabelTypeEtab).Size = new System.Drawing.Size(106, 13);
-		((Control)LabelTypeEtab).TabIndex = 3;
-		((Control)LabelTypeEtab).Text = "Type d'établissement";
-		((Control)ButtonRechercher).Location = new System.Drawing.Point(308, 324);
-		((Control)ButtonRechercher).Name = "_ButtonRechercher";
-		((Control)ButtonRechercher).Size = new System.Drawing.Size(75, 23);
-		((Control)ButtonRechercher).TabIndex = 4;
-		((Control)ButtonRechercher).Text = "Rechercher";
-		((ButtonBase)ButtonRechercher).UseVisualStyleBackColor = true;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).AllowUserToAddRows = false;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).AllowUserToDeleteRows = false;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).AllowUserToResizeColumns = false;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).AllowUserToResizeRows = false;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).BackgroundColor = System.Drawing.SystemColors.Window;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).ColumnHeadersVisible = false;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).Columns.AddRange((DataGridViewColumn)(object)ColumnDeleteVille, (DataGridViewColumn)(object)ColumnVille);
+		this.SuspendLayout();
+		ComboBoxVille.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+		ComboBoxVille.AutoCompleteSource = AutoCompleteSource.ListItems;
+		ComboBoxVille.FormattingEnabled = true;
+		ComboBoxVille.Location = new System.Drawing.Point(124, 21);
+		ComboBoxVille.Name = "_ComboBoxVille";
+		ComboBoxVille.Size = new System.Drawing.Size(259, 21);
+		ComboBoxVille.TabIndex = 0;
+		ComboBoxTypeEtab.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+		ComboBoxTypeEtab.AutoCompleteSource = AutoCompleteSource.ListItems;
+		ComboBoxTypeEtab.FormattingEnabled = true;
+		ComboBoxTypeEtab.Location = new System.Drawing.Point(124, 173);
+		ComboBoxTypeEtab.Name = "_ComboBoxTypeEtab";
+		ComboBoxTypeEtab.Size = new System.Drawing.Size(259, 21);
+		ComboBoxTypeEtab.TabIndex = 1;
+		LabelVille.AutoSize = true;
+		LabelVille.Location = new System.Drawing.Point(12, 24);
+		LabelVille.Name = "LabelVille";
+		LabelVille.Size = new System.Drawing.Size(26, 13);
+		LabelVille.TabIndex = 2;
+		LabelVille.Text = "Ville";
+		LabelTypeEtab.AutoSize = true;
+		LabelTypeEtab.Location = new System.Drawing.Point(12, 176);
+		LabelTypeEtab.Name = "LabelTypeEtab";
+		LabelTypeEtab.Size = new System.Drawing.Size(106, 13);
+		LabelTypeEtab.TabIndex = 3;
+		LabelTypeEtab.Text = "Type d'établissement";
+		ButtonRechercher.Location = new System.Drawing.Point(308, 324);
+		ButtonRechercher.Name = "_ButtonRechercher";
+		ButtonRechercher.Size = new System.Drawing.Size(75, 23);
+		ButtonRechercher.TabIndex = 4;
+		ButtonRechercher.Text = "Rechercher";
+		ButtonRechercher.UseVisualStyleBackColor = true;
+		DataGridViewVille.AllowUserToAddRows = false;
+		DataGridViewVille.AllowUserToDeleteRows = false;
+		DataGridViewVille.AllowUserToResizeColumns = false;
+		DataGridViewVille.AllowUserToResizeRows = false;
+		DataGridViewVille.BackgroundColor = System.Drawing.SystemColors.Window;
+		DataGridViewVille.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+		DataGridViewVille.ColumnHeadersVisible = false;
+		DataGridViewVille.Columns.AddRange(ColumnDeleteVille, ColumnVille);
 		dataGridViewCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 		// The styles carry the font: Mono does not take the grid's for a style without one.
 		dataGridViewCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -256,30 +256,30 @@ public class frmPreRechercheEtab : Form
 		dataGridViewCellStyle.SelectionBackColor = System.Drawing.SystemColors.Window;
 		dataGridViewCellStyle.SelectionForeColor = System.Drawing.SystemColors.ControlText;
 		dataGridViewCellStyle.WrapMode = DataGridViewTriState.False;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).DefaultCellStyle = dataGridViewCellStyle;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).GridColor = System.Drawing.SystemColors.Window;
-		((Control)DataGridViewVille).Location = new System.Drawing.Point(124, 42);
-		((Control)DataGridViewVille).Name = "_DataGridViewVille";
-		((System.Windows.Forms.DataGridView)DataGridViewVille).RowHeadersVisible = false;
-		((System.Windows.Forms.DataGridView)DataGridViewVille).RowTemplate.Height = 18;
-		((Control)DataGridViewVille).Size = new System.Drawing.Size(259, 124);
-		((Control)DataGridViewVille).TabIndex = 7;
-		((DataGridViewColumn)ColumnDeleteVille).AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-		((DataGridViewColumn)ColumnDeleteVille).HeaderText = "Delete";
-		((DataGridViewColumn)ColumnDeleteVille).Name = "ColumnDeleteVille";
-		((DataGridViewButtonColumn)ColumnDeleteVille).Text = "";
-		((DataGridViewColumn)ColumnVille).HeaderText = "Ville";
-		((DataGridViewColumn)ColumnVille).Name = "ColumnVille";
-		((DataGridViewBand)ColumnVille).ReadOnly = true;
-		((DataGridViewColumn)ColumnVille).Width = 210;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).AllowUserToAddRows = false;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).AllowUserToDeleteRows = false;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).AllowUserToResizeColumns = false;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).AllowUserToResizeRows = false;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).BackgroundColor = System.Drawing.SystemColors.Window;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).ColumnHeadersVisible = false;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).Columns.AddRange((DataGridViewColumn)(object)ColumnDeleteTypeEtab, (DataGridViewColumn)(object)ColumTypeEtab);
+		DataGridViewVille.DefaultCellStyle = dataGridViewCellStyle;
+		DataGridViewVille.GridColor = System.Drawing.SystemColors.Window;
+		DataGridViewVille.Location = new System.Drawing.Point(124, 42);
+		DataGridViewVille.Name = "_DataGridViewVille";
+		DataGridViewVille.RowHeadersVisible = false;
+		DataGridViewVille.RowTemplate.Height = 18;
+		DataGridViewVille.Size = new System.Drawing.Size(259, 124);
+		DataGridViewVille.TabIndex = 7;
+		ColumnDeleteVille.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+		ColumnDeleteVille.HeaderText = "Delete";
+		ColumnDeleteVille.Name = "ColumnDeleteVille";
+		ColumnDeleteVille.Text = "";
+		ColumnVille.HeaderText = "Ville";
+		ColumnVille.Name = "ColumnVille";
+		ColumnVille.ReadOnly = true;
+		ColumnVille.Width = 210;
+		DataGridViewTypeEtab.AllowUserToAddRows = false;
+		DataGridViewTypeEtab.AllowUserToDeleteRows = false;
+		DataGridViewTypeEtab.AllowUserToResizeColumns = false;
+		DataGridViewTypeEtab.AllowUserToResizeRows = false;
+		DataGridViewTypeEtab.BackgroundColor = System.Drawing.SystemColors.Window;
+		DataGridViewTypeEtab.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+		DataGridViewTypeEtab.ColumnHeadersVisible = false;
+		DataGridViewTypeEtab.Columns.AddRange(ColumnDeleteTypeEtab, ColumTypeEtab);
 		dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
 		dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
@@ -287,49 +287,49 @@ public class frmPreRechercheEtab : Form
 		dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Window;
 		dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
 		dataGridViewCellStyle2.WrapMode = DataGridViewTriState.False;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).DefaultCellStyle = dataGridViewCellStyle2;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).GridColor = System.Drawing.SystemColors.Window;
-		((Control)DataGridViewTypeEtab).Location = new System.Drawing.Point(124, 194);
-		((Control)DataGridViewTypeEtab).Name = "_DataGridViewTypeEtab";
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).RowHeadersVisible = false;
-		((System.Windows.Forms.DataGridView)DataGridViewTypeEtab).RowTemplate.Height = 18;
-		((Control)DataGridViewTypeEtab).Size = new System.Drawing.Size(259, 124);
-		((Control)DataGridViewTypeEtab).TabIndex = 8;
-		((DataGridViewColumn)ColumnDeleteTypeEtab).AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-		((DataGridViewColumn)ColumnDeleteTypeEtab).HeaderText = "Delete";
-		((DataGridViewColumn)ColumnDeleteTypeEtab).Name = "ColumnDeleteTypeEtab";
-		((DataGridViewButtonColumn)ColumnDeleteTypeEtab).Text = "";
-		((DataGridViewColumn)ColumTypeEtab).HeaderText = "Ville";
-		((DataGridViewColumn)ColumTypeEtab).Name = "ColumTypeEtab";
-		((DataGridViewBand)ColumTypeEtab).ReadOnly = true;
-		((DataGridViewColumn)ColumTypeEtab).Width = 210;
-		((ContainerControl)this).AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-		((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
-		((Form)this).ClientSize = new System.Drawing.Size(402, 354);
-		((Control)this).Controls.Add((Control)(object)DataGridViewTypeEtab);
-		((Control)this).Controls.Add((Control)(object)DataGridViewVille);
-		((Control)this).Controls.Add((Control)(object)ButtonRechercher);
-		((Control)this).Controls.Add((Control)(object)LabelTypeEtab);
-		((Control)this).Controls.Add((Control)(object)LabelVille);
-		((Control)this).Controls.Add((Control)(object)ComboBoxTypeEtab);
-		((Control)this).Controls.Add((Control)(object)ComboBoxVille);
-		((Control)this).Name = "frmPreRechercheEtab";
-		((Control)this).Text = "frmPreRechercheEtab";
+		DataGridViewTypeEtab.DefaultCellStyle = dataGridViewCellStyle2;
+		DataGridViewTypeEtab.GridColor = System.Drawing.SystemColors.Window;
+		DataGridViewTypeEtab.Location = new System.Drawing.Point(124, 194);
+		DataGridViewTypeEtab.Name = "_DataGridViewTypeEtab";
+		DataGridViewTypeEtab.RowHeadersVisible = false;
+		DataGridViewTypeEtab.RowTemplate.Height = 18;
+		DataGridViewTypeEtab.Size = new System.Drawing.Size(259, 124);
+		DataGridViewTypeEtab.TabIndex = 8;
+		ColumnDeleteTypeEtab.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+		ColumnDeleteTypeEtab.HeaderText = "Delete";
+		ColumnDeleteTypeEtab.Name = "ColumnDeleteTypeEtab";
+		ColumnDeleteTypeEtab.Text = "";
+		ColumTypeEtab.HeaderText = "Ville";
+		ColumTypeEtab.Name = "ColumTypeEtab";
+		ColumTypeEtab.ReadOnly = true;
+		ColumTypeEtab.Width = 210;
+		this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+		this.AutoScaleMode = AutoScaleMode.Font;
+		this.ClientSize = new System.Drawing.Size(402, 354);
+		this.Controls.Add(DataGridViewTypeEtab);
+		this.Controls.Add(DataGridViewVille);
+		this.Controls.Add(ButtonRechercher);
+		this.Controls.Add(LabelTypeEtab);
+		this.Controls.Add(LabelVille);
+		this.Controls.Add(ComboBoxTypeEtab);
+		this.Controls.Add(ComboBoxVille);
+		this.Name = "frmPreRechercheEtab";
+		this.Text = "frmPreRechercheEtab";
 		((System.ComponentModel.ISupportInitialize)DataGridViewVille).EndInit();
 		((System.ComponentModel.ISupportInitialize)DataGridViewTypeEtab).EndInit();
-		((Form)this).Load += new System.EventHandler(frmPreRechercheEtab_Load);
-		((Control)this).ResumeLayout(false);
-		((Control)this).PerformLayout();
+		this.Load += new System.EventHandler(frmPreRechercheEtab_Load);
+		this.ResumeLayout(false);
+		this.PerformLayout();
 	}
 
 	public frmPreRechercheEtab()
 	{
 		InitializeComponent();
-		((Control)_ComboBoxVille).Name = "ComboBoxVille";
-		((Control)_ComboBoxTypeEtab).Name = "ComboBoxTypeEtab";
-		((Control)_ButtonRechercher).Name = "ButtonRechercher";
-		((Control)_DataGridViewVille).Name = "DataGridViewVille";
-		((Control)_DataGridViewTypeEtab).Name = "DataGridViewTypeEtab";
+		_ComboBoxVille.Name = "ComboBoxVille";
+		_ComboBoxTypeEtab.Name = "ComboBoxTypeEtab";
+		_ButtonRechercher.Name = "ButtonRechercher";
+		_DataGridViewVille.Name = "DataGridViewVille";
+		_DataGridViewTypeEtab.Name = "DataGridViewTypeEtab";
 	}
 
 	public List<string> ville
@@ -337,7 +337,7 @@ public class frmPreRechercheEtab : Form
 		get
 		{
 			List<string> list = new List<string>();
-			foreach (DataGridViewRow row in (IEnumerable)DataGridViewVille.Rows)
+			foreach (DataGridViewRow row in DataGridViewVille.Rows)
 			{
 				list.Add(row.Cells[1].Value.ToString());
 			}
@@ -350,7 +350,7 @@ public class frmPreRechercheEtab : Form
 		get
 		{
 			List<string> list = new List<string>();
-			foreach (DataGridViewRow row in (IEnumerable)DataGridViewTypeEtab.Rows)
+			foreach (DataGridViewRow row in DataGridViewTypeEtab.Rows)
 			{
 				list.Add(row.Cells[1].Value.ToString());
 			}
@@ -361,13 +361,13 @@ public class frmPreRechercheEtab : Form
 	private void frmPreRechercheEtab_Load(object sender, EventArgs e)
 	{
 		mimerelEntities mimerelEntities = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)(object)Queryable.OrderBy<rechercheetab, string>((IQueryable<rechercheetab>)mimerelEntities.rechercheetab, (Expression<Func<rechercheetab, string>>)((rechercheetab ec) => ec.Ville));
+		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)mimerelEntities.rechercheetab.OrderBy(ec => ec.Ville);
 		objectQuery.MergeOption = MergeOption.NoTracking;
 		List<string> list = new List<string>();
 		list.Add("");
 		List<string> list2 = new List<string>();
 		list2.Add("");
-		foreach (rechercheetab item in (IEnumerable<rechercheetab>)objectQuery)
+		foreach (rechercheetab item in objectQuery)
 		{
 			if (!list.Contains(item.Ville))
 			{
@@ -378,19 +378,19 @@ public class frmPreRechercheEtab : Form
 				list2.Add(item.TypeNational);
 			}
 		}
-		((System.Windows.Forms.ListControl)ComboBoxVille).DataSource = list;
-		((System.Windows.Forms.ListControl)ComboBoxTypeEtab).DataSource = list2;
+		ComboBoxVille.DataSource = list;
+		ComboBoxTypeEtab.DataSource = list2;
 	}
 
 	private void ButtonRechercher_Click(object sender, EventArgs e)
 	{
-		((Form)this).Close();
+		this.Close();
 	}
 
 	private void ComboBoxVille_SelectedIndexChanged(object sender, EventArgs e)
 	{
 		List<string> list = new List<string>();
-		foreach (DataGridViewRow row in (IEnumerable)DataGridViewVille.Rows)
+		foreach (DataGridViewRow row in DataGridViewVille.Rows)
 		{
 			list.Add(row.Cells[1].Value.ToString());
 		}
@@ -414,20 +414,20 @@ public class frmPreRechercheEtab : Form
 	private void SetComboTypeEtab(bool forceall)
 	{
 		ComboBoxTypeEtab.SelectedIndexChanged -= ComboBoxTypeEtab_SelectedIndexChanged;
-		((System.Windows.Forms.ListControl)ComboBoxTypeEtab).DataSource = null;
+		ComboBoxTypeEtab.DataSource = null;
 		mimerelEntities mimerelEntities = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)(object)Queryable.OrderBy<rechercheetab, string>((IQueryable<rechercheetab>)mimerelEntities.rechercheetab, (Expression<Func<rechercheetab, string>>)((rechercheetab ec) => ec.Ville));
+		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)mimerelEntities.rechercheetab.OrderBy(ec => ec.Ville);
 		objectQuery.MergeOption = MergeOption.NoTracking;
 		List<string> list = new List<string>();
 		list.Add("");
 		List<string> list2 = new List<string>();
-		foreach (DataGridViewRow row in (IEnumerable)DataGridViewVille.Rows)
+		foreach (DataGridViewRow row in DataGridViewVille.Rows)
 		{
 			list2.Add(row.Cells[1].Value.ToString());
 		}
 		if (list2.Count == 0 | forceall)
 		{
-			foreach (rechercheetab current in (IEnumerable<rechercheetab>)objectQuery)
+			foreach (rechercheetab current in objectQuery)
 			{
 				if (!list.Contains(current.TypeNational))
 				{
@@ -437,7 +437,7 @@ public class frmPreRechercheEtab : Form
 		}
 		else
 		{
-			foreach (rechercheetab current2 in Queryable.Where(objectQuery, (Expression<Func<rechercheetab, bool>>)((rechercheetab v) => list2.Contains(v.Ville))))
+			foreach (rechercheetab current2 in objectQuery.Where(v => list2.Contains(v.Ville)))
 			{
 				if (!list.Contains(current2.TypeNational))
 				{
@@ -445,7 +445,7 @@ public class frmPreRechercheEtab : Form
 				}
 			}
 		}
-		((System.Windows.Forms.ListControl)ComboBoxTypeEtab).DataSource = list;
+		ComboBoxTypeEtab.DataSource = list;
 		for (int num = DataGridViewTypeEtab.Rows.Count - 1; num >= 0; num--)
 		{
 			if (!list.Contains(DataGridViewTypeEtab.Rows[num].Cells[1].Value.ToString()))
@@ -459,7 +459,7 @@ public class frmPreRechercheEtab : Form
 	private void ComboBoxTypeEtab_SelectedIndexChanged(object sender, EventArgs e)
 	{
 		List<string> list = new List<string>();
-		foreach (DataGridViewRow row in (IEnumerable)DataGridViewTypeEtab.Rows)
+		foreach (DataGridViewRow row in DataGridViewTypeEtab.Rows)
 		{
 			list.Add(row.Cells[1].Value.ToString());
 		}
@@ -483,20 +483,20 @@ public class frmPreRechercheEtab : Form
 	private void SetComboVille(bool forceall)
 	{
 		ComboBoxVille.SelectedIndexChanged -= ComboBoxVille_SelectedIndexChanged;
-		((System.Windows.Forms.ListControl)ComboBoxVille).DataSource = null;
+		ComboBoxVille.DataSource = null;
 		mimerelEntities mimerelEntities = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)(object)Queryable.OrderBy<rechercheetab, string>((IQueryable<rechercheetab>)mimerelEntities.rechercheetab, (Expression<Func<rechercheetab, string>>)((rechercheetab ec) => ec.Ville));
+		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)mimerelEntities.rechercheetab.OrderBy(ec => ec.Ville);
 		objectQuery.MergeOption = MergeOption.NoTracking;
 		List<string> list = new List<string>();
 		list.Add("");
 		List<string> list2 = new List<string>();
-		foreach (DataGridViewRow row in (IEnumerable)DataGridViewTypeEtab.Rows)
+		foreach (DataGridViewRow row in DataGridViewTypeEtab.Rows)
 		{
 			list2.Add(row.Cells[1].Value.ToString());
 		}
 		if (list2.Count == 0 | forceall)
 		{
-			foreach (rechercheetab current in (IEnumerable<rechercheetab>)objectQuery)
+			foreach (rechercheetab current in objectQuery)
 			{
 				if (!list.Contains(current.Ville))
 				{
@@ -506,7 +506,7 @@ public class frmPreRechercheEtab : Form
 		}
 		else
 		{
-			foreach (rechercheetab current2 in Queryable.Where(objectQuery, (Expression<Func<rechercheetab, bool>>)((rechercheetab v) => list2.Contains(v.TypeNational))))
+			foreach (rechercheetab current2 in objectQuery.Where(v => list2.Contains(v.TypeNational)))
 			{
 				if (!list.Contains(current2.Ville))
 				{
@@ -514,7 +514,7 @@ public class frmPreRechercheEtab : Form
 				}
 			}
 		}
-		((System.Windows.Forms.ListControl)ComboBoxVille).DataSource = list;
+		ComboBoxVille.DataSource = list;
 		for (int num = DataGridViewVille.Rows.Count - 1; num >= 0; num--)
 		{
 			if (!list.Contains(DataGridViewVille.Rows[num].Cells[1].Value.ToString()))
