@@ -271,9 +271,7 @@ namespace brinofen
 			}
 			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex);
 				Fonctions.AfficheErreur(ex);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -314,9 +312,7 @@ namespace brinofen
 			}
 			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex);
 				Fonctions.AfficheErreur(ex);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -334,7 +330,7 @@ namespace brinofen
 				{
 					// The type name compared here carries a trailing space, so this comparison
 					// never matches a real control type.
-					if (Operators.CompareString(control.GetType().ToString(), "TabControl ", false) == 0)
+					if (control.GetType().ToString() == "TabControl ")
 					{
 						MessageBox.Show(control.GetType().ToString());
 					}
@@ -376,7 +372,7 @@ namespace brinofen
 								control.Enabled = true;
 								control.BackColor = Color.LightCyan;
 							}
-							else if (Operators.CompareString(textBox.Name, "txtNum_Carte", false) == 0 || Operators.CompareString(textBox.Name, "txtEtabAffectationEmail", false) == 0 || Operators.CompareString(textBox.Name, "txtlblEtabNominationEmail", false) == 0)
+							else if (textBox.Name == "txtNum_Carte" || textBox.Name == "txtEtabAffectationEmail" || textBox.Name == "txtlblEtabNominationEmail")
 							{
 								control.Enabled = true;
 								control.ForeColor = Color.Gray;
@@ -408,7 +404,7 @@ namespace brinofen
 								control.Enabled = true;
 								control.BackColor = Color.LightCyan;
 							}
-							else if (Operators.CompareString(maskedTextBox.Name, "txtEtabAffectationTelephone", false) == 0 || Operators.CompareString(maskedTextBox.Name, "txtlblEtabNominationtelephone", false) == 0)
+							else if (maskedTextBox.Name == "txtEtabAffectationTelephone" || maskedTextBox.Name == "txtlblEtabNominationtelephone")
 							{
 								control.Enabled = true;
 								control.ForeColor = Color.Gray;
@@ -463,9 +459,7 @@ namespace brinofen
 			}
 			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex);
 				Fonctions.AfficheErreur(ex);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -488,7 +482,7 @@ namespace brinofen
 				// NoTracking keeps these rows out of ctxFrmPers, so the count and the picked id do
 				// not attach extra entities that a later SaveChanges would see.
 				objectQuery.MergeOption = MergeOption.NoTracking;
-				int num = Queryable.Count<pers>(objectQuery);
+				int num = objectQuery.Count();
 				switch (this.iCurrentState)
 				{
 					case frmPersonnels.iCurrentStates.NOW_EDITING:
@@ -505,7 +499,7 @@ namespace brinofen
 								// read-only, which is why the next check keeps read-only rather
 								// than forcing editing.
 								this.iCurrentState = frmPersonnels.iCurrentStates.NOW_CHARGEMENT;
-								this.ChargePers(Queryable.FirstOrDefault<pers>(objectQuery).idPers);
+								this.ChargePers(objectQuery.FirstOrDefault().idPers);
 								this.bLoaded = true;
 								if (this.iCurrentState != frmPersonnels.iCurrentStates.NOW_READONLY)
 								{
@@ -679,10 +673,10 @@ namespace brinofen
 												// Only a Destruction value of exactly "N" is
 												// changed, to "0", with the current time as its
 												// date; any other value is left as it is.
-												if (Operators.CompareString(impotdestructionradiation.Destruction, "N", false) == 0)
+												if (impotdestructionradiation.Destruction == "N")
 												{
 													impotdestructionradiation.Destruction = "0";
-													impotdestructionradiation.DateDestruction = new DateTime?(DateAndTime.Now);
+													impotdestructionradiation.DateDestruction = DateTime.Now;
 												}
 											}
 											mimerelEntities.SaveChanges();
@@ -710,9 +704,7 @@ namespace brinofen
 									}
 									catch (Exception ex)
 									{
-										ProjectData.SetProjectError(ex);
 										Fonctions.AfficheErreur(ex);
-										ProjectData.ClearProjectError();
 									}
 								}
 								this.RazForm();
@@ -799,10 +791,10 @@ namespace brinofen
 													impotdestructionradiation impotdestructionradiation2 = Queryable.FirstOrDefault<impotdestructionradiation>(from i in mimerelEntities2.impotdestructionradiation
 													where (i.idPers ?? "") == (this.myPers.idPers ?? "")
 													select i);
-													if (Operators.CompareString(impotdestructionradiation2.Destruction, "N", false) == 0)
+													if (impotdestructionradiation2.Destruction == "N")
 													{
 														impotdestructionradiation2.Destruction = "0";
-														impotdestructionradiation2.DateDestruction = new DateTime?(DateAndTime.Now);
+														impotdestructionradiation2.DateDestruction = DateTime.Now;
 													}
 												}
 												mimerelEntities2.SaveChanges();
@@ -821,9 +813,7 @@ namespace brinofen
 										}
 										catch (Exception ex2)
 										{
-											ProjectData.SetProjectError(ex2);
 											Fonctions.AfficheErreur(ex2);
-											ProjectData.ClearProjectError();
 										}
 									}
 								}
@@ -835,9 +825,7 @@ namespace brinofen
 			}
 			catch (Exception ex3)
 			{
-				ProjectData.SetProjectError(ex3);
 				Fonctions.AfficheErreur(ex3);
-				ProjectData.ClearProjectError();
 			}
 			result = false;
 			return result;
@@ -849,21 +837,19 @@ namespace brinofen
 			{
 				// One ordered query is run once per binding source, so each list gets its own copy
 				// and choosing in one combo does not move the position of the others.
-				IOrderedQueryable<poste> iOrderedQueryable = Queryable.OrderBy<poste, string>(this.ctxFrmPers.poste, ((poste p) => p.Intitule));
-				IOrderedQueryable<corps> corpsQuery = Queryable.OrderBy<corps, string>(this.ctxFrmPers.corps, ((corps p) => p.idCorps));
-				this.BindingSourceListePostesAffectation.DataSource = iOrderedQueryable.ToList<poste>();
-				this.BindingSourceListePostesNomination.DataSource = iOrderedQueryable.ToList<poste>();
-				this.BindingSourceMouvementPoste1.DataSource = iOrderedQueryable.ToList<poste>();
-				this.BindingSourceMouvementPoste2.DataSource = iOrderedQueryable.ToList<poste>();
-				this.BindingSourceMouvementPoste3.DataSource = iOrderedQueryable.ToList<poste>();
-				this.BindingSourceMouvementPoste4.DataSource = iOrderedQueryable.ToList<poste>();
-				this.BindingSourceListeCorps.DataSource = corpsQuery.ToList<corps>();
+				IOrderedQueryable<poste> iOrderedQueryable = this.ctxFrmPers.poste.OrderBy(p => p.Intitule);
+				IOrderedQueryable<corps> corpsQuery = this.ctxFrmPers.corps.OrderBy(p => p.idCorps);
+				this.BindingSourceListePostesAffectation.DataSource = iOrderedQueryable.ToList();
+				this.BindingSourceListePostesNomination.DataSource = iOrderedQueryable.ToList();
+				this.BindingSourceMouvementPoste1.DataSource = iOrderedQueryable.ToList();
+				this.BindingSourceMouvementPoste2.DataSource = iOrderedQueryable.ToList();
+				this.BindingSourceMouvementPoste3.DataSource = iOrderedQueryable.ToList();
+				this.BindingSourceMouvementPoste4.DataSource = iOrderedQueryable.ToList();
+				this.BindingSourceListeCorps.DataSource = corpsQuery.ToList();
 			}
 			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex);
 				Fonctions.AfficheErreur(ex);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -875,7 +861,7 @@ namespace brinofen
 		private void rechercheVille(string cp = "", string origine = "")
 		{
 			frmRechercheVille frmRechercheVille = new frmRechercheVille();
-			if (Operators.CompareString(origine.ToUpper(), "HDF", false) == 0)
+			if (origine.ToUpper() == "HDF")
 			{
 				frmRechercheVille.bHdf = true;
 			}
@@ -888,7 +874,7 @@ namespace brinofen
 				frmRechercheVille.myWhereCp = cp;
 				frmRechercheVille.ShowDialog();
 			}
-			if (Operators.CompareString(origine.ToUpper(), "HDF", false) == 0)
+			if (origine.ToUpper() == "HDF")
 			{
 				this.myPers.CpFrance = frmRechercheVille.returnCp;
 				this.myPers.VilleFrance = frmRechercheVille.returnVille;
