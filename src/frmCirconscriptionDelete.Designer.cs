@@ -29,17 +29,14 @@ public class frmCirconscriptionDelete : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = ButtonVoirEtab_Click;
-			Button val = _ButtonVoirEtab;
-			if (val != null)
+			if (_ButtonVoirEtab != null)
 			{
-				val.Click -= value2;
+				_ButtonVoirEtab.Click -= ButtonVoirEtab_Click;
 			}
 			_ButtonVoirEtab = value;
-			val = _ButtonVoirEtab;
-			if (val != null)
+			if (_ButtonVoirEtab != null)
 			{
-				val.Click += value2;
+				_ButtonVoirEtab.Click += ButtonVoirEtab_Click;
 			}
 		}
 	}

@@ -53,17 +53,14 @@ public class frmPreRechercheEtab : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = ComboBoxVille_SelectedIndexChanged;
-			ComboBox comboBoxVille = _ComboBoxVille;
-			if (comboBoxVille != null)
+			if (_ComboBoxVille != null)
 			{
-				comboBoxVille.SelectedIndexChanged -= value2;
+				_ComboBoxVille.SelectedIndexChanged -= ComboBoxVille_SelectedIndexChanged;
 			}
 			_ComboBoxVille = value;
-			comboBoxVille = _ComboBoxVille;
-			if (comboBoxVille != null)
+			if (_ComboBoxVille != null)
 			{
-				comboBoxVille.SelectedIndexChanged += value2;
+				_ComboBoxVille.SelectedIndexChanged += ComboBoxVille_SelectedIndexChanged;
 			}
 		}
 	}
@@ -78,17 +75,14 @@ public class frmPreRechercheEtab : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = ComboBoxTypeEtab_SelectedIndexChanged;
-			ComboBox comboBoxTypeEtab = _ComboBoxTypeEtab;
-			if (comboBoxTypeEtab != null)
+			if (_ComboBoxTypeEtab != null)
 			{
-				comboBoxTypeEtab.SelectedIndexChanged -= value2;
+				_ComboBoxTypeEtab.SelectedIndexChanged -= ComboBoxTypeEtab_SelectedIndexChanged;
 			}
 			_ComboBoxTypeEtab = value;
-			comboBoxTypeEtab = _ComboBoxTypeEtab;
-			if (comboBoxTypeEtab != null)
+			if (_ComboBoxTypeEtab != null)
 			{
-				comboBoxTypeEtab.SelectedIndexChanged += value2;
+				_ComboBoxTypeEtab.SelectedIndexChanged += ComboBoxTypeEtab_SelectedIndexChanged;
 			}
 		}
 	}
@@ -103,17 +97,14 @@ public class frmPreRechercheEtab : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = ButtonRechercher_Click;
-			Button buttonRechercher = _ButtonRechercher;
-			if (buttonRechercher != null)
+			if (_ButtonRechercher != null)
 			{
-				buttonRechercher.Click -= value2;
+				_ButtonRechercher.Click -= ButtonRechercher_Click;
 			}
 			_ButtonRechercher = value;
-			buttonRechercher = _ButtonRechercher;
-			if (buttonRechercher != null)
+			if (_ButtonRechercher != null)
 			{
-				buttonRechercher.Click += value2;
+				_ButtonRechercher.Click += ButtonRechercher_Click;
 			}
 		}
 	}
@@ -128,17 +119,14 @@ public class frmPreRechercheEtab : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			DataGridViewCellEventHandler value2 = DataGridViewVille_CellContentClick;
-			DataGridView dataGridViewVille = _DataGridViewVille;
-			if (dataGridViewVille != null)
+			if (_DataGridViewVille != null)
 			{
-				dataGridViewVille.CellContentClick -= value2;
+				_DataGridViewVille.CellContentClick -= DataGridViewVille_CellContentClick;
 			}
 			_DataGridViewVille = value;
-			dataGridViewVille = _DataGridViewVille;
-			if (dataGridViewVille != null)
+			if (_DataGridViewVille != null)
 			{
-				dataGridViewVille.CellContentClick += value2;
+				_DataGridViewVille.CellContentClick += DataGridViewVille_CellContentClick;
 			}
 		}
 	}
@@ -153,17 +141,14 @@ public class frmPreRechercheEtab : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			DataGridViewCellEventHandler value2 = DataGridViewTypeEtab_CellContentClick;
-			DataGridView dataGridViewTypeEtab = _DataGridViewTypeEtab;
-			if (dataGridViewTypeEtab != null)
+			if (_DataGridViewTypeEtab != null)
 			{
-				dataGridViewTypeEtab.CellContentClick -= value2;
+				_DataGridViewTypeEtab.CellContentClick -= DataGridViewTypeEtab_CellContentClick;
 			}
 			_DataGridViewTypeEtab = value;
-			dataGridViewTypeEtab = _DataGridViewTypeEtab;
-			if (dataGridViewTypeEtab != null)
+			if (_DataGridViewTypeEtab != null)
 			{
-				dataGridViewTypeEtab.CellContentClick += value2;
+				_DataGridViewTypeEtab.CellContentClick += DataGridViewTypeEtab_CellContentClick;
 			}
 		}
 	}
