@@ -345,26 +345,26 @@ public class frmPreRechercheEtab : Form
 
 	private void frmPreRechercheEtab_Load(object sender, EventArgs e)
 	{
-		mimerelEntities mimerelEntities = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)mimerelEntities.rechercheetab.OrderBy(ec => ec.Ville);
+		mimerelEntities ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)ctx.rechercheetab.OrderBy(ec => ec.Ville);
 		objectQuery.MergeOption = MergeOption.NoTracking;
-		List<string> list = new List<string>();
-		list.Add("");
-		List<string> list2 = new List<string>();
-		list2.Add("");
+		List<string> villes = new List<string>();
+		villes.Add("");
+		List<string> types = new List<string>();
+		types.Add("");
 		foreach (rechercheetab item in objectQuery)
 		{
-			if (!list.Contains(item.Ville))
+			if (!villes.Contains(item.Ville))
 			{
-				list.Add(item.Ville);
+				villes.Add(item.Ville);
 			}
-			if (!list2.Contains(item.TypeNational))
+			if (!types.Contains(item.TypeNational))
 			{
-				list2.Add(item.TypeNational);
+				types.Add(item.TypeNational);
 			}
 		}
-		ComboBoxVille.DataSource = list;
-		ComboBoxTypeEtab.DataSource = list2;
+		ComboBoxVille.DataSource = villes;
+		ComboBoxTypeEtab.DataSource = types;
 	}
 
 	private void ButtonRechercher_Click(object sender, EventArgs e)
@@ -374,12 +374,12 @@ public class frmPreRechercheEtab : Form
 
 	private void ComboBoxVille_SelectedIndexChanged(object sender, EventArgs e)
 	{
-		List<string> list = new List<string>();
+		List<string> villesChoisies = new List<string>();
 		foreach (DataGridViewRow row in DataGridViewVille.Rows)
 		{
-			list.Add(row.Cells[1].Value.ToString());
+			villesChoisies.Add(row.Cells[1].Value.ToString());
 		}
-		if (ComboBoxVille.SelectedItem != null && !string.IsNullOrEmpty(ComboBoxVille.SelectedItem.ToString()) && !list.Contains(ComboBoxVille.SelectedItem.ToString()))
+		if (ComboBoxVille.SelectedItem != null && !string.IsNullOrEmpty(ComboBoxVille.SelectedItem.ToString()) && !villesChoisies.Contains(ComboBoxVille.SelectedItem.ToString()))
 		{
 			DataGridViewVille.Rows.Add(new object[2] { "X", ComboBoxVille.SelectedItem });
 		}
@@ -400,40 +400,40 @@ public class frmPreRechercheEtab : Form
 	{
 		ComboBoxTypeEtab.SelectedIndexChanged -= ComboBoxTypeEtab_SelectedIndexChanged;
 		ComboBoxTypeEtab.DataSource = null;
-		mimerelEntities mimerelEntities = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)mimerelEntities.rechercheetab.OrderBy(ec => ec.Ville);
+		mimerelEntities ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)ctx.rechercheetab.OrderBy(ec => ec.Ville);
 		objectQuery.MergeOption = MergeOption.NoTracking;
-		List<string> list = new List<string>();
-		list.Add("");
-		List<string> list2 = new List<string>();
+		List<string> types = new List<string>();
+		types.Add("");
+		List<string> villesChoisies = new List<string>();
 		foreach (DataGridViewRow row in DataGridViewVille.Rows)
 		{
-			list2.Add(row.Cells[1].Value.ToString());
+			villesChoisies.Add(row.Cells[1].Value.ToString());
 		}
-		if (list2.Count == 0 | forceall)
+		if (villesChoisies.Count == 0 | forceall)
 		{
-			foreach (rechercheetab current in objectQuery)
+			foreach (rechercheetab ligne in objectQuery)
 			{
-				if (!list.Contains(current.TypeNational))
+				if (!types.Contains(ligne.TypeNational))
 				{
-					list.Add(current.TypeNational);
+					types.Add(ligne.TypeNational);
 				}
 			}
 		}
 		else
 		{
-			foreach (rechercheetab current2 in objectQuery.Where(v => list2.Contains(v.Ville)))
+			foreach (rechercheetab ligne in objectQuery.Where(v => villesChoisies.Contains(v.Ville)))
 			{
-				if (!list.Contains(current2.TypeNational))
+				if (!types.Contains(ligne.TypeNational))
 				{
-					list.Add(current2.TypeNational);
+					types.Add(ligne.TypeNational);
 				}
 			}
 		}
-		ComboBoxTypeEtab.DataSource = list;
+		ComboBoxTypeEtab.DataSource = types;
 		for (int num = DataGridViewTypeEtab.Rows.Count - 1; num >= 0; num--)
 		{
-			if (!list.Contains(DataGridViewTypeEtab.Rows[num].Cells[1].Value.ToString()))
+			if (!types.Contains(DataGridViewTypeEtab.Rows[num].Cells[1].Value.ToString()))
 			{
 				DataGridViewTypeEtab.Rows.RemoveAt(num);
 			}
@@ -443,12 +443,12 @@ public class frmPreRechercheEtab : Form
 
 	private void ComboBoxTypeEtab_SelectedIndexChanged(object sender, EventArgs e)
 	{
-		List<string> list = new List<string>();
+		List<string> typesChoisis = new List<string>();
 		foreach (DataGridViewRow row in DataGridViewTypeEtab.Rows)
 		{
-			list.Add(row.Cells[1].Value.ToString());
+			typesChoisis.Add(row.Cells[1].Value.ToString());
 		}
-		if (ComboBoxTypeEtab.SelectedItem != null && !string.IsNullOrEmpty(ComboBoxTypeEtab.SelectedItem.ToString()) && !list.Contains(ComboBoxTypeEtab.SelectedItem.ToString()))
+		if (ComboBoxTypeEtab.SelectedItem != null && !string.IsNullOrEmpty(ComboBoxTypeEtab.SelectedItem.ToString()) && !typesChoisis.Contains(ComboBoxTypeEtab.SelectedItem.ToString()))
 		{
 			DataGridViewTypeEtab.Rows.Add(new object[2] { "X", ComboBoxTypeEtab.SelectedItem });
 		}
@@ -469,40 +469,40 @@ public class frmPreRechercheEtab : Form
 	{
 		ComboBoxVille.SelectedIndexChanged -= ComboBoxVille_SelectedIndexChanged;
 		ComboBoxVille.DataSource = null;
-		mimerelEntities mimerelEntities = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)mimerelEntities.rechercheetab.OrderBy(ec => ec.Ville);
+		mimerelEntities ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+		ObjectQuery<rechercheetab> objectQuery = (ObjectQuery<rechercheetab>)ctx.rechercheetab.OrderBy(ec => ec.Ville);
 		objectQuery.MergeOption = MergeOption.NoTracking;
-		List<string> list = new List<string>();
-		list.Add("");
-		List<string> list2 = new List<string>();
+		List<string> villes = new List<string>();
+		villes.Add("");
+		List<string> typesChoisis = new List<string>();
 		foreach (DataGridViewRow row in DataGridViewTypeEtab.Rows)
 		{
-			list2.Add(row.Cells[1].Value.ToString());
+			typesChoisis.Add(row.Cells[1].Value.ToString());
 		}
-		if (list2.Count == 0 | forceall)
+		if (typesChoisis.Count == 0 | forceall)
 		{
-			foreach (rechercheetab current in objectQuery)
+			foreach (rechercheetab ligne in objectQuery)
 			{
-				if (!list.Contains(current.Ville))
+				if (!villes.Contains(ligne.Ville))
 				{
-					list.Add(current.Ville);
+					villes.Add(ligne.Ville);
 				}
 			}
 		}
 		else
 		{
-			foreach (rechercheetab current2 in objectQuery.Where(v => list2.Contains(v.TypeNational)))
+			foreach (rechercheetab ligne in objectQuery.Where(v => typesChoisis.Contains(v.TypeNational)))
 			{
-				if (!list.Contains(current2.Ville))
+				if (!villes.Contains(ligne.Ville))
 				{
-					list.Add(current2.Ville);
+					villes.Add(ligne.Ville);
 				}
 			}
 		}
-		ComboBoxVille.DataSource = list;
+		ComboBoxVille.DataSource = villes;
 		for (int num = DataGridViewVille.Rows.Count - 1; num >= 0; num--)
 		{
-			if (!list.Contains(DataGridViewVille.Rows[num].Cells[1].Value.ToString()))
+			if (!villes.Contains(DataGridViewVille.Rows[num].Cells[1].Value.ToString()))
 			{
 				DataGridViewVille.Rows.RemoveAt(num);
 			}
