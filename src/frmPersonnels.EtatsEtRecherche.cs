@@ -482,17 +482,17 @@ namespace brinofen
 				// NoTracking keeps these rows out of ctxFrmPers, so the count and the picked id do
 				// not attach extra entities that a later SaveChanges would see.
 				objectQuery.MergeOption = MergeOption.NoTracking;
-				int num = objectQuery.Count();
+				int nbFiches = objectQuery.Count();
 				switch (this.iCurrentState)
 				{
 					case frmPersonnels.iCurrentStates.NOW_EDITING:
 						{
-							if (num == 0)
+							if (nbFiches == 0)
 							{
 								Interaction.MsgBox("Pas de fiche pour cette clé", MsgBoxStyle.OkOnly, null);
 								this.iCurrentState = frmPersonnels.iCurrentStates.NOW_EDITING;
 							}
-							else if (num == 1)
+							else if (nbFiches == 1)
 							{
 								// The state goes to loading before ChargePers so the load runs
 								// under the loading menus. ChargePers may switch the state to
@@ -508,14 +508,14 @@ namespace brinofen
 								this.Updateform();
 								this.txtNom.Focus();
 							}
-							else if (num > 1)
+							else if (nbFiches > 1)
 							{
-								frmRecherchePers frmRecherchePers = new frmRecherchePers();
-								frmRecherchePers.btAjout.Visible = false;
-								frmRecherchePers.CleRecherche = this.txtCle.Text;
-								frmRecherchePers.ShowDialog();
-								this.myIdpers = frmRecherchePers.returnIdPers;
-								frmRecherchePers.Dispose();
+								frmRecherchePers recherche = new frmRecherchePers();
+								recherche.btAjout.Visible = false;
+								recherche.CleRecherche = this.txtCle.Text;
+								recherche.ShowDialog();
+								this.myIdpers = recherche.returnIdPers;
+								recherche.Dispose();
 								// An empty id means the picker was closed without a choice. The
 								// form is cleared through the cancel state and then returned to
 								// idle, in that order, since cancel leaves every menu but Quitter
@@ -548,15 +548,15 @@ namespace brinofen
 							// row is already pending on the binding source.
 							if (bAjout)
 							{
-								if (num > 0)
+								if (nbFiches > 0)
 								{
-									frmRecherchePers frmRecherchePers2 = new frmRecherchePers();
-									frmRecherchePers2.bAjout = true;
-									frmRecherchePers2.CleRecherche = this.txtCle.Text;
-									frmRecherchePers2.returnCle = this.txtCle.Text;
-									frmRecherchePers2.ShowDialog();
-									this.myIdpers = frmRecherchePers2.returnIdPers;
-									frmRecherchePers2.Dispose();
+									frmRecherchePers recherche = new frmRecherchePers();
+									recherche.bAjout = true;
+									recherche.CleRecherche = this.txtCle.Text;
+									recherche.returnCle = this.txtCle.Text;
+									recherche.ShowDialog();
+									this.myIdpers = recherche.returnIdPers;
+									recherche.Dispose();
 									// Choosing an existing record in the picker turns the add into
 									// an edit of that record; closing the picker without a choice
 									// falls through to creating a new row.
@@ -584,12 +584,12 @@ namespace brinofen
 						}
 					case frmPersonnels.iCurrentStates.NOW_DELETING:
 						{
-							if (num == 0)
+							if (nbFiches == 0)
 							{
 								Interaction.MsgBox("Pas de fiche pour cette clé", MsgBoxStyle.OkOnly, null);
 								this.iCurrentState = frmPersonnels.iCurrentStates.NOW_IDLE;
 							}
-							else if (num == 1)
+							else if (nbFiches == 1)
 							{
 								// The id is kept in myIdpers before loading so the delete and the
 								// later reset work on the same record.
@@ -661,25 +661,25 @@ namespace brinofen
 										// The impotdestructionradiation row is updated in its own
 										// context and saved first, so that change is committed
 										// even if the delete below then fails.
-										using (mimerelEntities mimerelEntities = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
+										using (mimerelEntities ctxImpot = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
 										{
-											if (Queryable.Count<impotdestructionradiation>(from i in mimerelEntities.impotdestructionradiation
+											if (Queryable.Count<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
 											where (i.idPers ?? "") == (this.myPers.idPers ?? "")
 											select i) > 0)
 											{
-												impotdestructionradiation impotdestructionradiation = Queryable.FirstOrDefault<impotdestructionradiation>(from i in mimerelEntities.impotdestructionradiation
+												impotdestructionradiation impot = Queryable.FirstOrDefault<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
 												where (i.idPers ?? "") == (this.myPers.idPers ?? "")
 												select i);
 												// Only a Destruction value of exactly "N" is
-												// changed, to "0", with the current time as its
+												// changed, to "0", with the entree time as its
 												// date; any other value is left as it is.
-												if (impotdestructionradiation.Destruction == "N")
+												if (impot.Destruction == "N")
 												{
-													impotdestructionradiation.Destruction = "0";
-													impotdestructionradiation.DateDestruction = DateTime.Now;
+													impot.Destruction = "0";
+													impot.DateDestruction = DateTime.Now;
 												}
 											}
-											mimerelEntities.SaveChanges();
+											ctxImpot.SaveChanges();
 										}
 										// Child librepers rows are deleted before the parent
 										// record, walking from the end because each DeleteObject
@@ -693,9 +693,9 @@ namespace brinofen
 										// only the deletes. Detaching afterwards also means the
 										// loaded lists lose their context, and RazForm below
 										// resets the form.
-										foreach (ObjectStateEntry current in this.ctxFrmPers.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged))
+										foreach (ObjectStateEntry entree in this.ctxFrmPers.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged))
 										{
-											this.ctxFrmPers.Detach(current.Entity);
+											this.ctxFrmPers.Detach(entree.Entity);
 										}
 										// The count includes the child rows, so one record with
 										// two marks reports 3 deletions.
@@ -709,18 +709,18 @@ namespace brinofen
 								}
 								this.RazForm();
 							}
-							else if (num > 1)
+							else if (nbFiches > 1)
 							{
 								// When several records match, the picker chooses the one to
 								// delete. This branch runs the same checks and updates as the
 								// single-match branch.
-								frmRecherchePers frmRecherchePers3 = new frmRecherchePers();
-								frmRecherchePers3.btAjout.Visible = false;
-								frmRecherchePers3.returnCle = this.txtCle.Text;
-								frmRecherchePers3.CleRecherche = this.txtCle.Text;
-								frmRecherchePers3.ShowDialog();
-								this.myIdpers = frmRecherchePers3.returnIdPers;
-								frmRecherchePers3.Dispose();
+								frmRecherchePers recherche = new frmRecherchePers();
+								recherche.btAjout.Visible = false;
+								recherche.returnCle = this.txtCle.Text;
+								recherche.CleRecherche = this.txtCle.Text;
+								recherche.ShowDialog();
+								this.myIdpers = recherche.returnIdPers;
+								recherche.Dispose();
 								if (string.IsNullOrEmpty(this.myIdpers))
 								{
 									this.iCurrentState = frmPersonnels.iCurrentStates.NOW_IDLE;
@@ -755,65 +755,65 @@ namespace brinofen
 										result = true;
 										return result;
 									}
-									string text2 = "";
+									string text = "";
 									if (this.myPers.librepers.Count > 0)
 									{
-										text2 = "Cette fiche est marquée ";
-										bool isFirst2 = true;
+										text = "Cette fiche est marquée ";
+										bool isFirst = true;
 										for (int index = 0; index <= this.myPers.librepers.Count - 1; index++)
 										{
 											if (this.myPers.librepers.ElementAtOrDefault(index).intitulelibrepers != null)
 											{
-												if (!isFirst2)
+												if (!isFirst)
 												{
-													text2 += ", ";
+													text += ", ";
 												}
-												text2 += this.myPers.librepers.ElementAtOrDefault(index).intitulelibrepers.Nom;
-												isFirst2 = false;
+												text += this.myPers.librepers.ElementAtOrDefault(index).intitulelibrepers.Nom;
+												isFirst = false;
 											}
 										}
-										text2 = text2 + Environment.NewLine + "Voulez vous tout de même la supprimer ?";
+										text = text + Environment.NewLine + "Voulez vous tout de même la supprimer ?";
 									}
 									else
 									{
-										text2 = "Confirmez vous la suppression ?";
+										text = "Confirmez vous la suppression ?";
 									}
-									if (MessageBox.Show(text2, "", MessageBoxButtons.OKCancel) == DialogResult.OK)
+									if (MessageBox.Show(text, "", MessageBoxButtons.OKCancel) == DialogResult.OK)
 									{
 										try
 										{
-											using (mimerelEntities mimerelEntities2 = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
+											using (mimerelEntities ctxImpot = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
 											{
-												if (Queryable.Count<impotdestructionradiation>(from i in mimerelEntities2.impotdestructionradiation
+												if (Queryable.Count<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
 												where (i.idPers ?? "") == (this.myPers.idPers ?? "")
 												select i) > 0)
 												{
-													impotdestructionradiation impotdestructionradiation2 = Queryable.FirstOrDefault<impotdestructionradiation>(from i in mimerelEntities2.impotdestructionradiation
+													impotdestructionradiation impot = Queryable.FirstOrDefault<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
 													where (i.idPers ?? "") == (this.myPers.idPers ?? "")
 													select i);
-													if (impotdestructionradiation2.Destruction == "N")
+													if (impot.Destruction == "N")
 													{
-														impotdestructionradiation2.Destruction = "0";
-														impotdestructionradiation2.DateDestruction = DateTime.Now;
+														impot.Destruction = "0";
+														impot.DateDestruction = DateTime.Now;
 													}
 												}
-												mimerelEntities2.SaveChanges();
+												ctxImpot.SaveChanges();
 											}
 											for (int index = this.myPers.librepers.Count - 1; index >= 0; index--)
 											{
 												this.ctxFrmPers.DeleteObject(this.myPers.librepers.ElementAtOrDefault(index));
 											}
 											this.ctxFrmPers.DeleteObject(this.myPers);
-											foreach (ObjectStateEntry current2 in this.ctxFrmPers.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged))
+											foreach (ObjectStateEntry entree in this.ctxFrmPers.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged))
 											{
-												this.ctxFrmPers.Detach(current2.Entity);
+												this.ctxFrmPers.Detach(entree.Entity);
 											}
-											int nbSuppressions2 = this.ctxFrmPers.SaveChanges();
-											MessageBox.Show("Il y a eu " + nbSuppressions2.ToString() + " Suppression(s)");
+											int nbSuppressions = this.ctxFrmPers.SaveChanges();
+											MessageBox.Show("Il y a eu " + nbSuppressions.ToString() + " Suppression(s)");
 										}
-										catch (Exception ex2)
+										catch (Exception ex)
 										{
-											Fonctions.AfficheErreur(ex2);
+											Fonctions.AfficheErreur(ex);
 										}
 									}
 								}
@@ -823,9 +823,9 @@ namespace brinofen
 						}
 				}
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				Fonctions.AfficheErreur(ex3);
+				Fonctions.AfficheErreur(ex);
 			}
 			result = false;
 			return result;
