@@ -533,7 +533,7 @@ namespace brinofen
         {
             // Enter (character 13) is swallowed and, in the key-entry, add, edit and delete modes,
             // runs the same validation as leaving the box.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 switch (iCurrentState)
