@@ -67,7 +67,6 @@ namespace brinofen
 			try 
 			{                
 				var qEtablissement = default(IQueryable<rechercheetab>);
-				var qTn = default(IQueryable);
 				var mycontextdata = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
 			
 				// A null or empty list means no filter on that field. Every branch sorts by Ville,
@@ -98,7 +97,6 @@ namespace brinofen
 
 			    ((System.Data.Objects.ObjectQuery<rechercheetab>)qEtablissement).MergeOption = System.Data.Objects.MergeOption.NoTracking;
 			    var mybind = new SortableBindingList<rechercheetab>(qEtablissement.ToList());
-			    qTn = mycontextdata.tn.OrderBy(p => p.idTn);
 			    EtabBindingSource.DataSource = mybind;
 			    // The layout is restored after DataSource is set, so the saved settings apply to
 			    // the bound columns.

@@ -476,8 +476,7 @@ namespace brinofen
 			if (dtgPersRecherche.CurrentRow == null) {
 				return;
 			}
-			recherchepers myRecherchePers = default(recherchepers);
-			myRecherchePers = (recherchepers)((recherchepers)dtgPersRecherche.CurrentRow.DataBoundItem);
+			recherchepers myRecherchePers = (recherchepers)dtgPersRecherche.CurrentRow.DataBoundItem;
 
 			myIdPers = myRecherchePers.idPers;
 
@@ -526,8 +525,7 @@ namespace brinofen
 		{
 			// Enter picks the current row the same way as a double-click.
 			if (e.KeyChar == (char)Keys.Enter && dtgPersRecherche.CurrentRow != null) {
-				recherchepers myRecherchePers = default(recherchepers);
-				myRecherchePers = (recherchepers)((recherchepers)dtgPersRecherche.CurrentRow.DataBoundItem);
+				recherchepers myRecherchePers = (recherchepers)dtgPersRecherche.CurrentRow.DataBoundItem;
 				myIdPers = myRecherchePers.idPers;
 				Close();
 			}
