@@ -658,29 +658,7 @@ namespace brinofen
 								{
 									try
 									{
-										// The impotdestructionradiation row is updated in its own
-										// context and saved first, so that change is committed
-										// even if the delete below then fails.
-										using (mimerelEntities ctxImpot = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
-										{
-											if (Queryable.Count<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
-											where (i.idPers ?? "") == (this.myPers.idPers ?? "")
-											select i) > 0)
-											{
-												impotdestructionradiation impot = Queryable.FirstOrDefault<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
-												where (i.idPers ?? "") == (this.myPers.idPers ?? "")
-												select i);
-												// Only a Destruction value of exactly "N" is
-												// changed, to "0", with the entree time as its
-												// date; any other value is left as it is.
-												if (impot.Destruction == "N")
-												{
-													impot.Destruction = "0";
-													impot.DateDestruction = DateTime.Now;
-												}
-											}
-											ctxImpot.SaveChanges();
-										}
+										this.marqueDestructionImpot();
 										// Child librepers rows are deleted before the parent
 										// record, walking from the end because each DeleteObject
 										// removes the item from the collection being indexed.
@@ -782,23 +760,7 @@ namespace brinofen
 									{
 										try
 										{
-											using (mimerelEntities ctxImpot = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
-											{
-												if (Queryable.Count<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
-												where (i.idPers ?? "") == (this.myPers.idPers ?? "")
-												select i) > 0)
-												{
-													impotdestructionradiation impot = Queryable.FirstOrDefault<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
-													where (i.idPers ?? "") == (this.myPers.idPers ?? "")
-													select i);
-													if (impot.Destruction == "N")
-													{
-														impot.Destruction = "0";
-														impot.DateDestruction = DateTime.Now;
-													}
-												}
-												ctxImpot.SaveChanges();
-											}
+											this.marqueDestructionImpot();
 											for (int index = this.myPers.librepers.Count - 1; index >= 0; index--)
 											{
 												this.ctxFrmPers.DeleteObject(this.myPers.librepers.ElementAtOrDefault(index));
@@ -829,6 +791,34 @@ namespace brinofen
 			}
 			result = false;
 			return result;
+		}
+
+		/// <summary>
+		/// The impotdestructionradiation row of the member being deleted is updated in its own context
+		/// and saved first, so that change is committed even if the delete then fails.
+		/// </summary>
+		private void marqueDestructionImpot()
+		{
+			using (mimerelEntities ctxImpot = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
+			{
+				if (Queryable.Count<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
+				where (i.idPers ?? "") == (this.myPers.idPers ?? "")
+				select i) > 0)
+				{
+					impotdestructionradiation impot = Queryable.FirstOrDefault<impotdestructionradiation>(from i in ctxImpot.impotdestructionradiation
+					where (i.idPers ?? "") == (this.myPers.idPers ?? "")
+					select i);
+					// Only a Destruction value of exactly "N" is
+					// changed, to "0", with the current time as its
+					// date; any other value is left as it is.
+					if (impot.Destruction == "N")
+					{
+						impot.Destruction = "0";
+						impot.DateDestruction = DateTime.Now;
+					}
+				}
+				ctxImpot.SaveChanges();
+			}
 		}
 
 		private void ChargeComboPosteCorps()
