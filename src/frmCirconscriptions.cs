@@ -62,9 +62,7 @@ namespace brinofen
                     // An unsaved new row is removed from the context before the binding edit is
                     // cancelled, so it is not later inserted.
                     var ien = (ien)BindingSourceIen.CurrencyManager.Current;
-                    System.Data.Objects.ObjectStateEntry entree;
-                    if (ien != null && ctxien.ObjectStateManager.TryGetObjectStateEntry(ien, out entree)
-                        && entree.State == System.Data.EntityState.Added)
+                    if (ien != null && ien.EntityState == System.Data.EntityState.Added)
                     {
                         ctxien.DeleteObject(ien);
                     }
