@@ -44,13 +44,7 @@ namespace brinofen
             try
             {
                 ctxEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-                myEtab = ctxEtab.CreateObjectSet<etab>().OrderBy("it.Ville");
-                myEtab.Include("tn");
-                // Schools are loaded without tracking, so they are never saved and never appear
-                // among the entries detached on save.
-                myEtab.MergeOption = MergeOption.NoTracking;
-                mydata = new SortableBindingList<etab>(myEtab.ToList());
-                this.BindingSourceEtab.DataSource = mydata;
+                chargeEtabs();
                 ObjectSet<soussection> mysousSection = ctxEtab.CreateObjectSet<soussection>();
                 this.BindingSourceSousSections.DataSource = mysousSection.ToList();
                 mysousSection.MergeOption = MergeOption.NoTracking;
@@ -94,6 +88,18 @@ namespace brinofen
             }
         }
 
+        // Every school, by town.
+        private void chargeEtabs()
+        {
+            myEtab = ctxEtab.CreateObjectSet<etab>().OrderBy("it.Ville");
+            myEtab.Include("tn");
+            // Schools are loaded without tracking, so they are never saved and never appear
+            // among the entries detached on save.
+            myEtab.MergeOption = MergeOption.NoTracking;
+            mydata = new SortableBindingList<etab>(myEtab.ToList());
+            this.BindingSourceEtab.DataSource = mydata;
+        }
+
         private void txtCherche_TextChanged(object sender, EventArgs e)
         {
             if (txtCherche.TextLength > 0)
@@ -125,10 +131,7 @@ namespace brinofen
             else
             {
                 BindingSourceEtab.Filter = string.Empty;
-                myEtab = ctxEtab.CreateObjectSet<etab>().OrderBy("it.Ville");
-                myEtab.MergeOption = MergeOption.NoTracking;
-                mydata = new SortableBindingList<etab>(myEtab.ToList());
-                BindingSourceEtab.DataSource = mydata;
+                chargeEtabs();
             }
         }
         #endregion
