@@ -222,10 +222,13 @@ namespace brinofen
             try
             {
                 MessageBox.Show(e.Exception.Message);
-                // Marks the current item for deletion in the context, so an invalid new row is not
-                // saved with the next SaveChanges.
+                // Marks the current item for deletion in the context when it is a new row, so an
+                // invalid new row is not saved with the next SaveChanges; a saved row stays.
                 var intituleEtabBes = (intitulelibreetab)BindingSourceIntitulelibreetab.CurrencyManager.Current;
-                ctxintituleLibre.DeleteObject(intituleEtabBes);
+                if (intituleEtabBes.EntityState == EntityState.Added)
+                {
+                    ctxintituleLibre.DeleteObject(intituleEtabBes);
+                }
                 badding = false;
             }
             catch (Exception ex)

@@ -226,10 +226,13 @@ namespace brinofen
             try
             {
                 MessageBox.Show(e.Exception.Message);
-                // The current item is marked for deletion, so the row that failed to bind is not
-                // persisted later.
+                // The current item is marked for deletion when it is a new row, so the row that
+                // failed to bind is not persisted later; a saved row stays.
                 var intituleLibreBes = (intitulelibrepers)BindingSourceIntitulelibre.CurrencyManager.Current;
-                ctxintituleLibre.DeleteObject(intituleLibreBes);
+                if (intituleLibreBes.EntityState == EntityState.Added)
+                {
+                    ctxintituleLibre.DeleteObject(intituleLibreBes);
+                }
                 badding = false;
             }
             catch (Exception ex)

@@ -47,13 +47,17 @@ namespace brinofen.Tests
                 Quitte(grille, 0);
                 Tape(grille, 1, nom, "LB LABEL2 BIS");
                 Quitte(grille, 0);
+                // A value that can't be read, typed into a saved row: the row stays.
+                Tape(grille, 1, grille.Columns[1].Name, "ABC");
+                Touche(grille, Keys.Escape);
+                Quitte(grille, 0);
 
                 // LB LABEL1 marks a record: the record's mark goes with it.
                 SupprimeLigne(grille, 0);
             }, DialogResult.OK, null);
             form.Close();
 
-            Assert.Equal(new[] { "enregistrement effectué", "enregistrement effectué", "Voulez vous détruire cet intitulé et les fiches marquées correspondantes", "Suppression enregistrée" }, messages);
+            Assert.Equal(new[] { "enregistrement effectué", "enregistrement effectué", "ABC is not a valid value for Int32.\nParameter name: value", "Voulez vous détruire cet intitulé et les fiches marquées correspondantes", "Suppression enregistrée" }, messages);
             using (var cnx = Ouvre())
             using (var rdr = Commande(cnx, "SELECT Nom FROM " + table + " WHERE Nom LIKE 'LB %' ORDER BY idIntitule", new object[0]).ExecuteReader())
             {
