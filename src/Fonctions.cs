@@ -1615,7 +1615,8 @@ namespace brinofen
                         System.Windows.Forms.MessageBox.Show("Erreur de bascule de syndicalisation contactez le secteur informatique, vous de pouvez plus basculer votre fichier"); Environment.Exit(0);
 
                     }
-                    // The marker is written before any rollover work. From here on, any new
+                    // The marker is written once the rollover's checks have passed, before the
+                    // archive and the rollover itself. From here on, any new
                     // rollover attempt stops at the check above until another step replaces this
                     // value.
                     oDateBascule.valeur = ("01/01/0001").ToString();
@@ -1631,12 +1632,6 @@ namespace brinofen
         }
         public static void faireBasculeSyndicalisation()
         {
-            //interdit les futurs bascule
-            if (!testDateBascule())
-            {
-                System.Windows.Forms.MessageBox.Show("Erreur de bascule de syndicalisation contactez le secteur informatique, vous de pouvez plus basculer votre fichier"); 
-                Environment.Exit(0);
-            }
             MySqlConnection mycon = new MySqlConnection();
             NameValueCollection appSettings = ConfigurationManager.AppSettings;
             string myDirBackup = "";
@@ -1770,6 +1765,12 @@ namespace brinofen
                             Environment.Exit(0);
                         }
                     }
+                    //interdit les futurs bascule
+                    if (!testDateBascule())
+                    {
+                        System.Windows.Forms.MessageBox.Show("Erreur de bascule de syndicalisation contactez le secteur informatique, vous de pouvez plus basculer votre fichier"); 
+                        Environment.Exit(0);
+                    }
                     //sauve la jointure qui contient les information nécessaires a la mise a jour annuelle avant bascule
                     if (DumpTableCsv(typeof(jointure), "jointure", Application.StartupPath + "\\archives\\" + filename + ".csv", mytrans, "")
                         && compress(myDirBackup + myfile, Application.StartupPath + "\\archives\\" + filename + ".csv",true))
@@ -1790,7 +1791,7 @@ namespace brinofen
                         else
                         {
                             // At this point the value should still be the "01/01/0001" marker
-                            // written at the start. Calling the check again then shows the
+                            // written before the archive. Calling the check again then shows the
                             // blocking message and closes the program, so a half-reported rollover
                             // is not repeated.
                             testDateBascule();

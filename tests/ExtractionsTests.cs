@@ -330,6 +330,11 @@ namespace brinofen.Tests
             }
             Sql("CALL faireRadiations()");
             Http("/_test/reset");
+            // The last rollover is of last year: on 1 March, out of the window, the program closes
+            // and leaves the date as it was, so the rollover can be made in July.
+            Sql("UPDATE configuration SET valeur = @p0 WHERE nom = 'dateBascule'", (DateTime.Today.Year - 1) + "-09-01");
+            Assert.Equal(0, Lance("BasculeSyndicalisationArchivesTheMembersAndRollsTheYearOver", "BRINOFEN_BASCULE", new DateTime(DateTime.Today.Year, 3, 1)));
+            Assert.Equal((DateTime.Today.Year - 1) + "-09-01", Valeur("SELECT valeur FROM configuration WHERE nom = 'dateBascule'"));
             Assert.Equal(7, Lance("BasculeSyndicalisationArchivesTheMembersAndRollsTheYearOver", "BRINOFEN_BASCULE", new DateTime(DateTime.Today.Year, 7, 1)));
             Assert.Equal("N O", Valeur("SELECT CONCAT_WS(' ', Synd, SyndAvant) FROM synd WHERE idPers = 'EXPERS1'"));
             Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Valeur("SELECT valeur FROM configuration WHERE nom = 'dateBascule'"));
@@ -337,6 +342,9 @@ namespace brinofen.Tests
             string nom = "archiveSyndiques" + DateTime.Now.Year;
             Assert.Contains(",\"EXPERS1\",", Zip(Depart + "archives/" + nom + ".zip")[nom + ".csv"]);
             Assert.Contains("\"path\": \"/bascule_synd\"", Http("/_test/received", null));
+            // A second rollover in the same year is refused, and the date stays.
+            Assert.Equal(7, Lance("BasculeSyndicalisationArchivesTheMembersAndRollsTheYearOver", "BRINOFEN_BASCULE", new DateTime(DateTime.Today.Year, 7, 2)));
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Valeur("SELECT valeur FROM configuration WHERE nom = 'dateBascule'"));
         }
 
         // Runs this test class's test in a second runner process, with variable set to 1 (and,
