@@ -1092,12 +1092,11 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                         string datefin = DateExtracMouv.dtpFin.Value.AddDays(1).Year.ToString() + "-" + DateExtracMouv.dtpFin.Value.AddDays(1).Month.ToString() + "-" + DateExtracMouv.dtpFin.Value.AddDays(1).Day.ToString() + " 00:00";
 
                         DateExtracMouv.Dispose(); DateExtracMouv = null; // Nettoyage !!! attention pas totalement sur menage
-                        // All movements are flagged as sent before the export, and
-                        // ExecuteStoreCommand runs outside dbTran, so a rollback below does not
-                        // undo the flag.
-                        cmd.CommandText = "update mouvement set transmis = 'O';";
+                        // The movements of the range are flagged as sent before the export, on the
+                        // shared connection of dbTran, so a rollback below undoes the flag.
+                        cmd.CommandText = "update mouvement set transmis = 'O' where DateSaisie between {0} and {1};";
 
-                        con.ExecuteStoreCommand(cmd.CommandText);                     // executer les requètes sans return
+                        con.ExecuteStoreCommand(cmd.CommandText, datedebut, datefin);                     // executer les requètes sans return
 
                         // The dates are built from picker values only, never from typed text, so
                         // the string holds digits and dashes.

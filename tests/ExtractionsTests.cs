@@ -65,6 +65,8 @@ namespace brinofen.Tests
         public void InternetExtractionsWriteTheRowsOfTheirViews()
         {
             Sql("UPDATE mouvement SET Transmis = NULL");
+            // A wish entered before the range is not marked as sent.
+            Sql("INSERT INTO mouvement (idPers, DateCreation, DateSaisie, idEtab1, idPoste1) VALUES ('EXPERS2', NOW(), NOW() - INTERVAL 10 DAY, 'EXECOLE2', 'EXP1')");
             Pendant(Menu("PersonnelsToolStripMenuItem2"));
             Pendant(Menu("EcolesToolStripMenuItem1"));
             Pendant(Menu("CatégOriesProfessionnelsToolStripMenuItem"));
@@ -84,6 +86,7 @@ namespace brinofen.Tests
             Assert.EndsWith(";\"31,50\";\"7\";\"GC\";\"EXC\";\"\\N\";\"\\N\"", Ligne("Promotion.csv", "\"EXPERS1\""));
             Assert.Contains(";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";", Ligne("Mouvement.csv", "\"EXPERS1\""));
             Assert.Equal("O", Valeur("SELECT Transmis FROM mouvement WHERE idPers = 'EXPERS1'"));
+            Assert.Null(Valeur("SELECT Transmis FROM mouvement WHERE idPers = 'EXPERS2'"));
             Assert.Equal("O", Valeur("SELECT Transmis FROM promotion WHERE idPers = 'EXPERS1'"));
         }
 
