@@ -331,7 +331,7 @@ namespace brinofen
 		{
 			// Enter works the same as a double-click: swallowed and read on KeyDown, before the
 			// grid moves to the next row. The layout is saved before Close, and FormClosing saves it again.
-			if (e.KeyData == Keys.Return)
+			if (e.KeyData == Keys.Return && EtabBindingSource.Current != null)
 			{
 				e.Handled = true;
 				rechercheetab myrechercheEatb = (rechercheetab)EtabBindingSource.Current;
@@ -342,6 +342,11 @@ namespace brinofen
 		}
 		private void dtgRechercheEtab_DoubleClick(object sender, System.EventArgs e)
 		{
+			// An empty list has no current row: nothing is picked.
+			if (EtabBindingSource.Current == null)
+			{
+				return;
+			}
 			rechercheetab myrechercheEatb = (rechercheetab)EtabBindingSource.Current;
 			myidEtab = myrechercheEatb.idEtab;
 			Fonctions.sauveGrille(dtgRechercheEtab, "rechercheetab");

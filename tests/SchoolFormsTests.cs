@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -130,6 +131,13 @@ namespace brinofen.Tests
                 recherche.EtabBindingSource.Position = trouves.IndexOf("T7ECOLE2");
                 Ecran.Clic(recherche, "dtgRechercheEtab_DoubleClick");
                 Assert.Equal("T7ECOLE2", recherche.idEtab);
+                // A search that finds nothing: a double-click picks nothing and the list stays open.
+                var vide = new frmRechercheEtab { ville = pre.ville, type = new List<string> { "T7 AUCUN" } };
+                Ecran.Ouvre(vide);
+                Ecran.Clic(vide, "dtgRechercheEtab_DoubleClick");
+                Assert.True(vide.Visible);
+                Assert.Null(vide.idEtab);
+                vide.Close();
 
                 Base.Sql("UPDATE etab SET DateCreation = '2001-02-03' WHERE idEtab = 'T7ECOLE2'");
                 var lecture = new frmVoirEtab { idEtab = recherche.idEtab };
