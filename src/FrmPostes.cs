@@ -36,6 +36,7 @@ namespace brinofen
             _PosteDataGridView.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(PosteDataGridView_UserAddedRow);
             _PosteDataGridView.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(posteDataGridView_UserDeletingRow);
             _PosteDataGridView.SelectionChanged += new System.EventHandler(PosteDataGridView_SelectionChanged);
+            _PosteDataGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(PosteDataGridView_KeyDown);
             rowversion = new System.Windows.Forms.DataGridViewTextBoxColumn();
             HelpProvider1 = new System.Windows.Forms.HelpProvider();
             TableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
@@ -205,6 +206,7 @@ namespace brinofen
                     _PosteDataGridView.UserAddedRow -= PosteDataGridView_UserAddedRow;
                     _PosteDataGridView.UserDeletingRow -= posteDataGridView_UserDeletingRow;
                     _PosteDataGridView.SelectionChanged -= PosteDataGridView_SelectionChanged;
+                    _PosteDataGridView.KeyDown -= PosteDataGridView_KeyDown;
                 }
 
                 _PosteDataGridView = value;
@@ -217,6 +219,7 @@ namespace brinofen
                     _PosteDataGridView.UserAddedRow += PosteDataGridView_UserAddedRow;
                     _PosteDataGridView.UserDeletingRow += posteDataGridView_UserDeletingRow;
                     _PosteDataGridView.SelectionChanged += PosteDataGridView_SelectionChanged;
+                    _PosteDataGridView.KeyDown += PosteDataGridView_KeyDown;
                 }
             }
         }
@@ -393,6 +396,28 @@ namespace brinofen
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void PosteDataGridView_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyCode == System.Windows.Forms.Keys.Escape)
+                {
+                    // A new row given up is removed from the context before the binding edit is
+                    // cancelled, so the next save does not insert it.
+                    poste p = (poste)BindingSourcePostes.CurrencyManager.Current;
+                    if (p != null && p.EntityState == System.Data.EntityState.Added)
+                    {
+                        _ctxPostes.DeleteObject(p);
+                    }
+                    BindingSourcePostes.CancelEdit();
+                }
+            }
+            catch (System.Exception ex)
+            {
+                Fonctions.AfficheErreur(ex);
             }
         }
 

@@ -48,6 +48,7 @@ namespace brinofen
             _SoussectionDataGridView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(SoussectionDataGridView_EditingControlShowing);
             _SoussectionDataGridView.UserAddedRow += new DataGridViewRowEventHandler(SoussectionDataGridView_UserAddedRow);
             _SoussectionDataGridView.UserDeletingRow += new DataGridViewRowCancelEventHandler(SoussectionDataGridView_UserDeletingRow);
+            _SoussectionDataGridView.KeyDown += new KeyEventHandler(SoussectionDataGridView_KeyDown);
             DataGridViewTextBoxColumnDateCreation = new DataGridViewTextBoxColumn();
             rowversion = new DataGridViewTextBoxColumn();
             DataGridViewTextBoxColumnSousSection = new DataGridViewTextBoxColumn();
@@ -191,6 +192,7 @@ namespace brinofen
                     _SoussectionDataGridView.EditingControlShowing -= SoussectionDataGridView_EditingControlShowing;
                     _SoussectionDataGridView.UserAddedRow -= SoussectionDataGridView_UserAddedRow;
                     _SoussectionDataGridView.UserDeletingRow -= SoussectionDataGridView_UserDeletingRow;
+                    _SoussectionDataGridView.KeyDown -= SoussectionDataGridView_KeyDown;
                 }
 
                 _SoussectionDataGridView = value;
@@ -202,6 +204,7 @@ namespace brinofen
                     _SoussectionDataGridView.EditingControlShowing += SoussectionDataGridView_EditingControlShowing;
                     _SoussectionDataGridView.UserAddedRow += SoussectionDataGridView_UserAddedRow;
                     _SoussectionDataGridView.UserDeletingRow += SoussectionDataGridView_UserDeletingRow;
+                    _SoussectionDataGridView.KeyDown += SoussectionDataGridView_KeyDown;
                 }
             }
         }

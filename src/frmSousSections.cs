@@ -145,6 +145,28 @@ namespace brinofen
 
 
 
+        private void SoussectionDataGridView_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyCode == Keys.Escape)
+                {
+                    // A new row given up is removed from the context before the binding edit is
+                    // cancelled, so the next save does not insert it.
+                    soussection oSousSection = (soussection)BindingSourceSoussection.CurrencyManager.Current;
+                    if (oSousSection != null && oSousSection.EntityState == EntityState.Added)
+                    {
+                        ctxSousSection.DeleteObject(oSousSection);
+                    }
+                    BindingSourceSoussection.CancelEdit();
+                }
+            }
+            catch (Exception err)
+            {
+                AfficheErreur(err);
+            }
+        }
+
         private void SoussectionDataGridView_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             try

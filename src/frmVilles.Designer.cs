@@ -36,6 +36,7 @@ namespace brinofen
             this._VilleDataGridView.EditingControlShowing += this.VilleDataGridView_EditingControlShowing;
             this._VilleDataGridView.UserAddedRow += this.VilleDataGridView_UserAddedRow;
             this._VilleDataGridView.UserDeletingRow += this.VilleDataGridView_UserDeletingRow;
+            this._VilleDataGridView.KeyDown += this.VilleDataGridView_KeyDown;
             this.DataGridViewTextBoxColumn3 = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
             this.rowversion = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DataGridViewTextBoxColumn2 = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -193,6 +194,7 @@ namespace brinofen
                     _VilleDataGridView.EditingControlShowing -= VilleDataGridView_EditingControlShowing;
                     _VilleDataGridView.UserAddedRow -= VilleDataGridView_UserAddedRow;
                     _VilleDataGridView.UserDeletingRow -= VilleDataGridView_UserDeletingRow;
+                    _VilleDataGridView.KeyDown -= VilleDataGridView_KeyDown;
                 }
 
                 _VilleDataGridView = value;
@@ -204,6 +206,7 @@ namespace brinofen
                     _VilleDataGridView.EditingControlShowing += VilleDataGridView_EditingControlShowing;
                     _VilleDataGridView.UserAddedRow += VilleDataGridView_UserAddedRow;
                     _VilleDataGridView.UserDeletingRow += VilleDataGridView_UserDeletingRow;
+                    _VilleDataGridView.KeyDown += VilleDataGridView_KeyDown;
                 }
             }
         }

@@ -78,6 +78,28 @@ namespace brinofen
             }
         }
 
+        private void VilleDataGridView_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyCode == Keys.Escape)
+                {
+                    // A new row given up is removed from the context before the binding edit is
+                    // cancelled, so the next save does not insert it.
+                    ville newville = (ville)BindingSourceVille.CurrencyManager.Current;
+                    if (newville != null && newville.EntityState == EntityState.Added)
+                    {
+                        ctxVille.DeleteObject(newville);
+                    }
+                    BindingSourceVille.CancelEdit();
+                }
+            }
+            catch (Exception ex)
+            {
+                Fonctions.AfficheErreur(ex);
+            }
+        }
+
         private void VilleDataGridView_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             ville delville = (ville)e.Row.DataBoundItem;

@@ -131,6 +131,9 @@ namespace brinofen.Tests
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn7", "T7 NOUVEAU");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn5", "T7CN");
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"), "DataGridViewTextBoxColumn7", "T7 ADJOINTE");
+            // A new row given up with Escape is not saved.
+            Ecran.Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumn7", "T7 ABANDON");
+            Ecran.Appel(ecran, "PosteDataGridView_KeyDown", grille, new KeyEventArgs(Keys.Escape));
             Assert.True(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P2")));
             string refus = null;
             Ecran.Pendant(() => Assert.False(Ecran.SupprimeLigne(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7P1"))),
@@ -162,6 +165,9 @@ namespace brinofen.Tests
             Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 AJOUT'")));
 
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 AUTRE"), "DataGridViewTextBoxColumnSousSection", "T7 MODIF");
+            // A new row given up with Escape is not saved.
+            Ecran.Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumnSousSection", "T7 ABANDON");
+            Ecran.Appel(ecran, "SoussectionDataGridView_KeyDown", grille, new KeyEventArgs(Keys.Escape));
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
             Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 MODIF'")));
 
@@ -241,6 +247,9 @@ namespace brinofen.Tests
             Ecran.ClicEntete(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7VILLE"));
             Ecran.ClicEntete(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7AUTRE"), Keys.ControlKey);
             Ecran.Touche(grille, Keys.Delete);
+            // A new row given up with Escape is not saved.
+            Ecran.Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumn6", "T7ABANDON");
+            Ecran.Appel(ecran, "VilleDataGridView_KeyDown", grille, new KeyEventArgs(Keys.Escape));
             var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
             // A row edited after a save is saved by the next one.
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumn6", "T7MODIF"), "DataGridViewTextBoxColumn2", "75996");
