@@ -250,6 +250,9 @@ namespace brinofen
 			// Converti tout ce qui est saisi en majuscule
 			if (EtabDataGridView.SelectedCells.Count == 1 && !lst.Contains(EtabDataGridView.Columns[EtabDataGridView.SelectedCells[0].ColumnIndex].HeaderText) && e.Control is TextBox)
 				((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+			// .NET reuses one text box for every text column: the Email column gets it back in normal case.
+			else if (e.Control is TextBox)
+				((TextBox)e.Control).CharacterCasing = CharacterCasing.Normal;
 		}
 
 		private void EtabDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
