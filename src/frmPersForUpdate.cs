@@ -125,16 +125,16 @@ namespace brinofen
 
         private void checkboxHeader_CheckedChanged(object sender, EventArgs e)
         {
+            // The cell being edited is committed first, so that its pending tick does not
+            // overwrite the header's value afterwards.
+            if (this.dtgPersRecherche.IsCurrentCellInEditMode)
+            {
+                this.dtgPersRecherche.EndEdit();
+            }
             foreach (DataGridViewRow row in this.dtgPersRecherche.Rows)
             {
                 // Ticking or unticking the header overwrites every row's tick.
                 row.Cells[0].Value = ((CheckBox)sender).Checked;
-            }
-            // Committing the cell being edited makes it show the new value instead of the value
-            // the user was typing into it.
-            if (this.dtgPersRecherche.IsCurrentCellInEditMode)
-            {
-                this.dtgPersRecherche.EndEdit();
             }
         }
 

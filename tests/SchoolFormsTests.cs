@@ -170,6 +170,15 @@ namespace brinofen.Tests
             Assert.Equal("T7 ECOLE / T7ECOLE2 / T7VILLE", ecran.txtNomNouveau.Text);
             Ecran.Pendant(() => Ecran.Clic(ecran, "ButtonDeplacer_Click"), Ecran.Sur<frmPersForUpdate>(c =>
             {
+                // The header ticks every row; T7PERS2's box clicked twice (still in its edit), then the
+                // header unticked: every row is unticked.
+                var entete = c.dtgPersRecherche.Controls.OfType<CheckBox>().Single();
+                entete.Checked = true;
+                var ligne = c.dtgPersRecherche.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "T7PERS2");
+                c.dtgPersRecherche.CurrentCell = ligne.Cells[0];
+                Ecran.Appel(c.dtgPersRecherche, "OnCellContentClick", new DataGridViewCellEventArgs(0, ligne.Index));
+                Ecran.Appel(c.dtgPersRecherche, "OnCellContentClick", new DataGridViewCellEventArgs(0, ligne.Index));
+                entete.Checked = false;
                 Ecran.Coche(c.dtgPersRecherche, "T7PERS1");
                 Ecran.Clic(c, "ButtonDeplacer_Click");
             }));
