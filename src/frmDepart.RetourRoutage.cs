@@ -85,9 +85,9 @@ namespace brinofen
                     // are left untouched.
                     if (testFichierRetourRoutage())
                     {
-                        // The transaction is opened on this context's connection only. majCp,
-                        // majEcole, majPers and majVille each open their own mimerelEntities, so
-                        // their deletes and inserts are not governed by this Rollback.
+                        // The transaction is opened on the shared connection (cnxBrinoFen). majCp,
+                        // majEcole, majPers and majVille each open their own mimerelEntities on it,
+                        // so this Rollback undoes their deletes and inserts too.
                         trans = context.Connection.BeginTransaction();
                         // Two configuration rows are upserted by name. MajRoutage is reset to "N"
                         // and dateMajRoutage gets the local time formatted with the current
