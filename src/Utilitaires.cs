@@ -213,7 +213,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                             client.EnableSsl = true;
 
                             // This sets the protocol for the whole process, not only this client.
-                            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+                            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
 
                             try
