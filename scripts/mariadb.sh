@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 PORT=${PORT:-55000}
 DATA=${MARIADB_DATA:-/tmp/brinofen-mariadb-$PORT}
-PASSWORD='<password>'   # the placeholder that Fonctions.testConnectionMySql logs in with
+PASSWORD='<password>'   # the placeholder of App.config's mysqlPassword, which the program logs in with
 sock="$DATA/mysqld.sock"
 if ! mariadb-admin --socket="$sock" -uroot -p"$PASSWORD" ping >/dev/null 2>&1; then
   mkdir -p "$DATA"

@@ -1080,8 +1080,8 @@ namespace brinofen
                 {
                     //On lit les propriétés de l'objet Connection
                     string myprovider = "MySql.Data.MySqlClient";
-                    string mylogin = "root";
-                    string mypwd = "<password>";
+                    string mylogin = myapp.AppSettings.Settings["mysqlUtilisateur"].Value;
+                    string mypwd = myapp.AppSettings.Settings["mysqlPassword"].Value;
                     // The Entity Framework connection string wraps a MySQL provider string. The
                     // metadata paths must match the embedded ModelMimerel resources.
                     string myUrl = "server=" + myserveur.Value + ";user id=" + mylogin + ";database=mimerel;port=" + myport.Value + ";password=" + mypwd + ";persist security info=True ";
@@ -1651,7 +1651,7 @@ namespace brinofen
             try
                 {
                     string myserveur = appSettings["serveur"].ToString();
-                    string myUrl = "server = " + myserveur + " ; user id = root; port = 55000; password = <password>; persistsecurityinfo = True; database = mimerel";
+                    string myUrl = "server = " + myserveur + " ; user id = " + appSettings["mysqlUtilisateur"] + "; port = 55000; password = " + appSettings["mysqlPassword"] + "; persistsecurityinfo = True; database = mimerel";
                     VariablesGlobales.conMysql.ConnectionString = mybuilder.ConnectionString;
                     mycon.ConnectionString = myUrl;
                     mycon.Open();

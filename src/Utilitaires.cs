@@ -324,7 +324,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                     {
                         System.Diagnostics.Process P = new System.Diagnostics.Process();
                         string C = Application.StartupPath + "\\mysqldump.exe";
-                        string A = " -uroot -p<password>  --host=" + serveur + " --port=" + port + " --routines --add-drop-database --databases mimerel -r \"" + BackupDir + "\"";
+                        string A = " -u" + config.AppSettings.Settings["mysqlUtilisateur"].Value + " -p" + config.AppSettings.Settings["mysqlPassword"].Value + "  --host=" + serveur + " --port=" + port + " --routines --add-drop-database --databases mimerel -r \"" + BackupDir + "\"";
 
 
                         System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(C, A);
@@ -2067,8 +2067,8 @@ catch (Exception exc) {
                 KeyValueConfigurationElement cserveur = myConf.AppSettings.Settings["serveur"];
                 KeyValueConfigurationElement cport = myConf.AppSettings.Settings["port"];
 
-                string user = "brinofen";
-                string password = "MOT_DE_PASSE";
+                string user = myConf.AppSettings.Settings["rapportUtilisateur"].Value;
+                string password = myConf.AppSettings.Settings["rapportPassword"].Value;
 
                 // The same connection string replaces every connection stored in the chosen
                 // report, so reports always run against the configured server and port.

@@ -863,7 +863,8 @@ namespace brinofen
 
                     MySql.Data.MySqlClient.MySqlCommand MyCommand;
 
-                    using (MySqlConnection MyConnection = new MySqlConnection("server = " + ctxExport.Connection.DataSource.ToString() + "; user id = root; port = 55000; password = <password>; persistsecurityinfo = True; database = mimerel"))
+                    var appSettings = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings;
+                    using (MySqlConnection MyConnection = new MySqlConnection("server = " + ctxExport.Connection.DataSource.ToString() + "; user id = " + appSettings["mysqlUtilisateur"].Value + "; port = 55000; password = " + appSettings["mysqlPassword"].Value + "; persistsecurityinfo = True; database = mimerel"))
                     {
                         using (MyCommand = new MySqlCommand())
                         {

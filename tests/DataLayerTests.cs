@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Data.Objects;
 using System.IO;
 using System.Linq;
@@ -66,6 +67,30 @@ namespace brinofen.Tests
                 var nombre = new ObjectParameter("nbreUsers", typeof(int));
                 ctx.compteNbreUsers(nombre);
                 Assert.Equal(1, nombre.Value);
+            }
+        }
+
+        // The account that the connection logs in with is the one of the settings.
+        [Fact]
+        public void TheConnectionLogsInWithTheAccountOfTheSettings()
+        {
+            Base.Sql("CREATE USER IF NOT EXISTS 'section'@'127.0.0.1' IDENTIFIED BY 'secret'");
+            Base.Sql("GRANT ALL ON mimerel.* TO 'section'@'127.0.0.1'");
+            var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            string initiale = File.ReadAllText(config.FilePath);
+            try
+            {
+                config.AppSettings.Settings["mysqlUtilisateur"].Value = "section";
+                config.AppSettings.Settings["mysqlPassword"].Value = "secret";
+                config.Save(ConfigurationSaveMode.Modified);
+                Assert.True(Fonctions.testConnectionMySql());
+                using (var ctx = new mimerelEntities(VariablesGlobales.cnxBrinoFen))
+                    Assert.Equal("section@127.0.0.1", ctx.ExecuteStoreQuery<string>("SELECT CURRENT_USER()").First());
+            }
+            finally
+            {
+                File.WriteAllText(config.FilePath, initiale);
+                Assert.True(Fonctions.testConnectionMySql());
             }
         }
     }
