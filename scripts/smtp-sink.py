@@ -3,7 +3,8 @@
 
 Each message received is written to $MAIL_DIR (default /tmp/brinofen-mail) as <time>.eml.
 EnvoiEmail sends in two ways, both accepted here:
-- with smtpUser/smtpPassword set: STARTTLS (TLS 1.0, as it sets) and AUTH on smtpPort, here
+- with smtpUser/smtpPassword set: STARTTLS (TLS 1.0: Debian's Mono 6.8 SmtpClient offers no other,
+  whatever protocol the program sets) and AUTH on smtpPort, here
   127.0.0.1:2525 (Convert.ToInt16 reads smtpPort: it must stay under 32768), user brinofen /
   password brinofen;
 - otherwise: plain SMTP on port 25 of the smtp host, here 127.0.0.1:25.
