@@ -58,6 +58,20 @@ namespace brinofen
             return false;
         }
 
+        /// <summary>
+        /// Escape on a grid's row: a new row given up (Added by its UserAddedRow) is removed from
+        /// the context before the binding edit is cancelled, so the next save does not insert it.
+        /// </summary>
+        public static void AnnuleNouvelleLigne(ObjectContext ctx, BindingSource source)
+        {
+            var ligne = source.CurrencyManager.Current as System.Data.Objects.DataClasses.EntityObject;
+            if (ligne != null && ligne.EntityState == EntityState.Added)
+            {
+                ctx.DeleteObject(ligne);
+            }
+            source.CancelEdit();
+        }
+
         public static void AfficheErreur(Exception ex)
         {
             //Sauvegarde des erreurs

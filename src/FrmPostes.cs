@@ -405,14 +405,7 @@ namespace brinofen
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 {
-                    // A new row given up is removed from the context before the binding edit is
-                    // cancelled, so the next save does not insert it.
-                    poste p = (poste)BindingSourcePostes.CurrencyManager.Current;
-                    if (p != null && p.EntityState == System.Data.EntityState.Added)
-                    {
-                        _ctxPostes.DeleteObject(p);
-                    }
-                    BindingSourcePostes.CancelEdit();
+                    Fonctions.AnnuleNouvelleLigne(_ctxPostes, BindingSourcePostes);
                 }
             }
             catch (System.Exception ex)

@@ -59,14 +59,7 @@ namespace brinofen
                 {
                     isModif = false;
                     isEsc = true;
-                    // An unsaved new row is removed from the context before the binding edit is
-                    // cancelled, so it is not later inserted.
-                    var ien = (ien)BindingSourceIen.CurrencyManager.Current;
-                    if (ien != null && ien.EntityState == System.Data.EntityState.Added)
-                    {
-                        ctxien.DeleteObject(ien);
-                    }
-                    BindingSourceIen.CancelEdit();
+                    Fonctions.AnnuleNouvelleLigne(ctxien, BindingSourceIen);
                 }
             }
             catch (Exception ex)

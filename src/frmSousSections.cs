@@ -151,14 +151,7 @@ namespace brinofen
             {
                 if (e.KeyCode == Keys.Escape)
                 {
-                    // A new row given up is removed from the context before the binding edit is
-                    // cancelled, so the next save does not insert it.
-                    soussection oSousSection = (soussection)BindingSourceSoussection.CurrencyManager.Current;
-                    if (oSousSection != null && oSousSection.EntityState == EntityState.Added)
-                    {
-                        ctxSousSection.DeleteObject(oSousSection);
-                    }
-                    BindingSourceSoussection.CancelEdit();
+                    AnnuleNouvelleLigne(ctxSousSection, BindingSourceSoussection);
                 }
             }
             catch (Exception err)

@@ -84,14 +84,7 @@ namespace brinofen
             {
                 if (e.KeyCode == Keys.Escape)
                 {
-                    // A new row given up is removed from the context before the binding edit is
-                    // cancelled, so the next save does not insert it.
-                    ville newville = (ville)BindingSourceVille.CurrencyManager.Current;
-                    if (newville != null && newville.EntityState == EntityState.Added)
-                    {
-                        ctxVille.DeleteObject(newville);
-                    }
-                    BindingSourceVille.CancelEdit();
+                    Fonctions.AnnuleNouvelleLigne(ctxVille, BindingSourceVille);
                 }
             }
             catch (Exception ex)
