@@ -48,7 +48,7 @@ namespace brinofen
                 {
                     // An exclusive open (FileShare.None) fails if any other handle is open on the
                     // file. That failure is read as "in use". A missing file returns false.
-                    System.IO.File.Open(MonFichier, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                    System.IO.File.Open(MonFichier, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None).Close();
                 }
                 catch
                 {
@@ -421,7 +421,7 @@ namespace brinofen
                                 break;
 
                             case "Edm.DateTime":
-                                if (temp2 != null) break;
+                                if (string.IsNullOrEmpty(temp2)) break;
                                 DateTime myChampDt = Convert.ToDateTime(temp2);
                                 // DateExtraction is written as day and month padded to two digits,
                                 // then year, then hour and minute unpadded. For example, 9:05 on 3

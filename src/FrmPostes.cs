@@ -512,6 +512,9 @@ namespace brinofen
             catch (System.Exception ex)
             {
                 Fonctions.AfficheErreur(ex);
+                // The rows detached above are loaded again, so that their later edits are saved.
+                Charge();
+                PosteDataGridView.DataSource = BindingSourcePostes;
             }
         }
     }

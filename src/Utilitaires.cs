@@ -175,7 +175,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                 }
 
             // create the mail message
-            System.Net.Mail.MailMessage mail = new MailMessage();
+            using (System.Net.Mail.MailMessage mail = new MailMessage())
             {
 
                 // set the addresses
@@ -1308,7 +1308,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
 
         public static void CollageMouvement()
             {
-
+            StreamWriter journErreurColl = null;
             try
             {
                 int compteur = 0;
@@ -1318,7 +1318,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
                 OpenFileDialog myFile = new OpenFileDialog();             
                 
             // The log file is relative to the current directory, not to the application folder.
-            StreamWriter journErreurColl = new StreamWriter("ErreursCollageMouvement.txt", false, System.Text.Encoding.UTF8);
+            journErreurColl = new StreamWriter("ErreursCollageMouvement.txt", false, System.Text.Encoding.UTF8);
 
 
             string extractFile = "";
@@ -1357,7 +1357,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
              {
 
             // Each line needs at least 21 fields after quotes are removed, otherwise indexing
-            // throws and the outer catch ends the import with the log left open.
+            // throws and the outer catch ends the import; the log is closed all the same.
             for (int j = 0; j < DatasToRead.Count(); j++)
             {
 
@@ -1465,6 +1465,8 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
 
                 }
                 catch (Exception exc) {
+                    // A row that failed to save leaves the context, so the next rows are saved alone.
+                    if (myMouvement.EntityState == System.Data.EntityState.Added) con.Detach(myMouvement);
                     Fonctions.AfficheErreur(exc);
                 }
 
@@ -1481,6 +1483,7 @@ public static void sauveImpot(pers myPers, bool destruction, bool radiation) {
 catch (Exception exc) {
     Fonctions.AfficheErreur(exc);
 }
+finally { if (journErreurColl != null) journErreurColl.Close(); }
         }
 
             public static bool testNotDbNull(string myValue) {

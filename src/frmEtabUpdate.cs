@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -33,78 +34,90 @@ public partial class frmEtabUpdate
             return;
         }
         Cursor = Cursors.WaitCursor;
-        // Null ids are compared as empty strings, so a null column never matches a non-empty
-        // idancien.
-        var qryancienidaff = ctxFrmEtab.pers.Where(c => (c.idEtabAffectation == null ? "" : c.idEtabAffectation) == (idancien == null ? "" : idancien)).ToList();
-        var qryancienidnom = ctxFrmEtab.pers.Where(c => (c.idEtabNomination == null ? "" : c.idEtabNomination) == (idancien == null ? "" : idancien)).ToList();
-        var qrymvt1 = ctxFrmEtab.mouvement.Where(c => (c.idEtab1 == null ? "" : c.idEtab1) == (idancien == null ? "" : idancien)).ToList();
-        var qrymvt2 = ctxFrmEtab.mouvement.Where(c => (c.idEtab2 == null ? "" : c.idEtab2) == (idancien == null ? "" : idancien)).ToList();
-        var qrymvt3 = ctxFrmEtab.mouvement.Where(c => (c.idEtab3 == null ? "" : c.idEtab3) == (idancien == null ? "" : idancien)).ToList();
-        var qrymvt4 = ctxFrmEtab.mouvement.Where(c => (c.idEtab4 == null ? "" : c.idEtab4) == (idancien == null ? "" : idancien)).ToList();
-        // Union removes duplicate rows, so a request naming the old establishment in several slots
-        // contributes its idPers once.
-        var persmvts = (qrymvt1.Union(qrymvt2.Union(qrymvt3.Union(qrymvt4)))).Select(m => m.idPers).ToList();
-        // The candidate list is every person with a transfer request touching the old
-        // establishment, plus those assigned or appointed there, without duplicates.
-        var s = new frmPersForUpdate(ctxFrmEtab.pers.Where(c => (persmvts.Contains(c.idPers))).ToList().Union(qryancienidaff.Union(qryancienidnom)).ToList());
-        s.ShowDialog();
-        // Only the staff chosen in this dialog are moved. Every later loop filters on this list.
-        var anciennePers = s.perssSelected;
+        DbTransaction trans = null;
+        try
+        {
+            // Null ids are compared as empty strings, so a null column never matches a non-empty
+            // idancien.
+            var qryancienidaff = ctxFrmEtab.pers.Where(c => (c.idEtabAffectation == null ? "" : c.idEtabAffectation) == (idancien == null ? "" : idancien)).ToList();
+            var qryancienidnom = ctxFrmEtab.pers.Where(c => (c.idEtabNomination == null ? "" : c.idEtabNomination) == (idancien == null ? "" : idancien)).ToList();
+            var qrymvt1 = ctxFrmEtab.mouvement.Where(c => (c.idEtab1 == null ? "" : c.idEtab1) == (idancien == null ? "" : idancien)).ToList();
+            var qrymvt2 = ctxFrmEtab.mouvement.Where(c => (c.idEtab2 == null ? "" : c.idEtab2) == (idancien == null ? "" : idancien)).ToList();
+            var qrymvt3 = ctxFrmEtab.mouvement.Where(c => (c.idEtab3 == null ? "" : c.idEtab3) == (idancien == null ? "" : idancien)).ToList();
+            var qrymvt4 = ctxFrmEtab.mouvement.Where(c => (c.idEtab4 == null ? "" : c.idEtab4) == (idancien == null ? "" : idancien)).ToList();
+            // Union removes duplicate rows, so a request naming the old establishment in several slots
+            // contributes its idPers once.
+            var persmvts = (qrymvt1.Union(qrymvt2.Union(qrymvt3.Union(qrymvt4)))).Select(m => m.idPers).ToList();
+            // The candidate list is every person with a transfer request touching the old
+            // establishment, plus those assigned or appointed there, without duplicates.
+            var s = new frmPersForUpdate(ctxFrmEtab.pers.Where(c => (persmvts.Contains(c.idPers))).ToList().Union(qryancienidaff.Union(qryancienidnom)).ToList());
+            s.ShowDialog();
+            // Only the staff chosen in this dialog are moved. Every later loop filters on this list.
+            var anciennePers = s.perssSelected;
 
-        string currentIdPers = "";
+            string currentIdPers = "";
+            // The moves below are made in one transaction on the shared connection, which every
+            // context created on it joins, so a failure gives all of them back.
+            trans = VariablesGlobales.cnxBrinoFen.BeginTransaction();
 
-        //Les agents en position d'affectation
-        ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-        foreach (var agent in qryancienidaff.Where(x => anciennePers.Contains(x.idPers)))
-        {
-            currentIdPers = agent.idPers;
-            // First throws if the person no longer exists. No handler surrounds this method.
-            ctxFrmEtab.pers.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtabAffectation = idnouveau;
-            // Each change is saved on its own. A failure partway leaves the earlier staff already
-            // moved.
-            ctxFrmEtab.SaveChanges();
+            //Les agents en position d'affectation
+            ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+            foreach (var agent in qryancienidaff.Where(x => anciennePers.Contains(x.idPers)))
+            {
+                currentIdPers = agent.idPers;
+                // First throws if the person no longer exists, and the catch below rolls back.
+                ctxFrmEtab.pers.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtabAffectation = idnouveau;
+                // Each change is saved on its own, inside the transaction.
+                ctxFrmEtab.SaveChanges();
+            }
+            //Les agents en position de nomination
+            ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+            foreach (var agent in qryancienidnom.Where(x => anciennePers.Contains(x.idPers)))
+            {
+                currentIdPers = agent.idPers;
+                ctxFrmEtab.pers.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtabNomination = idnouveau;
+                ctxFrmEtab.SaveChanges();
+            }
+            //Les agents en mouvement sur idEtab1
+            ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+            foreach (var mvt in qrymvt1.Where(x => anciennePers.Contains(x.idPers)))
+            {
+                currentIdPers = mvt.idPers;
+                ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab1 = idnouveau;
+                ctxFrmEtab.SaveChanges();
+            }
+            //Les agents en mouvement sur idEtab2
+            ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+            foreach (var mvt in qrymvt2.Where(x => anciennePers.Contains(x.idPers)))
+            {
+                currentIdPers = mvt.idPers;
+                ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab2 = idnouveau;
+                ctxFrmEtab.SaveChanges();
+            }
+            //Les agents en mouvement sur idEtab3
+            ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+            foreach (var mvt in qrymvt3.Where(x => anciennePers.Contains(x.idPers)))
+            {
+                currentIdPers = mvt.idPers;
+                ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab3 = idnouveau;
+                ctxFrmEtab.SaveChanges();
+            }
+            //Les agents en mouvement sur idEtab4
+            ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
+            foreach (var mvt in qrymvt4.Where(x => anciennePers.Contains(x.idPers)))
+            {
+                currentIdPers = mvt.idPers;
+                ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab4 = idnouveau;
+                ctxFrmEtab.SaveChanges();
+            }
+            trans.Commit();
         }
-        //Les agents en position de nomination
-        ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-        foreach (var agent in qryancienidnom.Where(x => anciennePers.Contains(x.idPers)))
+        catch (Exception ex)
         {
-            currentIdPers = agent.idPers;
-            ctxFrmEtab.pers.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtabNomination = idnouveau;
-            ctxFrmEtab.SaveChanges();
+            if (trans != null) trans.Rollback();
+            Fonctions.AfficheErreur(ex);
         }
-        //Les agents en mouvement sur idEtab1
-        ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-        foreach (var mvt in qrymvt1.Where(x => anciennePers.Contains(x.idPers)))
-        {
-            currentIdPers = mvt.idPers;
-            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab1 = idnouveau;
-            ctxFrmEtab.SaveChanges();
-        }
-        //Les agents en mouvement sur idEtab2
-        ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-        foreach (var mvt in qrymvt2.Where(x => anciennePers.Contains(x.idPers)))
-        {
-            currentIdPers = mvt.idPers;
-            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab2 = idnouveau;
-            ctxFrmEtab.SaveChanges();
-        }
-        //Les agents en mouvement sur idEtab3
-        ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-        foreach (var mvt in qrymvt3.Where(x => anciennePers.Contains(x.idPers)))
-        {
-            currentIdPers = mvt.idPers;
-            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab3 = idnouveau;
-            ctxFrmEtab.SaveChanges();
-        }
-        //Les agents en mouvement sur idEtab4
-        ctxFrmEtab = new mimerelEntities(VariablesGlobales.cnxBrinoFen);
-        foreach (var mvt in qrymvt4.Where(x => anciennePers.Contains(x.idPers)))
-        {
-            currentIdPers = mvt.idPers;
-            ctxFrmEtab.mouvement.Where(x => (x.idPers == null ? "" : x.idPers) == (currentIdPers == null ? "" : currentIdPers)).First().idEtab4 = idnouveau;
-            ctxFrmEtab.SaveChanges();
-        }
-        // Null restores the default cursor. This is reached only when no save has thrown.
+        // Null restores the default cursor.
         Cursor = null;
         Close();
     }

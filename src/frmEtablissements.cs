@@ -140,6 +140,9 @@ namespace brinofen
 			catch (Exception ex)
 			{
 				AfficheErreur(ex);
+				// The rows detached above are loaded again, so that their later edits are saved.
+				charge();
+				isModif = false;
 			}
 		}
 
@@ -190,7 +193,10 @@ namespace brinofen
 			}
 			catch (Exception ex)
 			{
+				// A delete that fails keeps its row, and the rows detached above are loaded again.
+				e.Cancel = true;
 				AfficheErreur(ex);
+				charge();
 			}
 		}
 

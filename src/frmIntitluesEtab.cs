@@ -284,6 +284,7 @@ namespace brinofen
                         {
                             // On any save failure the pending changes are thrown away with the old
                             // context, and the grid shows the database state again.
+                            badding = false;
                             charge();
                             MessageBox.Show(ex.Message);
                         }
@@ -323,6 +324,8 @@ namespace brinofen
             }
             catch (Exception ex)
             {
+                e.Cancel = true;
+                charge();
                 Fonctions.AfficheErreur(ex);
             }
         }

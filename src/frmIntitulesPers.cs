@@ -283,6 +283,7 @@ namespace brinofen
                         {
                             // Any save error, a concurrency one included, lands here first. The
                             // reload drops the user's pending changes.
+                            badding = false;
                             charge();
                             MessageBox.Show(ex.Message);
                         }
@@ -321,6 +322,8 @@ namespace brinofen
             }
             catch (Exception ex)
             {
+                e.Cancel = true;
+                charge();
                 Fonctions.AfficheErreur(ex);
             }
         }

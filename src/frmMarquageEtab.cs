@@ -263,6 +263,8 @@ namespace brinofen
             catch (Exception ex)
             {
                 Fonctions.AfficheErreur(ex);
+                // The entries detached above are loaded again, so that their later edits are saved.
+                charge();
                 EtabDataGridView.DataSource = BindingSourceEtab;
             }
         }

@@ -265,6 +265,8 @@ namespace brinofen
             catch (Exception err)
             {
                 AfficheErreur(err);
+                // The rows detached above are loaded again, so that their later edits are saved.
+                charge();
             }
 
         }

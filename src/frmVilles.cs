@@ -154,6 +154,8 @@ namespace brinofen
             catch (Exception ex)
             {
                 Fonctions.AfficheErreur(ex);
+                // The rows detached above are loaded again, so that their later edits are saved.
+                charge();
             }
         }
     }

@@ -108,10 +108,15 @@ namespace brinofen.Tests
 
             Sql("DELETE FROM mouvement WHERE idPers = 'EXPERS1'");
             string fiche = "\"" + Application.ProductVersion + "\";\"075\";\"EXPERS1\";\"01/12/2026 10:00:00\";\"\";\"02/12/2026 11:00:00\";\"EXECOLE2\";\"\\N\";\"\\N\";\"\\N\";\"EXP1\";\"\\N\";\"\\N\";\"\\N\";\"S1\";\"\\N\";\"\\N\";\"\\N\";\"DEF\";\"P1\";\"12,5\"";
-            File.WriteAllLines(Depart + "extractions/wrecup.csv", new[] { fiche, fiche });
+            // A sheet of someone unknown fails alone.
+            File.WriteAllLines(Depart + "extractions/wrecup.csv", new[] { fiche.Replace("EXPERS1", "EXINCONNU"), fiche, fiche });
             Pendant(Menu("CollageMouvementToolStripMenuItem"), DialogResult.OK, Choisit(Depart + "extractions/wrecup.csv"));
             Assert.Equal("EXECOLE2 EXP1 S1 12.50 02/12/2026 11:00:00", Valeur("SELECT CONCAT_WS(' ', idEtab1, idPoste1, Service1, Bareme, DATE_FORMAT(DateSaisie, '%d/%m/%Y %H:%i:%s')) FROM mouvement WHERE idPers = 'EXPERS1'"));
-            Assert.Equal(new[] { "le fichier d'importation contient 2", fiche.Replace("\"", ""), "Il y a eu 1 fiches importées" }, File.ReadAllLines("ErreursCollageMouvement.txt"));
+            Assert.Equal(new[] { "le fichier d'importation contient 3", fiche.Replace("\"", ""), "Il y a eu 1 fiches importées" }, File.ReadAllLines("ErreursCollageMouvement.txt"));
+            // A line cut short stops the import: the log keeps what was written.
+            File.WriteAllLines(Depart + "extractions/wrecup.csv", new[] { "\"" + Application.ProductVersion + "\";\"075\"" });
+            Pendant(Menu("CollageMouvementToolStripMenuItem"), DialogResult.OK, Choisit(Depart + "extractions/wrecup.csv"));
+            Assert.Equal(new[] { "le fichier d'importation contient 1" }, File.ReadAllLines("ErreursCollageMouvement.txt"));
         }
 
         // Answers a file dialog of Mono (its DialogForm) with the file chosen.
@@ -233,6 +238,7 @@ namespace brinofen.Tests
             Assert.Contains(",\"EX SOUS\",\"EX NORD\",\"EXTN\",\"EX ECOLE\",\"EXPERS1\",", contenu[nom + ".csv"]);
             Assert.Contains(",\"EXPERS1\",", contenu[nom + "mouvement.csv"]);
             Assert.Contains(",\"EXECOLE2\",\"\",\"\",\"\",\"EXP1\",", contenu[nom + "mouvement.csv"]);
+            Assert.Contains(",\"EXPERS1\"," + DateTime.Now.ToString("yyyyMMdd") + ",", contenu[nom + "mouvement.csv"]);
             Assert.Equal("EXECOLE2 EXECOLE2", Valeur("SELECT CONCAT_WS(' ', idEtabNomination, idEtabAffectation) FROM pers WHERE idPers = 'EXPERS1'"));
             Assert.Equal(0L, Valeur("SELECT COUNT(*) FROM mouvement"));
         }
@@ -282,6 +288,8 @@ namespace brinofen.Tests
                     f.chkListeChamps.SetItemChecked(f.chkListeChamps.Items.IndexOf(champ), true);
                 var messages = Pendant(() => f.ExporterToolStripMenuItem.PerformClick(), DialogResult.OK, Choisit(fichier));
                 Assert.Equal(new[] { "Sauvegarde du document en cours", "Sauvegarde du document terminée" }, messages);
+                // Written again over the same file, once its overwrite is confirmed.
+                Assert.Equal(messages, Pendant(() => f.ExporterToolStripMenuItem.PerformClick(), DialogResult.OK, Choisit(fichier)).Skip(1));
             }
             Assert.Equal("O", Valeur("SELECT GROUP_CONCAT(Synd) FROM selectedsynds"));
             Assert.Equal("EXC", Valeur("SELECT GROUP_CONCAT(idCorps) FROM selectedcorps"));
@@ -441,7 +449,8 @@ namespace brinofen.Tests
                         // AfficheErreur's last question: Yes would end the runner; SendToApi's would send again.
                         f.DialogResult = texte == "Voulez vous abondonner" || texte == "Voulez vous réessayer ?" ? DialogResult.No : reponse;
                     }
-                    else if (reaction != null) reaction(f);
+                    // Run outside the tick, so that a message the reaction opens is answered too.
+                    else if (reaction != null) f.BeginInvoke(new Action(() => reaction(f)));
                 }
             };
             timer.Start();

@@ -51,19 +51,39 @@ namespace brinofen.Tests
                 Tape(grille, 1, grille.Columns[1].Name, "ABC");
                 Touche(grille, Keys.Escape);
                 Quitte(grille, 0);
+                // A new row that can't be saved (a name too long), then a saved row renamed.
+                Tape(grille, grille.NewRowIndex, nom, new string('L', 51));
+                Quitte(grille, 0);
+                Tape(grille, 1, nom, "LB LABEL2 TER");
+                Quitte(grille, 0);
+                // A delete that the base refuses (the row held by another user) keeps the row.
+                var attente = VariablesGlobales.cnxBrinoFen.StoreConnection.CreateCommand();
+                attente.CommandText = "SET SESSION innodb_lock_wait_timeout = 1";
+                attente.ExecuteNonQuery();
+                using (var autre = Ouvre())
+                {
+                    Commande(autre, "START TRANSACTION", new object[0]).ExecuteNonQuery();
+                    Commande(autre, "SELECT * FROM " + table + " WHERE Nom = 'LB LABEL3' FOR UPDATE", new object[0]).ExecuteNonQuery();
+                    SupprimeLigne(grille, 2);
+                    Assert.Contains("LB LABEL3", Noms(source));
+                }
+                attente.CommandText = "SET SESSION innodb_lock_wait_timeout = DEFAULT";
+                attente.ExecuteNonQuery();
 
                 // LB LABEL1 marks a record: the record's mark goes with it.
                 SupprimeLigne(grille, 0);
             }, DialogResult.OK, null);
             form.Close();
 
-            Assert.Equal(new[] { "enregistrement effectué", "enregistrement effectué", "ABC is not a valid value for Int32.\nParameter name: value", "Voulez vous détruire cet intitulé et les fiches marquées correspondantes", "Suppression enregistrée" }, messages);
+            string detruire = "Voulez vous détruire cet intitulé et les fiches marquées correspondantes";
+            Assert.Equal(new[] { "enregistrement effectué", "enregistrement effectué", "ABC is not a valid value for Int32.\nParameter name: value", "An error occurred while updating the entries. See the inner exception for details.", "enregistrement effectué",
+                detruire, "L'erreur a été enregistrée", "Voulez vous abondonner", detruire, "Suppression enregistrée" }, messages.Where(m => !m.StartsWith("-----")));
             using (var cnx = Ouvre())
             using (var rdr = Commande(cnx, "SELECT Nom FROM " + table + " WHERE Nom LIKE 'LB %' ORDER BY idIntitule", new object[0]).ExecuteReader())
             {
                 var noms = new List<string>();
                 while (rdr.Read()) noms.Add(rdr.GetString(0));
-                Assert.Equal(new[] { "LB LABEL2 BIS", "LB LABEL3" }, noms);
+                Assert.Equal(new[] { "LB LABEL2 TER", "LB LABEL3" }, noms);
             }
         }
 

@@ -126,6 +126,10 @@ namespace brinofen.Tests
             var ecran = new FrmPostes();
             Ecran.Ouvre(ecran);
             var grille = ecran.PosteDataGridView;
+            // A save that fails (a new row without its code) leaves the other rows' later edits
+            // saved.
+            Ecran.Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumn7", "T7 SANS CODE");
+            Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
             int ligne = grille.NewRowIndex;
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "T7P3");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn7", "T7 NOUVEAU");
@@ -163,6 +167,9 @@ namespace brinofen.Tests
             Ecran.Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumnSousSection", "t7 ajout!");
             messages.AddRange(Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click")));
             Assert.Equal(1L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM soussection WHERE SousSection = 'T7 AJOUT'")));
+            // A save that fails (a name too long) leaves the later edits saved.
+            Ecran.Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumnSousSection", new string('T', 51));
+            Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
 
             Ecran.Tape(grille, Ecran.Ligne(grille, "DataGridViewTextBoxColumnSousSection", "T7 AUTRE"), "DataGridViewTextBoxColumnSousSection", "T7 MODIF");
             // A new row given up with Escape is not saved.
@@ -238,6 +245,9 @@ namespace brinofen.Tests
             var ecran = new frmVilles();
             Ecran.Ouvre(ecran);
             var grille = ecran.VilleDataGridView;
+            // A save that fails (a new town without its postcode) leaves the later edits saved.
+            Ecran.Tape(grille, grille.NewRowIndex, "DataGridViewTextBoxColumn6", "T7SANSCP");
+            Ecran.Pendant(() => Ecran.Clic(ecran, "btSauve_Click"));
             int ligne = grille.NewRowIndex;
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn2", "75997");
             Ecran.Tape(grille, ligne, "DataGridViewTextBoxColumn6", "t7-ajout");

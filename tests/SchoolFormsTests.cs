@@ -26,6 +26,9 @@ namespace brinofen.Tests
             Ecran.Ouvre(ecran);
             var grille = ecran.EtabDataGridView;
             int ligne = Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE2");
+            // A save that fails (a name too long) leaves the later edits saved.
+            Ecran.Tape(grille, Ecran.Ligne(grille, "IdEtabDataGridViewTextBoxColumn", "T7ECOLE1"), "NomDataGridViewTextBoxColumn", new string('E', 51));
+            Ecran.Pendant(() => Ecran.Quitte(grille, ligne));
             Ecran.Tape(grille, ligne, "NomDataGridViewTextBoxColumn", "ECOLE, MODIFIÉE");
             Ecran.Quitte(grille, ligne == 0 ? 1 : 0);
             ecran.Close();
@@ -188,6 +191,26 @@ namespace brinofen.Tests
             Assert.Equal("T7ECOLE2", Base.Valeur("SELECT idEtab1 FROM mouvement WHERE idPers = 'T7PERS1'"));
             Assert.Equal("T7P1", Base.Valeur("SELECT idPoste1 FROM mouvement WHERE idPers = 'T7PERS1'"));
             Assert.Equal("T7ECOLE1", Base.Valeur("SELECT idEtabAffectation FROM pers WHERE idPers = 'T7PERS2'"));
+        }
+
+        // A chosen member deleted meanwhile by another user: the error is shown and the members
+        // moved before are given back.
+        [Fact]
+        public void SchoolUpdateGivesTheMovesBackWhenOneFails()
+        {
+            var ecran = new frmEtabUpdate();
+            Ecran.Ouvre(ecran);
+            Ecran.Pendant(() => Ecran.Clic(ecran, "cmdChercheEtabAncien_Click"), Ecran.ChoixEcole("T7VILLE", "T7ECOLE1"));
+            Ecran.Pendant(() => Ecran.Clic(ecran, "cmdChercheEtabNouveau_Click"), Ecran.ChoixEcole("T7VILLE", "T7ECOLE2"));
+            var messages = Ecran.Pendant(() => Ecran.Clic(ecran, "ButtonDeplacer_Click"), Ecran.Sur<frmPersForUpdate>(c =>
+            {
+                c.dtgPersRecherche.Controls.OfType<CheckBox>().Single().Checked = true;
+                Base.Sql("DELETE FROM pers WHERE idPers = 'T7PERS2'");
+                Ecran.Clic(c, "ButtonDeplacer_Click");
+            }));
+
+            Assert.Contains("L'erreur a été enregistrée", messages);
+            Assert.Equal("T7ECOLE1", Base.Valeur("SELECT idEtabAffectation FROM pers WHERE idPers = 'T7PERS1'"));
         }
 
         [Fact]
